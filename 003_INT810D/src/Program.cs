@@ -1,4 +1,4 @@
-using INT810D.Forms;
+using SELVELOR.Forms;
 using System;
 using System.Windows.Forms;
 

@@ -7,7 +7,7 @@ namespace INT710D.Controls
 {
     public partial class ControlCenterInforSystem : UserControl
     {
-        public ControlCenterInforSystem(INT710D.Forms.FormMenu parent)
+        public ControlCenterInforSystem(SELVELOR.Forms.FormMenu parent)
         {
             InitializeComponent();
 
@@ -23,7 +23,7 @@ namespace INT710D.Controls
         /// <summary>
         /// Hides UserControl.ParentForm so callers get the menu form.
         /// </summary>
-        public new INT710D.Forms.FormMenu ParentForm { get; private set; }
+        public new SELVELOR.Forms.FormMenu ParentForm { get; private set; }
 
         private void InitializeDesign()
         { 

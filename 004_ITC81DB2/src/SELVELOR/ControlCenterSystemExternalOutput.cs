@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
+using ITC81DB_2;
 #endregion
 
 namespace SELVELOR
@@ -764,7 +765,7 @@ namespace SELVELOR
             private void labelSorter1DelayTime_Click(object sender, EventArgs e)
             {
                 string str = "";
-                SELVELOR.DialogForms.DialogFormNumKeyPad numpad = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelSorter1DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+                ITC81DB_2.DialogForms.DialogFormNumKeyPad numpad = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorter1DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
                 if (numpad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     // The range is checked on doubleValue but StringValue is what gets stored and
@@ -795,7 +796,7 @@ namespace SELVELOR
             private void labelSorter1RunTime_Click(object sender, EventArgs e)
             {
                 string str = "";
-                SELVELOR.DialogForms.DialogFormNumKeyPad numpad = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelSorter1RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+                ITC81DB_2.DialogForms.DialogFormNumKeyPad numpad = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorter1RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
                 if (numpad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
@@ -832,7 +833,7 @@ namespace SELVELOR
             private void labelSorter2DelayTime_Click(object sender, EventArgs e)
             {
                 string str = "";
-                SELVELOR.DialogForms.DialogFormNumKeyPad numpad = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelSorter2DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+                ITC81DB_2.DialogForms.DialogFormNumKeyPad numpad = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorter2DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
                 if (numpad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
@@ -856,7 +857,7 @@ namespace SELVELOR
             private void labelSorter2RunTime_Click(object sender, EventArgs e)
             {
                 string str = "";
-                SELVELOR.DialogForms.DialogFormNumKeyPad numpad = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelSorter2RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+                ITC81DB_2.DialogForms.DialogFormNumKeyPad numpad = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorter2RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
                 if (numpad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
@@ -893,7 +894,7 @@ namespace SELVELOR
             private void labelSorter3DelayTime_Click(object sender, EventArgs e)
             {
                 string str = "";
-                SELVELOR.DialogForms.DialogFormNumKeyPad numpad = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelSorter3DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+                ITC81DB_2.DialogForms.DialogFormNumKeyPad numpad = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorter3DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
                 if (numpad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
@@ -917,7 +918,7 @@ namespace SELVELOR
             private void labelSorter3RunTime_Click(object sender, EventArgs e)
             {
                 string str = "";
-                SELVELOR.DialogForms.DialogFormNumKeyPad numpad = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelSorter3RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+                ITC81DB_2.DialogForms.DialogFormNumKeyPad numpad = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorter3RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
                 if (numpad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
@@ -954,7 +955,7 @@ namespace SELVELOR
             private void labelSorter4DelayTime_Click(object sender, EventArgs e)
             {
                 string str = "";
-                SELVELOR.DialogForms.DialogFormNumKeyPad numpad = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelSorter4DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+                ITC81DB_2.DialogForms.DialogFormNumKeyPad numpad = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorter4DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
                 if (numpad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
@@ -978,7 +979,7 @@ namespace SELVELOR
             private void labelSorter4RunTime_Click(object sender, EventArgs e)
             {
                 string str = "";
-                SELVELOR.DialogForms.DialogFormNumKeyPad numpad = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelSorter4RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+                ITC81DB_2.DialogForms.DialogFormNumKeyPad numpad = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorter4RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
                 if (numpad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
@@ -1016,7 +1017,7 @@ namespace SELVELOR
             private void labelSorter9DelayTime_Click(object sender, EventArgs e)
             {
                 string str = "";
-                SELVELOR.DialogForms.DialogFormNumKeyPad numpad = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelSorter9DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+                ITC81DB_2.DialogForms.DialogFormNumKeyPad numpad = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorter9DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
                 if (numpad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
@@ -1040,7 +1041,7 @@ namespace SELVELOR
             private void labelSorter9RunTime_Click(object sender, EventArgs e)
             {
                 string str = "";
-                SELVELOR.DialogForms.DialogFormNumKeyPad numpad = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelSorter9RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+                ITC81DB_2.DialogForms.DialogFormNumKeyPad numpad = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorter9RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
                 if (numpad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
@@ -1077,7 +1078,7 @@ namespace SELVELOR
             private void labelSorter10DelayTime_Click(object sender, EventArgs e)
             {
                 string str = "";
-                SELVELOR.DialogForms.DialogFormNumKeyPad numpad = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelSorter10DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+                ITC81DB_2.DialogForms.DialogFormNumKeyPad numpad = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorter10DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
                 if (numpad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
@@ -1101,7 +1102,7 @@ namespace SELVELOR
             private void labelSorter10RunTime_Click(object sender, EventArgs e)
             {
                 string str = "";
-                SELVELOR.DialogForms.DialogFormNumKeyPad numpad = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelSorter10RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+                ITC81DB_2.DialogForms.DialogFormNumKeyPad numpad = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorter10RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
                 if (numpad.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))

@@ -7,11 +7,11 @@ namespace ITC81DB_2.Controls
 {
     public partial class ControlBottomBasic : UserControl
     {
-        private Forms.FormMenu m_ParentForm;
+        private SELVELOR.Forms.FormMenu m_ParentForm;
         private DataStore.MenuBottomBasic CurrentMenu;
         private Collection<SmartButton> CollectionButtonMenu;
 
-        public ControlBottomBasic(Forms.FormMenu parent)
+        public ControlBottomBasic(SELVELOR.Forms.FormMenu parent)
         {
             InitializeComponent();
 
@@ -23,7 +23,7 @@ namespace ITC81DB_2.Controls
             DefaultSetting();
         }
 
-        public Forms.FormMenu ParentForm { get { return m_ParentForm; } private set { m_ParentForm = value; } }
+        public SELVELOR.Forms.FormMenu ParentForm { get { return m_ParentForm; } private set { m_ParentForm = value; } }
 
         public void InitializeDesign()
         {

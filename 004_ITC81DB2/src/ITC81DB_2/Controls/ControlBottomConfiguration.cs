@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using CalnoRix;
 using System.Collections.ObjectModel;
 using System.Drawing;
-using ITC81DB_2.Forms;
+using SELVELOR.Forms;
 using System.ComponentModel;
 
 namespace ITC81DB_2.Controls
@@ -20,7 +20,7 @@ namespace ITC81DB_2.Controls
         /// <summary>
         /// Field: CurrentMenu
         /// </summary>
-        private ITC81DB_2.DataStore.MenuBottomConfiguration CurrentMenu;
+        private DataStore.MenuBottomConfiguration CurrentMenu;
         /// <summary>
         /// Field: CollectionButton
         /// </summary>
@@ -76,7 +76,7 @@ namespace ITC81DB_2.Controls
         private void DefaultSetting()
         {
             // Help is the starting selection, the same one DisplayRefresh goes back to.
-            CurrentMenu = ITC81DB_2.DataStore.MenuBottomConfiguration.Help;
+            CurrentMenu = DataStore.MenuBottomConfiguration.Help;
             CollectionButtonMenu = new Collection<SmartButton>();
             CollectionButtonMenu.Clear();
             CollectionButtonMenu.Add(buttonHelp);
@@ -103,14 +103,14 @@ namespace ITC81DB_2.Controls
         /// <summary>
         /// Method: UpdateDisplayMenuButton
         /// </summary>
-        public void UpdateDisplayMenuButton(ITC81DB_2.DataStore.MenuBottomConfiguration menu)
+        public void UpdateDisplayMenuButton(DataStore.MenuBottomConfiguration menu)
         {
             // Only the pressed look of the buttons changes here; CurrentMenu is not updated and
             // the parent form is not told. Each button is moved only when it is not already in the
             // wanted state, so exactly one ends down. Any other menu value changes nothing.
             switch (menu)
             {
-                case ITC81DB_2.DataStore.MenuBottomConfiguration.Communication:
+                case DataStore.MenuBottomConfiguration.Communication:
                     if (buttonCommunication.ButtonStatus != SmartButton.BUTSTATUS.BUT_DOWN)
                         buttonCommunication.ButtonDown();
 
@@ -124,7 +124,7 @@ namespace ITC81DB_2.Controls
                         buttonOptionBoard.ButtonUp();
                     break;
 
-                case ITC81DB_2.DataStore.MenuBottomConfiguration.Help:
+                case DataStore.MenuBottomConfiguration.Help:
                     if (buttonCommunication.ButtonStatus != SmartButton.BUTSTATUS.BUT_UP)
                         buttonCommunication.ButtonUp();
 
@@ -138,7 +138,7 @@ namespace ITC81DB_2.Controls
                         buttonOptionBoard.ButtonUp();
                     break;
 
-                case ITC81DB_2.DataStore.MenuBottomConfiguration.Option:
+                case DataStore.MenuBottomConfiguration.Option:
                     if (buttonCommunication.ButtonStatus != SmartButton.BUTSTATUS.BUT_UP)
                         buttonCommunication.ButtonUp();
 
@@ -152,7 +152,7 @@ namespace ITC81DB_2.Controls
                         buttonOptionBoard.ButtonUp();
                     break;
 
-                case ITC81DB_2.DataStore.MenuBottomConfiguration.OptionBoard:
+                case DataStore.MenuBottomConfiguration.OptionBoard:
                     if (buttonCommunication.ButtonStatus != SmartButton.BUTSTATUS.BUT_UP)
                         buttonCommunication.ButtonUp();
 
@@ -195,7 +195,7 @@ namespace ITC81DB_2.Controls
             buttonCommunication.ButtonUp();
             buttonOption.ButtonUp();
             buttonOptionBoard.ButtonUp();
-            CurrentMenu = ITC81DB_2.DataStore.MenuBottomConfiguration.Help;
+            CurrentMenu = DataStore.MenuBottomConfiguration.Help;
             ParentForm.DisplayBottomConfiguration(CurrentMenu);
         }
         
@@ -211,15 +211,15 @@ namespace ITC81DB_2.Controls
                 return;
 
             if (button == buttonHelp)
-                CurrentMenu = ITC81DB_2.DataStore.MenuBottomConfiguration.Help;
+                CurrentMenu = DataStore.MenuBottomConfiguration.Help;
             else if (button == buttonCommunication)
-                CurrentMenu = ITC81DB_2.DataStore.MenuBottomConfiguration.Communication;
+                CurrentMenu = DataStore.MenuBottomConfiguration.Communication;
             else if (button == buttonOption)
-                CurrentMenu = ITC81DB_2.DataStore.MenuBottomConfiguration.Option;
+                CurrentMenu = DataStore.MenuBottomConfiguration.Option;
             else if (button == buttonOptionBoard)
-                CurrentMenu = ITC81DB_2.DataStore.MenuBottomConfiguration.OptionBoard;
+                CurrentMenu = DataStore.MenuBottomConfiguration.OptionBoard;
             else
-                CurrentMenu = ITC81DB_2.DataStore.MenuBottomConfiguration.Help;
+                CurrentMenu = DataStore.MenuBottomConfiguration.Help;
 
             // The parent form is told on every click, even when the same menu is picked again.
             ParentForm.DisplayBottomConfiguration(CurrentMenu);

@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Collections.ObjectModel;
 
-using ITC81DB_2.DataStore;
+using DataStore;
 using ITC81DB_2.Facility;
-using ITC81DB_2.Forms;
+using SELVELOR.Forms;
 using CalnoRix;
 
 namespace ITC81DB_2.Controls

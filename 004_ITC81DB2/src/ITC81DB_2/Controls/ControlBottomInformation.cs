@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using CalnoRix;
 using System.Collections.ObjectModel;
 using System.Drawing;
-using ITC81DB_2.Forms;
+using SELVELOR.Forms;
 using System.ComponentModel;
 
 namespace ITC81DB_2.Controls
@@ -20,7 +20,7 @@ namespace ITC81DB_2.Controls
         /// <summary>
         /// Field: CurrentMenu
         /// </summary>
-        private ITC81DB_2.DataStore.MenuBottomInformation CurrentMenu;
+        private DataStore.MenuBottomInformation CurrentMenu;
         /// <summary>
         /// Field: CollectionButton
         /// </summary>
@@ -75,7 +75,7 @@ namespace ITC81DB_2.Controls
         private void DefaultSetting()
         {
             // Help is the starting selection, the same one DisplayRefresh goes back to.
-            CurrentMenu = ITC81DB_2.DataStore.MenuBottomInformation.Help;
+            CurrentMenu = DataStore.MenuBottomInformation.Help;
             CollectionButtonMenu = new Collection<SmartButton>();
             CollectionButtonMenu.Clear();
             CollectionButtonMenu.Add(buttonHelp);
@@ -99,14 +99,14 @@ namespace ITC81DB_2.Controls
         /// <summary>
         /// Method: UpdateDisplayMenuButton
         /// </summary>
-        public void UpdateDisplayMenuButton(ITC81DB_2.DataStore.MenuBottomInformation menu)
+        public void UpdateDisplayMenuButton(DataStore.MenuBottomInformation menu)
         {
             // Only the pressed look of the buttons changes here; CurrentMenu is not updated and
             // the parent form is not told. Each button is moved only when it is not already in the
             // wanted state, so exactly one ends down. Any other menu value changes nothing.
             switch (menu)
             {
-                case ITC81DB_2.DataStore.MenuBottomInformation.Help:
+                case DataStore.MenuBottomInformation.Help:
                     if (buttonHelp.ButtonStatus != SmartButton.BUTSTATUS.BUT_DOWN)
                         buttonHelp.ButtonDown();
 
@@ -117,7 +117,7 @@ namespace ITC81DB_2.Controls
                         buttonASInformation.ButtonUp();
                     break;
 
-                case ITC81DB_2.DataStore.MenuBottomInformation.SystemInformation:
+                case DataStore.MenuBottomInformation.SystemInformation:
                     if (buttonHelp.ButtonStatus != SmartButton.BUTSTATUS.BUT_UP)
                         buttonHelp.ButtonUp();
 
@@ -128,7 +128,7 @@ namespace ITC81DB_2.Controls
                         buttonASInformation.ButtonUp();
                     break;
 
-                case ITC81DB_2.DataStore.MenuBottomInformation.AS:
+                case DataStore.MenuBottomInformation.AS:
                     if (buttonHelp.ButtonStatus != SmartButton.BUTSTATUS.BUT_UP)
                         buttonHelp.ButtonUp();
 
@@ -154,7 +154,7 @@ namespace ITC81DB_2.Controls
             buttonHelp.ButtonDown();
             buttonSystemInformation.ButtonUp();
             buttonASInformation.ButtonUp();
-            CurrentMenu = ITC81DB_2.DataStore.MenuBottomInformation.Help;
+            CurrentMenu = DataStore.MenuBottomInformation.Help;
             ParentForm.DisplayBottomInformation(CurrentMenu);
         }
         
@@ -170,13 +170,13 @@ namespace ITC81DB_2.Controls
                 return;
 
             if (button == buttonHelp)
-                CurrentMenu = ITC81DB_2.DataStore.MenuBottomInformation.Help;
+                CurrentMenu = DataStore.MenuBottomInformation.Help;
             else if (button == buttonSystemInformation)
-                CurrentMenu = ITC81DB_2.DataStore.MenuBottomInformation.SystemInformation;
+                CurrentMenu = DataStore.MenuBottomInformation.SystemInformation;
             else if (button == buttonASInformation)
-                CurrentMenu = ITC81DB_2.DataStore.MenuBottomInformation.AS;
+                CurrentMenu = DataStore.MenuBottomInformation.AS;
             else
-                CurrentMenu = ITC81DB_2.DataStore.MenuBottomInformation.Help;
+                CurrentMenu = DataStore.MenuBottomInformation.Help;
 
             // The parent form is told on every click, even when the same menu is picked again.
             ParentForm.DisplayBottomInformation(CurrentMenu);

@@ -1,19 +1,19 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Windows.Forms;
-using ITC81DB_2.DataStore;
-using ITC81DB_2.Forms;
+using DataStore;
+using SELVELOR.Forms;
 using CalnoRix;
 
 namespace ITC81DB_2.Controls
 {
     public partial class ControlBottomSystem : UserControl
     {
-        private Forms.FormMenu m_ParentForm;
+        private SELVELOR.Forms.FormMenu m_ParentForm;
         private MenuBottomSystem CurrentMenu;
         private Collection<SmartButton> CollectionButtonMenu;
 
-        public ControlBottomSystem(Forms.FormMenu parent)
+        public ControlBottomSystem(SELVELOR.Forms.FormMenu parent)
         {
             // InitializeComponent must run first: DefaultSetting adds the button fields to the
             // collection, and before this call they are still null.

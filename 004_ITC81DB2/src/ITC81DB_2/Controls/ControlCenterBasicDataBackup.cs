@@ -3,10 +3,11 @@ using System.IO;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ITC81DB_2.Forms;
+using SELVELOR.Forms;
 using ITC81DB_2.DialogForms;
 using ITC81DB_2_ImageDll;
 using DataStore;
+using SELVELOR.DialogForms;
 
 namespace ITC81DB_2.Controls
 {

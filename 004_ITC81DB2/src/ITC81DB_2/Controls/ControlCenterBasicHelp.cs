@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using CalnoRix;
 using DataStore;
 using DataStorePool;
-using ITC81DB_2.Forms;
+using SELVELOR.Forms;
 using ITC81DB_2.Controls;
 
 namespace ITC81DB_2.Controls

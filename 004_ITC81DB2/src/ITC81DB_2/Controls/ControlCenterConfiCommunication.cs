@@ -2,8 +2,8 @@ using System;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using ITC81DB_2.DataStore;
-using ITC81DB_2.Forms;
+using DataStore;
+using SELVELOR.Forms;
 using CalnoRix;
 
 namespace ITC81DB_2.Controls

@@ -20,7 +20,7 @@ namespace ITC81DB_2.Controls
         private SmartButton buttonSerial;
         private SmartButton buttonOptionBoard;
 
-        Forms.FormMenu m_ParentForm;
+        SELVELOR.Forms.FormMenu m_ParentForm;
         MenuBottomConfiguration CurrentMenu;
         #endregion
 
@@ -172,7 +172,7 @@ namespace ITC81DB_2.Controls
         #endregion
 
         #region Construction Zone
-        public ControlCenterConfiHelp(Forms.FormMenu parent)
+        public ControlCenterConfiHelp(SELVELOR.Forms.FormMenu parent)
         {
             InitializeComponent();
             // ParentForm must be assigned before InitializeDesign, which reads
@@ -188,7 +188,7 @@ namespace ITC81DB_2.Controls
         /// Hides Control.ParentForm, so callers get the FormMenu passed to the constructor rather
         /// than the form that contains this control.
         /// </summary>
-        public new Forms.FormMenu ParentForm
+        public new SELVELOR.Forms.FormMenu ParentForm
         {
             get { return m_ParentForm; }
             private set { m_ParentForm = value; }

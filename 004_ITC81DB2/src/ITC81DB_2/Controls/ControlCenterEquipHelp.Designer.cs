@@ -7,7 +7,7 @@ namespace ITC81DB_2.Controls
         /// 필수 디자이너 변수입니다.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private ITC81DB_2.Forms.FormMenu m_ParentForm;
+        private SELVELOR.Forms.FormMenu m_ParentForm;
         private DataStore.MenuBottomEquipment CurrentMenu;
 
         /// <summary> 

@@ -7,7 +7,7 @@ namespace ITC81DB_2.Controls
 {
     public partial class ControlCenterEquipHelp : UserControl
     {
-        public ControlCenterEquipHelp(ITC81DB_2.Forms.FormMenu parent)
+        public ControlCenterEquipHelp(SELVELOR.Forms.FormMenu parent)
         {
             // InitializeComponent runs first so the buttons exist before their designer images are
             // replaced by language-specific ones.
@@ -18,7 +18,7 @@ namespace ITC81DB_2.Controls
             InitializeDesign();
             DefaultSetting();
         }
-        public ITC81DB_2.Forms.FormMenu ParentForm
+        public SELVELOR.Forms.FormMenu ParentForm
         {
             get { return m_ParentForm; }
             private set { m_ParentForm = value; }

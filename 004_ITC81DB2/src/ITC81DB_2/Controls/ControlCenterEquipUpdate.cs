@@ -36,8 +36,8 @@ namespace ITC81DB_2.Controls
 
         private CalnoRix.SmartButton buttonUpdate;
 
-        private ITC81DB_2.Forms.FormMenu m_ParentForm;
-        public ITC81DB_2.Forms.FormMenu ParentForm
+        private SELVELOR.Forms.FormMenu m_ParentForm;
+        public SELVELOR.Forms.FormMenu ParentForm
         {
             get { return m_ParentForm; }
             private set { m_ParentForm = value; }
@@ -46,7 +46,7 @@ namespace ITC81DB_2.Controls
         private Step3 UpdateStep; // 업데이트 상태
         private int Check;
 
-        public ControlCenterEquipUpdate(ITC81DB_2.Forms.FormMenu parent) : base()
+        public ControlCenterEquipUpdate(SELVELOR.Forms.FormMenu parent) : base()
         {
             InitializeComponent();
             ParentForm = parent;
@@ -427,17 +427,17 @@ namespace ITC81DB_2.Controls
                 {
                     if (updateCheck == UpdateCheck.NotUsbMomery)
                     {
-                        ITC81DB_2.DialogForms.DialogFormMessage dialog = new ITC81DB_2.DialogForms.DialogFormMessage(5, this.ParentForm.ParentForm.SystemConfig.Language);
+                        SELVELOR.DialogForms.DialogFormMessage dialog = new SELVELOR.DialogForms.DialogFormMessage(5, this.ParentForm.ParentForm.SystemConfig.Language);
                         dialog.ShowDialog();
                     }
                     else if (updateCheck == UpdateCheck.NotUpdateFolder)
                     {
-                        ITC81DB_2.DialogForms.DialogFormMessage dialog = new ITC81DB_2.DialogForms.DialogFormMessage(9, this.ParentForm.ParentForm.SystemConfig.Language);
+                        SELVELOR.DialogForms.DialogFormMessage dialog = new SELVELOR.DialogForms.DialogFormMessage(9, this.ParentForm.ParentForm.SystemConfig.Language);
                         dialog.ShowDialog();
                     }
                     else if (updateCheck == UpdateCheck.NotFile)
                     {
-                        ITC81DB_2.DialogForms.DialogFormMessage dialog = new ITC81DB_2.DialogForms.DialogFormMessage(7, this.ParentForm.ParentForm.SystemConfig.Language);
+                        SELVELOR.DialogForms.DialogFormMessage dialog = new SELVELOR.DialogForms.DialogFormMessage(7, this.ParentForm.ParentForm.SystemConfig.Language);
                         dialog.ShowDialog();
                     }
                 }
@@ -458,7 +458,7 @@ namespace ITC81DB_2.Controls
         #region EventHandler
         private void buttonUpdate_Click(object sender, EventArgs e)
         {
-            ITC81DB_2.DialogForms.DialogFormYesNo DialogFormYesNo = new ITC81DB_2.DialogForms.DialogFormYesNo(this.ParentForm.ParentForm.SystemConfig.Language, DataStore.YesNoStore.Update);
+            SELVELOR.DialogForms.DialogFormYesNo DialogFormYesNo = new SELVELOR.DialogForms.DialogFormYesNo(this.ParentForm.ParentForm.SystemConfig.Language, DataStore.YesNoStore.Update);
             DialogResult res = DialogFormYesNo.ShowDialog();
             DialogFormYesNo.Close();
             this.Refresh();

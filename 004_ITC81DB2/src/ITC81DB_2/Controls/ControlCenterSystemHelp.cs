@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ITC81DB_2.Forms;
+using SELVELOR.Forms;
 using ITC81DB_2_ImageDll;
 using DataStore;
 using CalnoRix;

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using ITC81DB_2.Forms;
+using SELVELOR.Forms;
 using ITC81DB_2_ImageDll;
 using DataStore;
 

@@ -4,9 +4,10 @@ using System;
 using System.ComponentModel;
 
 using CalnoRix;
-using ITC81DB_2.Forms;
+using SELVELOR.Forms;
 using ITC81DB_2.DialogForms;
 using ITC81DB_2_ImageDll;
+using SELVELOR.DialogForms;
 
 namespace ITC81DB_2.Controls
 {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using CalnoRix;
 
 using DataStore;
+using ITC81DB_2;
 
 namespace SELVELOR.Controls
 {
@@ -334,7 +335,7 @@ namespace SELVELOR.Controls
         // 장비ID
         private void labelEquipmentID_Click(object sender, System.EventArgs e)
         {
-            SELVELOR.DialogForms.DialogFormNumKeyPad Dialog = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelEquipmentID.Text, 3, 0, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad Dialog = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelEquipmentID.Text, 3, 0, false, ParentForm.ParentForm.SystemConfig.Language);
             // If the keypad is cancelled, nothing changes.
             if (Dialog.ShowDialog() == DialogResult.OK)
             {
@@ -361,7 +362,7 @@ namespace SELVELOR.Controls
         {
             string sSendBuff = "";
 
-            SELVELOR.DialogForms.DialogFormNumKeyPad Dialog = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelBuzzerOnTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad Dialog = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelBuzzerOnTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
             if (Dialog.ShowDialog() == DialogResult.OK)
             {
                 // The accepted range is 0..9999. A rejected value shows message 1 and sends
@@ -392,7 +393,7 @@ namespace SELVELOR.Controls
         {
             string sSendBuff = "";
 
-            SELVELOR.DialogForms.DialogFormNumKeyPad Dialog = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelRelayOnTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad Dialog = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelRelayOnTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
             if (Dialog.ShowDialog() == DialogResult.OK)
             {
                 if ((Dialog.doubleValue < 0) || (Dialog.doubleValue > 9999))
@@ -418,7 +419,7 @@ namespace SELVELOR.Controls
         {
             string sSendBuff = "";
 
-            SELVELOR.DialogForms.DialogFormNumKeyPad Dialog = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelChattering.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad Dialog = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelChattering.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
             if (Dialog.ShowDialog() == DialogResult.OK)
             {
                 // Chattering has a narrower range than the time fields: 0..500.
@@ -656,7 +657,7 @@ namespace SELVELOR.Controls
         // 사용자
         private void labelUser1Password_Click(object sender, System.EventArgs e)
         {
-            SELVELOR.DialogForms.DialogFormNumKeyPad Dialog = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelUser1Password.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad Dialog = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelUser1Password.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
             if (Dialog.ShowDialog() == DialogResult.OK)
             {
                 // The password check is on length only: it must be exactly 4 characters. No
@@ -681,7 +682,7 @@ namespace SELVELOR.Controls
         // 사용자
         private void labelUser2Password_Click(object sender, System.EventArgs e)
         {
-            SELVELOR.DialogForms.DialogFormNumKeyPad Dialog = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelUser2Password.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad Dialog = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelUser2Password.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
             if (Dialog.ShowDialog() == DialogResult.OK)
             {
                 if (Dialog.StringValue.Length != 4)
@@ -703,7 +704,7 @@ namespace SELVELOR.Controls
         // 사용자
         private void labelUser3Password_Click(object sender, System.EventArgs e)
         {
-            SELVELOR.DialogForms.DialogFormNumKeyPad Dialog = new SELVELOR.DialogForms.DialogFormNumKeyPad(labelUser3Password.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad Dialog = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelUser3Password.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
             if (Dialog.ShowDialog() == DialogResult.OK)
             {
                 if (Dialog.StringValue.Length != 4)

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using DataStore;
 
 using SELVELOR.Forms;
+using ITC81DB_2;
 
 namespace SELVELOR.Controls
 {

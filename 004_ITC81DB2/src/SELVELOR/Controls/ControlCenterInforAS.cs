@@ -4,6 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 
 using SELVELOR.Forms;
+using ITC81DB_2;
 
 namespace SELVELOR.Controls
 {

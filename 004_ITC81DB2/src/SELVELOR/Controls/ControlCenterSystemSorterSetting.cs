@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using ITC81DB_2;
 
 namespace SELVELOR.Controls
 {
@@ -653,7 +654,7 @@ namespace SELVELOR.Controls
 
         private void labelSorterADelayTime_Click(object sender, EventArgs e)
         {
-            DialogForms.DialogFormNumKeyPad dialog = new DialogForms.DialogFormNumKeyPad(labelSorterADelayTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad dialog = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorterADelayTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
             // Only an OK result changes anything. A value below 0 or above 9999 shows a range
             // message and returns, leaving the old text. An accepted value is held in the label
             // until the save button is pressed.
@@ -679,7 +680,7 @@ namespace SELVELOR.Controls
 
         private void labelSorterARunTime_Click(object sender, EventArgs e)
         {
-            DialogForms.DialogFormNumKeyPad dialog = new DialogForms.DialogFormNumKeyPad(labelSorterARunTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad dialog = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorterARunTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
             // Same entry rule as sorter A delay: 0..9999, held until saved.
             if (dialog.ShowDialog() == DialogResult.OK)
             {
@@ -703,7 +704,7 @@ namespace SELVELOR.Controls
 
         private void labelSorterBDelayTime_Click(object sender, EventArgs e)
         {
-            DialogForms.DialogFormNumKeyPad dialog = new DialogForms.DialogFormNumKeyPad(labelSorterBDelayTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad dialog = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorterBDelayTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
             // Same entry rule as sorter A delay: 0..9999, held until saved.
             if (dialog.ShowDialog() == DialogResult.OK)
             {
@@ -727,7 +728,7 @@ namespace SELVELOR.Controls
 
         private void labelSorterBRunTime_Click(object sender, EventArgs e)
         {
-            DialogForms.DialogFormNumKeyPad dialog = new DialogForms.DialogFormNumKeyPad(labelSorterBRunTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad dialog = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(labelSorterBRunTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
             // Same entry rule as sorter A delay: 0..9999, held until saved.
             if (dialog.ShowDialog() == DialogResult.OK)
             {

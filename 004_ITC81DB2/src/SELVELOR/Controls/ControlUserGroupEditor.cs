@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using ITC81DB_2;
 
 namespace SELVELOR.Controls
 {

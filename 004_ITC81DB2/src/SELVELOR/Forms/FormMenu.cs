@@ -5,6 +5,9 @@ using System.Windows.Forms;
 
 using DataStore;
 using SELVELOR.Controls;
+using ITC81DB_2.Controls;
+using INT710D.Controls;
+using ITC81DB_2;
 
 namespace SELVELOR.Forms
 {
@@ -140,7 +143,7 @@ namespace SELVELOR.Forms
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 백업.
         /// </summary>
-        public SELVELOR.Controls.ControlCenterBasicDataBackup CenterBasicDataBackup = null;
+        public ITC81DB_2.Controls.ControlCenterBasicDataBackup CenterBasicDataBackup = null;
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 통계.
         /// </summary>
@@ -148,7 +151,7 @@ namespace SELVELOR.Forms
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 도움말.
         /// </summary>
-        public SELVELOR.Controls.ControlCenterBasicHelp CenterBasicHelp = null;
+        public ITC81DB_2.Controls.ControlCenterBasicHelp CenterBasicHelp = null;
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 품목.
         /// </summary>
@@ -161,11 +164,11 @@ namespace SELVELOR.Forms
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 시리얼통신.
         /// </summary>
-        public SELVELOR.Controls.ControlCenterConfiCommunication CenterConfiCommunication = null;
+        public ITC81DB_2.Controls.ControlCenterConfiCommunication CenterConfiCommunication = null;
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 도움말.
         /// </summary>
-        public SELVELOR.Controls.ControlCenterConfiHelp CenterConfiHelp = null;
+        public ITC81DB_2.Controls.ControlCenterConfiHelp CenterConfiHelp = null;
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 옵션.
         /// </summary>
@@ -178,7 +181,7 @@ namespace SELVELOR.Forms
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 도움말.
         /// </summary>
-        public SELVELOR.Controls.ControlCenterEquipHelp CenterEquipHelp = null;
+        public ITC81DB_2.Controls.ControlCenterEquipHelp CenterEquipHelp = null;
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 공장초기화.
         /// </summary>
@@ -186,7 +189,7 @@ namespace SELVELOR.Forms
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 업데이트.
         /// </summary>
-        public SELVELOR.Controls.ControlCenterEquipUpdate CenterEquipUpdate = null;
+        public ITC81DB_2.Controls.ControlCenterEquipUpdate CenterEquipUpdate = null;
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 기기설정.
         /// </summary>
@@ -215,7 +218,7 @@ namespace SELVELOR.Forms
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 도움말.
         /// </summary>
-        public SELVELOR.Controls.ControlCenterSystemHelp CenterSystemHelp = null;
+        public ITC81DB_2.Controls.ControlCenterSystemHelp CenterSystemHelp = null;
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. I/O검사.
         /// </summary>
@@ -236,7 +239,7 @@ namespace SELVELOR.Forms
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 시스템정보.
         /// </summary>
-        public SELVELOR.Controls.ControlCenterInforSystem CenterInforSystemInformation = null;
+        public INT710D.Controls.ControlCenterInforSystem CenterInforSystemInformation = null;
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. A/S.
         /// </summary>

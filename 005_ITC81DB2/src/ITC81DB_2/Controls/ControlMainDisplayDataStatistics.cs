@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 
 using DataStore;
-using ITC81DB_2.Forms;
+using SELVELOR.Forms;
 
 namespace ITC81DB_2.Controls
 {

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using CalnoRix;
 using DataStore;
-using ITC81DB_2.Forms;
+using SELVELOR.Forms;
 
 namespace ITC81DB_2.Controls
 {

@@ -62,7 +62,7 @@ namespace ITC81DB_2.Controls
         private SmartLabel labelIconNET2;
         private SmartLabel labelIconNET1;
 
-        private ITC81DB_2.Forms.FormMainDisplay m_ParentForm;
+        private SELVELOR.Forms.FormMainDisplay m_ParentForm;
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -1158,7 +1158,7 @@ namespace ITC81DB_2.Controls
         /// ParentForm must be assigned before InitializeDesign and DefaultSetting, because both
         /// read SystemConfig through it.
         /// </summary>
-        public ControlMainDisplayNormal(ITC81DB_2.Forms.FormMainDisplay parent)
+        public ControlMainDisplayNormal(SELVELOR.Forms.FormMainDisplay parent)
         {
             InitializeComponent();
 
@@ -1172,7 +1172,7 @@ namespace ITC81DB_2.Controls
         /// Set only by the constructor. Every method reaches configuration, current products and
         /// board transfer through ParentForm.ParentForm.
         /// </summary>
-        public ITC81DB_2.Forms.FormMainDisplay ParentForm
+        public SELVELOR.Forms.FormMainDisplay ParentForm
         {
             get { return m_ParentForm; }
 
@@ -1948,7 +1948,7 @@ namespace ITC81DB_2.Controls
                     // The under limit must lie between 0 and pass, inclusive. A value above pass
                     // or below zero shows message 1 and returns, so nothing is stored, saved or
                     // sent.
-                    DialogForms.DialogFormMessage message = new DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -2200,7 +2200,7 @@ namespace ITC81DB_2.Controls
                 {
                     // The over limit must be at least pass and below 10000. Rejection shows
                     // message 1 and leaves the product item, the file and the board unchanged.
-                    DialogForms.DialogFormMessage message = new DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -2275,7 +2275,7 @@ namespace ITC81DB_2.Controls
                 // 범위 체크
                 if (d.doubleValue < 0 || d.doubleValue > 999.99)
                 {
-                    DialogForms.DialogFormMessage message = new DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -2353,7 +2353,7 @@ namespace ITC81DB_2.Controls
                 // 범위 체크
                 if (db > Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem2.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || db < 0)
                 {
-                    DialogForms.DialogFormMessage message = new DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -2580,7 +2580,7 @@ namespace ITC81DB_2.Controls
                 // 범위 체크
                 if (db < Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem2.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || db >= 10000)
                 {
-                    DialogForms.DialogFormMessage message = new DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -2652,7 +2652,7 @@ namespace ITC81DB_2.Controls
                 // 범위 체크
                 if (d.doubleValue < 0 || d.doubleValue > 999.99)
                 {
-                    DialogForms.DialogFormMessage message = new DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }

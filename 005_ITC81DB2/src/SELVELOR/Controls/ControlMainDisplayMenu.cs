@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using CalnoRix;
+using ITC81DB_2;
 
 
 
@@ -1017,7 +1018,7 @@ namespace SELVELOR.Controls
         {
             string buff = "";
 
-            DialogForms.DialogFormNumKeyPad dlg = new DialogForms.DialogFormNumKeyPad(this.labelSorter1DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad dlg = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(this.labelSorter1DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
 
 
             if (dlg.ShowDialog() == DialogResult.OK)
@@ -1054,7 +1055,7 @@ namespace SELVELOR.Controls
         {
             string buff = "";
 
-            DialogForms.DialogFormNumKeyPad dlg = new DialogForms.DialogFormNumKeyPad(this.labelSorter1RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad dlg = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(this.labelSorter1RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
 
 
             if (dlg.ShowDialog() == DialogResult.OK)
@@ -1106,7 +1107,7 @@ namespace SELVELOR.Controls
         {
             string buff = "";
 
-            DialogForms.DialogFormNumKeyPad dlg = new DialogForms.DialogFormNumKeyPad(this.labelSorter2DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad dlg = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(this.labelSorter2DelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
 
 
             if (dlg.ShowDialog() == DialogResult.OK)
@@ -1135,7 +1136,7 @@ namespace SELVELOR.Controls
         {
             string buff = "";
 
-            DialogForms.DialogFormNumKeyPad dlg = new DialogForms.DialogFormNumKeyPad(this.labelSorter2RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad dlg = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(this.labelSorter2RunTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
 
 
             if (dlg.ShowDialog() == DialogResult.OK)
@@ -1185,8 +1186,8 @@ namespace SELVELOR.Controls
         {
             string buff = "";
 
-            DialogForms.DialogFormNumKeyPad dlg = 
-                new DialogForms.DialogFormNumKeyPad(this.labelMode1Range1.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad dlg = 
+                new ITC81DB_2.DialogForms.DialogFormNumKeyPad(this.labelMode1Range1.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
 
             if (dlg.ShowDialog() == DialogResult.OK)
             {
@@ -1221,8 +1222,8 @@ namespace SELVELOR.Controls
         {
             string buff = "";
 
-            DialogForms.DialogFormNumKeyPad dlg = 
-                new DialogForms.DialogFormNumKeyPad(this.labelMode1Time1.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad dlg = 
+                new ITC81DB_2.DialogForms.DialogFormNumKeyPad(this.labelMode1Time1.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
 
             if (dlg.ShowDialog() == DialogResult.OK)
             {
@@ -1304,8 +1305,8 @@ namespace SELVELOR.Controls
         {
             string buff = "";
 
-            DialogForms.DialogFormNumKeyPad dlg = 
-                new DialogForms.DialogFormNumKeyPad(this.labelMode1Range2.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad dlg = 
+                new ITC81DB_2.DialogForms.DialogFormNumKeyPad(this.labelMode1Range2.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
 
             if (dlg.ShowDialog() == DialogResult.OK)
             {
@@ -1333,8 +1334,8 @@ namespace SELVELOR.Controls
         {
             string buff = "";
 
-            DialogForms.DialogFormNumKeyPad dlg = 
-                new DialogForms.DialogFormNumKeyPad(this.labelMode1Time2.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad dlg = 
+                new ITC81DB_2.DialogForms.DialogFormNumKeyPad(this.labelMode1Time2.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
 
             if (dlg.ShowDialog() == DialogResult.OK)
             {

@@ -9,6 +9,8 @@ using DataStore;
 using SELVELOR.Forms;
 using SELVELOR.DialogForms;
 using SELVELOR_ImageDll;
+using ITC81DB_2.DialogForms;
+using ITC81DB_2;
 
 namespace SELVELOR.Controls {
 	/// <summary>
