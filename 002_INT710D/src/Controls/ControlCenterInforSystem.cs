@@ -1,7 +1,8 @@
 using DataStore;
 using System;
 using System.Windows.Forms;
-using INT710D.DialogForms;
+using ITC81DB_2;
+using ITC81DB_2.DialogForms;
 
 namespace INT710D.Controls
 {
@@ -25,7 +26,7 @@ namespace INT710D.Controls
         /// </summary>
         public new SELVELOR.Forms.FormMenu ParentForm { get; private set; }
 
-        private void InitializeDesign()
+        public void InitializeDesign()
         { 
         
         }
@@ -47,13 +48,14 @@ namespace INT710D.Controls
         /// <summary>
         /// 화면 갱신 
         /// </summary>
-        public void DisplayRefresh()
+        public void DisplayRefresh(SystemStatus status)
         { 
             //화면의 정보를 갱신한다.
-            ParentForm.ParentForm.SystemConfig.CurrentDisplay = DisplayStore.InforSystem;
+            ParentForm.ParentForm.CurrentSystemStatus.CurrentDisplay = DisplayStore.InforSystem;
 
             //상태바 메뉴 화면을 표시한다.
             ParentForm.ParentForm.SetDisplayMode(DisplayMode.Menu);
+            ParentForm.DisplayTitleRoot(ParentForm.ParentForm.CurrentSystemStatus);
 
             //메인 보드의 프로그램 버전을 읽는다. 
             ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Read, CommunicationID.MainBoard, CommunicationAddress.ProgramVersion, "");

@@ -207,5 +207,30 @@ namespace ITC81DB_2
 		public static readonly string SystemParameterRead3 = "9503";
 		public static readonly string SystemParameterRead4 = "9504";
 		#endregion SystemParameter
+
+		#region Lane addresses named by number (lane 1: 2002-2005, 4001-4004, 9003; lane 2: 2006-2009, 4021-4024, 9012)
+		public static readonly string _2002_UnderRange = "2002";
+		public static readonly string _2004_OverRange = "2004";
+		public static readonly string _2005_TareRange = "2005";
+		public static readonly string _2006_UnderRange = "2006";
+		public static readonly string _2008_OverRange = "2008";
+		public static readonly string _2009_TareRange = "2009";
+		public static readonly string _4001_Zero1Time = "4001";
+		public static readonly string _4002_Zero1Range = "4002";
+		public static readonly string _4003_Zero1Variate = "4003";
+		public static readonly string _4004_Zero1Mode = "4004";
+		public static readonly string _4021_Zero1Time = "4021";
+		public static readonly string _4022_Zero1Range = "4022";
+		public static readonly string _4023_Zero1Variate = "4023";
+		public static readonly string _4024_Zero1Mode = "4024";
+		public static readonly string _5101_Sorter1Mode = "5101";
+		public static readonly string _5102_Sorter1DelayTime = "5102";
+		public static readonly string _5103_Sorter1RunTime = "5103";
+		public static readonly string _5104_Sorter2Mode = "5104";
+		public static readonly string _5105_Sorter2DelayTime = "5105";
+		public static readonly string _5106_Sorter2RunTime = "5106";
+		public static readonly string _9003_ParameterWeightSetting = "9003";
+		public static readonly string _9012_ParameterWeightSetting = "9012";
+		#endregion
 	}
 }

@@ -48,6 +48,17 @@ namespace ITC81DB_2
         /// </summary>
         public static readonly string RunWeightData = "Sr";
         public static readonly string AlarmClearCommunicationError = "Cra00";
+
+        /// <summary>
+        /// Per-lane bypass (pass) and NG-path commands: once, latched on, and off (upper case, as
+        /// AlarmNgClear).
+        /// </summary>
+        public static readonly string BypassOnce = "Cpo00";
+        public static readonly string BypassON = "Cpa00";
+        public static readonly string BypassOFF = "CPA00";
+        public static readonly string ByNGOnce = "Cno00";
+        public static readonly string ByNGON = "Cna00";
+        public static readonly string ByNGOFF = "CNA00";
 	}
 
 }

@@ -107,6 +107,11 @@ namespace ITC81DB_2
 			get {return m_Language;}
 			set {m_Language = value;}
 		}
+		// 열별 바이패스: 1회 동작 여부, 양품 방향 여부 (저장하지 않음)
+		public bool IsBypassOnce1 {get; set;}
+		public bool IsBypassOnce2 {get; set;}
+		public bool IsBypassDirectionPass1 {get; set;}
+		public bool IsBypassDirectionPass2 {get; set;}
 		#endregion public variable
 
 		public SystemConfigurationItem()
@@ -138,6 +143,7 @@ namespace ITC81DB_2
 			Unit              = "g";
 		    // Korean is LanguageID 0, the same value an unset LanguageID field holds.
 		    Language          = DataStore.LanguageID.Korean;
+			IsBypassOnce1 = IsBypassOnce2 = IsBypassDirectionPass1 = IsBypassDirectionPass2 = false;
 		}
 	}
 }

@@ -1,21 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
-using CalnoRixCommon.Data.Binary;
-using CalnoRixCommon.Data.WinRegistry;
-using CalnoRixCommon.Toolkit.SmartMessageBox;
-using CalnoRix_IEC1000.Data.WinRegistry;
 
 
 
-namespace ITC81DB_2
+namespace DataStore
 {
-    public class DataStore
-    {
-        public DataStore()
-        {
-
-        }
-
         /// <summary>
         /// Explicit values suggest these numbers are compared or stored as ints; keep them stable
         /// when adding modes.
@@ -111,7 +100,10 @@ namespace ITC81DB_2
             Over,
             Double,
             Metal,
-            ExNg
+            ExNg,
+            // None: no new judgment to show; Invalid: the sample is not to be shown.
+            None,
+            Invalid
         }
 
         public enum LanguageID
@@ -246,7 +238,9 @@ namespace ITC81DB_2
             Level2Engineer,
             Level3Manager,
             Level4Developer,
-            LogOff
+            LogOff,
+            // Developer level whose password ControlCenterInforSystem (002) asks for.
+            Level3Developer
         }
 
         public enum WeightInputMode
@@ -269,8 +263,18 @@ namespace ITC81DB_2
             CalFinish,
             CalError
         }
-    }
 
+        /// <summary>
+        /// Prompt numbers of DialogFormYesNo(language, int ok); an int, not an enum, so no cast.
+        /// </summary>
+        public static class YesNoStore
+        {
+            public const int Update = 3;
+        }
+}
+
+namespace ITC81DB_2
+{
     /// <summary>
     /// Sequential layout record of the stored system configuration; field order, types and
     /// SizeConst values fix the byte image, so reordering, inserting or resizing a field makes

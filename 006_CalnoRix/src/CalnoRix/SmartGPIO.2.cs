@@ -29,108 +29,108 @@ namespace CalnoRix
 		{
 			// When the device is in error, no reader thread is created and the stored last value
 			// is left unchanged.
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
 			this.portAWatchThread = new Thread(new ThreadStart(this.MonitorPortA));
 			// The baseline is read before the thread starts, so the first pass reports only
 			// changes made after this call, never the value the port already held.
-			this.portALastValue = this.GetPortAData();
+			portALastValue = GetPortAData();
 			this.portAWatchThread.Start();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PortBWatchStart()
 		{
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
 			// Port B's thread is kept in portAWatchThread2, which PortBWatchStop checks and joins.
 			this.portAWatchThread2 = new Thread(new ThreadStart(this.MonitorPortB));
-			this.portBLastValue = this.GetPortBData();
+			portBLastValue = GetPortBData();
 			this.portAWatchThread2.Start();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PortCWatchStart()
 		{
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
 			this.portCWatchThread = new Thread(new ThreadStart(this.MonitorPortC));
-			this.portCLastValue = this.GetPortCData();
+			portCLastValue = GetPortCData();
 			this.portCWatchThread.Start();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PortDWatchStart()
 		{
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
 			this.portDWatchThread = new Thread(new ThreadStart(this.MonitorPortD));
-			this.portDLastValue = this.GetPortDData();
+			portDLastValue = GetPortDData();
 			this.portDWatchThread.Start();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PortEWatchStart()
 		{
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
 			this.portEWatchThread = new Thread(new ThreadStart(this.MonitorPortE));
-			this.portELastValue = this.GetPortEData();
+			portELastValue = GetPortEData();
 			this.portEWatchThread.Start();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PortFWatchStart()
 		{
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
 			this.portFWatchThread = new Thread(new ThreadStart(this.MonitorPortF));
-			this.portFLastValue = this.GetPortFData();
+			portFLastValue = GetPortFData();
 			this.portFWatchThread.Start();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PortGWatchStart()
 		{
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
 			this.portGWatchThread = new Thread(new ThreadStart(this.MonitorPortG));
-			this.portGLastValue = this.GetPortGData();
+			portGLastValue = GetPortGData();
 			this.portGWatchThread.Start();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PortHWatchStart()
 		{
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
 			// Port H runs PollPortLoop on the thread held in portBWatchThread; PortHWatchStop
 			// joins that same field.
 			this.portBWatchThread = new Thread(new ThreadStart(this.PollPortLoop));
-			this.portHLastValue = this.GetPortHData();
+			portHLastValue = GetPortHData();
 			this.portBWatchThread.Start();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PortAWatchStop()
 		{
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
@@ -141,7 +141,7 @@ namespace CalnoRix
 			}
 			// Setting the flag is what ends the reader's do-while loop; it must happen before Join
 			// or Join would wait for a loop that never checks it.
-			this.portAWatching = true;
+			portAWatching = true;
 			try
 			{
 				// Blocks the caller until the reader thread exits, with no time limit.
@@ -149,16 +149,16 @@ namespace CalnoRix
 				// Join has already returned by here, so this waits up to 5000 ms only for the
 				// reader to have signalled its event. The flag is cleared only when the signal
 				// arrives, so a later start can run its loop again.
-				if (this.portAAccessEvent.WaitOne(5000, true))
+				if (portAAccessEvent.WaitOne(5000, true))
 				{
-					this.portAWatching = false;
+					portAWatching = false;
 				}
 			}
 			catch (Exception ex)
 			{
 				// A failure in Join or WaitOne still clears the flag so the port can be watched
 				// again.
-				this.portAWatching = false;
+				portAWatching = false;
 				ex.ToString();
 			}
 		}
@@ -166,7 +166,7 @@ namespace CalnoRix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PortBWatchStop()
 		{
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
@@ -174,18 +174,18 @@ namespace CalnoRix
 			{
 				return;
 			}
-			this.portBWatching = true;
+			portBWatching = true;
 			try
 			{
 				this.portAWatchThread2.Join();
-				if (this.portBAccessEvent.WaitOne(5000, true))
+				if (portBAccessEvent.WaitOne(5000, true))
 				{
-					this.portBWatching = false;
+					portBWatching = false;
 				}
 			}
 			catch (Exception ex)
 			{
-				this.portBWatching = false;
+				portBWatching = false;
 				ex.ToString();
 			}
 		}
@@ -193,7 +193,7 @@ namespace CalnoRix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PortCWatchStop()
 		{
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
@@ -201,18 +201,18 @@ namespace CalnoRix
 			{
 				return;
 			}
-			this.portCWatching = true;
+			portCWatching = true;
 			try
 			{
 				this.portCWatchThread.Join();
-				if (this.portCAccessEvent.WaitOne(5000, true))
+				if (portCAccessEvent.WaitOne(5000, true))
 				{
-					this.portCWatching = false;
+					portCWatching = false;
 				}
 			}
 			catch (Exception ex)
 			{
-				this.portCWatching = false;
+				portCWatching = false;
 				ex.ToString();
 			}
 		}
@@ -220,7 +220,7 @@ namespace CalnoRix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PortDWatchStop()
 		{
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
@@ -228,18 +228,18 @@ namespace CalnoRix
 			{
 				return;
 			}
-			this.portDWatching = true;
+			portDWatching = true;
 			try
 			{
 				this.portDWatchThread.Join();
-				if (this.portDAccessEvent.WaitOne(5000, true))
+				if (portDAccessEvent.WaitOne(5000, true))
 				{
-					this.portDWatching = false;
+					portDWatching = false;
 				}
 			}
 			catch (Exception ex)
 			{
-				this.portDWatching = false;
+				portDWatching = false;
 				ex.ToString();
 			}
 		}
@@ -247,7 +247,7 @@ namespace CalnoRix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PortEWatchStop()
 		{
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
@@ -255,18 +255,18 @@ namespace CalnoRix
 			{
 				return;
 			}
-			this.portEWatching = true;
+			portEWatching = true;
 			try
 			{
 				this.portEWatchThread.Join();
-				if (this.portEAccessEvent.WaitOne(5000, true))
+				if (portEAccessEvent.WaitOne(5000, true))
 				{
-					this.portEWatching = false;
+					portEWatching = false;
 				}
 			}
 			catch (Exception ex)
 			{
-				this.portEWatching = false;
+				portEWatching = false;
 				ex.ToString();
 			}
 		}
@@ -274,7 +274,7 @@ namespace CalnoRix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PortFWatchStop()
 		{
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
@@ -282,18 +282,18 @@ namespace CalnoRix
 			{
 				return;
 			}
-			this.portFWatching = true;
+			portFWatching = true;
 			try
 			{
 				this.portFWatchThread.Join();
-				if (this.portFAccessEvent.WaitOne(5000, true))
+				if (portFAccessEvent.WaitOne(5000, true))
 				{
-					this.portFWatching = false;
+					portFWatching = false;
 				}
 			}
 			catch (Exception ex)
 			{
-				this.portFWatching = false;
+				portFWatching = false;
 				ex.ToString();
 			}
 		}
@@ -301,7 +301,7 @@ namespace CalnoRix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PortGWatchStop()
 		{
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
@@ -309,18 +309,18 @@ namespace CalnoRix
 			{
 				return;
 			}
-			this.portGWatching = true;
+			portGWatching = true;
 			try
 			{
 				this.portGWatchThread.Join();
-				if (this.portGAccessEvent.WaitOne(5000, true))
+				if (portGAccessEvent.WaitOne(5000, true))
 				{
-					this.portGWatching = false;
+					portGWatching = false;
 				}
 			}
 			catch (Exception ex)
 			{
-				this.portGWatching = false;
+				portGWatching = false;
 				ex.ToString();
 			}
 		}
@@ -328,7 +328,7 @@ namespace CalnoRix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PortHWatchStop()
 		{
-			if (this.deviceError)
+			if (this.deviceError != 0)
 			{
 				return;
 			}
@@ -336,18 +336,18 @@ namespace CalnoRix
 			{
 				return;
 			}
-			this.portHWatching = true;
+			portHWatching = true;
 			try
 			{
 				this.portBWatchThread.Join();
-				if (this.portHAccessEvent.WaitOne(5000, true))
+				if (portHAccessEvent.WaitOne(5000, true))
 				{
-					this.portHWatching = false;
+					portHWatching = false;
 				}
 			}
 			catch (Exception ex)
 			{
-				this.portHWatching = false;
+				portHWatching = false;
 				ex.ToString();
 			}
 		}
@@ -362,8 +362,8 @@ namespace CalnoRix
 			{
 				do
 				{
-					portData = this.GetPortAData();
-					if (this.portALastValue != portData)
+					portData = GetPortAData();
+					if (portALastValue != portData)
 					{
 						// Invoke runs the handler on the thread that owns portAControl and blocks
 						// this reader until the handler returns, so changes are delivered in
@@ -381,18 +381,18 @@ namespace CalnoRix
 					}
 					// Updated after delivery, so a value is reported once per change. Example:
 					// reads 3, 3, 5, 5 after a baseline of 3 give one call, with 5.
-					this.portALastValue = portData;
+					portALastValue = portData;
 				}
-				while (!this.portAWatching);
+				while (!portAWatching);
 			}
 			catch (TimeoutException ex)
 			{
 				// A timeout signals the event only while a stop is in progress. Otherwise the
 				// thread ends without setting it.
-				if (this.portAWatching)
+				if (portAWatching)
 				{
 					ex.ToString();
-					this.portAAccessEvent.Set();
+					portAAccessEvent.Set();
 					return;
 				}
 			}
@@ -401,7 +401,7 @@ namespace CalnoRix
 				// Any other failure ends the reader and always signals the event, so a waiting
 				// stop can clear its flag.
 				ex2.ToString();
-				this.portAAccessEvent.Set();
+				portAAccessEvent.Set();
 			}
 		}
 
@@ -414,8 +414,8 @@ namespace CalnoRix
 			{
 				do
 				{
-					portData = this.GetPortBData();
-					if (this.portBLastValue != portData)
+					portData = GetPortBData();
+					if (portBLastValue != portData)
 					{
 						this.portBControl.Invoke(callback, new object[]
 						{
@@ -426,23 +426,23 @@ namespace CalnoRix
 					{
 						Thread.Sleep(0);
 					}
-					this.portBLastValue = portData;
+					portBLastValue = portData;
 				}
-				while (!this.portBWatching);
+				while (!portBWatching);
 			}
 			catch (TimeoutException ex)
 			{
-				if (this.portBWatching)
+				if (portBWatching)
 				{
 					ex.ToString();
-					this.portBAccessEvent.Set();
+					portBAccessEvent.Set();
 					return;
 				}
 			}
 			catch (Exception ex2)
 			{
 				ex2.ToString();
-				this.portBAccessEvent.Set();
+				portBAccessEvent.Set();
 			}
 		}
 
@@ -455,8 +455,8 @@ namespace CalnoRix
 			{
 				do
 				{
-					portData = this.GetPortCData();
-					if (this.portCLastValue != portData)
+					portData = GetPortCData();
+					if (portCLastValue != portData)
 					{
 						this.portCControl.Invoke(callback, new object[]
 						{
@@ -467,23 +467,23 @@ namespace CalnoRix
 					{
 						Thread.Sleep(0);
 					}
-					this.portCLastValue = portData;
+					portCLastValue = portData;
 				}
-				while (!this.portCWatching);
+				while (!portCWatching);
 			}
 			catch (TimeoutException ex)
 			{
-				if (this.portCWatching)
+				if (portCWatching)
 				{
 					ex.ToString();
-					this.portCAccessEvent.Set();
+					portCAccessEvent.Set();
 					return;
 				}
 			}
 			catch (Exception ex2)
 			{
 				ex2.ToString();
-				this.portCAccessEvent.Set();
+				portCAccessEvent.Set();
 			}
 		}
 
@@ -496,8 +496,8 @@ namespace CalnoRix
 			{
 				do
 				{
-					portData = this.GetPortDData();
-					if (this.portDLastValue != portData)
+					portData = GetPortDData();
+					if (portDLastValue != portData)
 					{
 						this.portDControl.Invoke(callback, new object[]
 						{
@@ -508,23 +508,23 @@ namespace CalnoRix
 					{
 						Thread.Sleep(0);
 					}
-					this.portDLastValue = portData;
+					portDLastValue = portData;
 				}
-				while (!this.portDWatching);
+				while (!portDWatching);
 			}
 			catch (TimeoutException ex)
 			{
-				if (this.portDWatching)
+				if (portDWatching)
 				{
 					ex.ToString();
-					this.portDAccessEvent.Set();
+					portDAccessEvent.Set();
 					return;
 				}
 			}
 			catch (Exception ex2)
 			{
 				ex2.ToString();
-				this.portDAccessEvent.Set();
+				portDAccessEvent.Set();
 			}
 		}
 
@@ -539,8 +539,8 @@ namespace CalnoRix
 			{
 				do
 				{
-					portData = this.GetPortEData();
-					if (this.portELastValue != portData)
+					portData = GetPortEData();
+					if (portELastValue != portData)
 					{
 						this.portEControl.Invoke(callback, new object[]
 						{
@@ -551,23 +551,23 @@ namespace CalnoRix
 					{
 						Thread.Sleep(0);
 					}
-					this.portELastValue = portData;
+					portELastValue = portData;
 				}
-				while (!this.portEWatching);
+				while (!portEWatching);
 			}
 			catch (TimeoutException ex)
 			{
-				if (this.portEWatching)
+				if (portEWatching)
 				{
 					ex.ToString();
-					this.portEAccessEvent.Set();
+					portEAccessEvent.Set();
 					return;
 				}
 			}
 			catch (Exception ex2)
 			{
 				ex2.ToString();
-				this.portEAccessEvent.Set();
+				portEAccessEvent.Set();
 			}
 		}
 
@@ -580,8 +580,8 @@ namespace CalnoRix
 			{
 				do
 				{
-					portData = this.GetPortFData();
-					if (this.portFLastValue != portData)
+					portData = GetPortFData();
+					if (portFLastValue != portData)
 					{
 						this.portFControl.Invoke(callback, new object[]
 						{
@@ -592,23 +592,23 @@ namespace CalnoRix
 					{
 						Thread.Sleep(0);
 					}
-					this.portFLastValue = portData;
+					portFLastValue = portData;
 				}
-				while (!this.portFWatching);
+				while (!portFWatching);
 			}
 			catch (TimeoutException ex)
 			{
-				if (this.portFWatching)
+				if (portFWatching)
 				{
 					ex.ToString();
-					this.portFAccessEvent.Set();
+					portFAccessEvent.Set();
 					return;
 				}
 			}
 			catch (Exception ex2)
 			{
 				ex2.ToString();
-				this.portFAccessEvent.Set();
+				portFAccessEvent.Set();
 			}
 		}
 
@@ -621,8 +621,8 @@ namespace CalnoRix
 			{
 				do
 				{
-					portData = this.GetPortGData();
-					if (this.portGLastValue != portData)
+					portData = GetPortGData();
+					if (portGLastValue != portData)
 					{
 						this.portGControl.Invoke(callback, new object[]
 						{
@@ -633,23 +633,23 @@ namespace CalnoRix
 					{
 						Thread.Sleep(0);
 					}
-					this.portGLastValue = portData;
+					portGLastValue = portData;
 				}
-				while (!this.portGWatching);
+				while (!portGWatching);
 			}
 			catch (TimeoutException ex)
 			{
-				if (this.portGWatching)
+				if (portGWatching)
 				{
 					ex.ToString();
-					this.portGAccessEvent.Set();
+					portGAccessEvent.Set();
 					return;
 				}
 			}
 			catch (Exception ex2)
 			{
 				ex2.ToString();
-				this.portGAccessEvent.Set();
+				portGAccessEvent.Set();
 			}
 		}
 	}

@@ -25,7 +25,7 @@ namespace CalnoRix
                     // Only a change is reported, so a port that holds one value raises no events.
                     // On the first pass the read is compared against whatever portHLastValue
                     // already holds.
-                    if (this.portHLastValue != portValue)
+                    if (portHLastValue != portValue)
                         this.portHControl.Invoke(new PortChangeHandler(this.RaisePortData), new object[1] {
                             portValue
                         });
@@ -34,7 +34,7 @@ namespace CalnoRix
                     // This is stored after the Invoke returns, so while RaisePortData runs,
                     // portHLastValue still holds the previous value. Moving this line above the
                     // Invoke would change what the handler sees.
-                    this.portHLastValue = portValue;
+                    portHLastValue = portValue;
                 }
                 while (!portHWatching);
             } catch (TimeoutException) {
@@ -55,7 +55,7 @@ namespace CalnoRix
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void FlushPortADirections()
         {
-            if(this.deviceError)
+            if(this.deviceError != 0)
             {
                 // Assigning through the PORTADIRS property, rather than its backing field, also
                 // sends the whole mask to the device with SetPortACfg.
@@ -66,7 +66,7 @@ namespace CalnoRix
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void FlushPortBDirections()
         {
-            if (this.deviceError)
+            if (this.deviceError != 0)
             { 
                 // Same packing as port A: pin n goes to bit n, and the result ranges from 0 to
                 // 255. The PORTBDIRS setter sends it to the device.
@@ -77,7 +77,7 @@ namespace CalnoRix
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void FlushPortCDirections()
         {
-            if (this.deviceError)
+            if (this.deviceError != 0)
             {
                 // Same packing for port C. For example, only pin 2 nonzero gives 4.
                 this.PORTCDIRS = (this.portCBit7Dir != 0 ? 1 : 0) << 7 | (this.portCBit6Dir != 0 ? 1 : 0) << 6 | (this.portCBit5Dir != 0 ? 1 : 0) << 5 | (this.portCBit4Dir != 0 ? 1 : 0) << 4 | (this.portCBit3Dir != 0 ? 1 : 0) << 3 | (this.portCBit2Dir != 0 ? 1 : 0) << 2 | (this.portCBit1Dir != 0 ? 1 : 0) << 1 | (this.portCBit0Dir != 0 ? 1 : 0);
@@ -87,7 +87,7 @@ namespace CalnoRix
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void FlushPortDDirections()
         {
-            if(this.deviceError)
+            if(this.deviceError != 0)
             {
                 // Same packing for port D. The PORTDDIRS setter pushes the result to the device.
                 this.PORTDDIRS = (this.portDDirection7 != 0 ? 1 : 0) << 7 | (this.portDDirection6 != 0 ? 1 : 0) << 6 | (this.portDDirection5 != 0 ? 1 : 0) << 5 | (this.portDDirection4 != 0 ? 1 : 0) << 4 | (this.portDDirection3 != 0 ? 1 : 0) << 3 | (this.portDDirection2 != 0 ? 1 : 0) << 2 | (this.portDDirection1 != 0 ? 1 : 0) << 1 | (this.portDDirection0 != 0 ? 1 : 0);
@@ -97,7 +97,7 @@ namespace CalnoRix
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void FlushPortEDirections()
         {
-            if(this.deviceError)
+            if(this.deviceError != 0)
             {
                 // Same packing for port E, giving a value from 0 to 255.
                 this.PORTEDIRS = (this.portEDirection7 != 0 ? 1 : 0) << 7 | (this.portEDirection6 != 0 ? 1 : 0) << 6 | (this.portEDirection5 != 0 ? 1 : 0) << 5 | (this.portEDirection4 != 0 ? 1 : 0) << 4 | (this.portEDirection3 != 0 ? 1 : 0) << 3 | (this.portEDirection2 != 0 ? 1 : 0) << 2 | (this.portEDirection1 != 0 ? 1 : 0) << 1 | (this.portEDirection0 != 0 ? 1 : 0);
@@ -107,7 +107,7 @@ namespace CalnoRix
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void FlushPortFDirections()
         {
-            if(this.deviceError)
+            if(this.deviceError != 0)
             {
                 // Same packing for port F, giving a value from 0 to 255.
                 this.PORTFDIRS = (this.portFDirection7 != 0 ? 1 : 0) << 7 | (this.portFDirection6 != 0 ? 1 : 0) << 6 | (this.portFDirection5 != 0 ? 1 : 0) << 5 | (this.portFDirection4 != 0 ? 1 : 0) << 4 | (this.portFDirection3 != 0 ? 1 : 0) << 3 | (this.portFDirection2 != 0 ? 1 : 0) << 2 | (this.portFDirection1 != 0 ? 1 : 0) << 1 | (this.portFDirection0 != 0 ? 1 : 0);
@@ -117,7 +117,7 @@ namespace CalnoRix
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void FlushPortGDirections()
         {
-            if(this.deviceError)
+            if(this.deviceError != 0)
             {
                 // Same packing for port G, giving a value from 0 to 255.
                 this.PORTGDIRS = (this.portGDirection7 != 0 ? 1 : 0) << 7 | (this.portGDirection6 != 0 ? 1 : 0) << 6 | (this.portGDirection5 != 0 ? 1 : 0) << 5 | (this.portGDirection4 != 0 ? 1 : 0) << 4 | (this.portGDirection3 != 0 ? 1 : 0) << 3 | (this.portGDirection2 != 0 ? 1 : 0) << 2 | (this.portGDirection1 != 0 ? 1 : 0) << 1 | (this.portGDirection0 != 0 ? 1 : 0);
@@ -131,7 +131,7 @@ namespace CalnoRix
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void FlushPortHDirections()
         {
-            if(this.deviceError)
+            if(this.deviceError != 0)
             {
                 // Bits 4 to 7 are always zero here.
                 this.PORTHDIRS = (this.portHDirection3 != 0 ? 1 : 0) << 3 | (this.portHDirection2 != 0 ? 1 : 0) << 2 | (this.portHDirection1 != 0 ? 1 : 0) << 1 | (this.portHDirection0 != 0 ? 1 : 0);
@@ -154,7 +154,7 @@ namespace CalnoRix
                     // The value is stored before the device call, so the getter reports it even
                     // when SetPortACfg throws. Errors are swallowed and the caller gets no signal.
                     this.pollCount = value;
-                    this.SetPortACfg(this.pollCount);
+                    SetPortACfg(this.pollCount);
                 }
                 catch(Exception) { }
             }
@@ -177,10 +177,10 @@ namespace CalnoRix
                     this.portADirection0 = value;
                     // With deviceError set, the whole port mask is sent first and then the single
                     // pin, so the device receives two configuration calls.
-                    if(this.deviceError)
+                    if(this.deviceError != 0)
                         this.FlushPortADirections();
                     // Convert.ToInt32 on the enum yields its underlying integer value.
-                    this.SetPortABitCfg((int)0, Convert.ToInt32(this.portADirection0));
+                    SetPortABitCfg((int)0, Convert.ToInt32(this.portADirection0));
                 }
                 catch(Exception) { }
             }
@@ -196,9 +196,9 @@ namespace CalnoRix
                 try
                 {
                     this.portADirection1 = value;
-                    if(this.deviceError)
+                    if(this.deviceError != 0)
                         this.FlushPortADirections();
-                    this.SetPortABitCfg((int)1, Convert.ToInt32(this.portADirection1));
+                    SetPortABitCfg((int)1, Convert.ToInt32(this.portADirection1));
                 }
                 catch(Exception) { }
             }
@@ -214,9 +214,9 @@ namespace CalnoRix
                 try
                 {
                     this.portADirection2 = value;
-                    if(this.deviceError)
+                    if(this.deviceError != 0)
                         this.FlushPortADirections();
-                    this.SetPortABitCfg((int)2, Convert.ToInt32(this.portADirection2));
+                    SetPortABitCfg((int)2, Convert.ToInt32(this.portADirection2));
                 }
                 catch(Exception) { }
             }
@@ -232,9 +232,9 @@ namespace CalnoRix
                 try
                 {
                     this.portADirection3 = value;
-                    if(this.deviceError)
+                    if(this.deviceError != 0)
                         this.FlushPortADirections();
-                    this.SetPortABitCfg((int)3, Convert.ToInt32(this.portADirection3));
+                    SetPortABitCfg((int)3, Convert.ToInt32(this.portADirection3));
                 }
                 catch(Exception) { }
             }
@@ -250,9 +250,9 @@ namespace CalnoRix
                 try
                 {
                     this.portADirection4 = value;
-                    if(this.deviceError)
+                    if(this.deviceError != 0)
                         this.FlushPortADirections();
-                    this.SetPortABitCfg((int)4, Convert.ToInt32(this.portADirection4));
+                    SetPortABitCfg((int)4, Convert.ToInt32(this.portADirection4));
                 }
                 catch(Exception) { }
             }
@@ -268,9 +268,9 @@ namespace CalnoRix
                 try
                 {
                     this.portADirection5 = value;
-                    if(this.deviceError)
+                    if(this.deviceError != 0)
                         this.FlushPortADirections();
-                    this.SetPortABitCfg((int)5, Convert.ToInt32(this.portADirection5));
+                    SetPortABitCfg((int)5, Convert.ToInt32(this.portADirection5));
                 }
                 catch(Exception) { }
             }
@@ -286,9 +286,9 @@ namespace CalnoRix
                 try
                 {
                     this.portADirection6 = value;
-                    if(this.deviceError)
+                    if(this.deviceError != 0)
                         this.FlushPortADirections();
-                    this.SetPortABitCfg((int)6, Convert.ToInt32(this.portADirection6));
+                    SetPortABitCfg((int)6, Convert.ToInt32(this.portADirection6));
                 }
                 catch(Exception) { }
             }
@@ -304,9 +304,9 @@ namespace CalnoRix
                 try
                 {
                     this.portADirection7 = value;
-                    if(this.deviceError)
+                    if(this.deviceError != 0)
                         this.FlushPortADirections();
-                    this.SetPortABitCfg((int)7, Convert.ToInt32(this.portADirection7));
+                    SetPortABitCfg((int)7, Convert.ToInt32(this.portADirection7));
                 }
                 catch(Exception) { }
             }
@@ -326,7 +326,7 @@ namespace CalnoRix
                 {
                     // On failure the getter returns 0, which looks the same as every pin reading
                     // low.
-                    data =  this.GetPortAData();
+                    data =  GetPortAData();
                 }
                 catch(Exception) { }
                 return data;
@@ -338,7 +338,7 @@ namespace CalnoRix
                 {
                     // A failed write is swallowed, so the latch may keep its old value with no
                     // error shown.
-                    this.SetPortAData(value);
+                    SetPortAData(value);
                 }
                 catch(Exception) { }
             }
@@ -356,7 +356,7 @@ namespace CalnoRix
                 try
                 {
                     // Convert.ToBoolean maps any nonzero result to true.
-                    bitState = Convert.ToBoolean(this.GetPortABit(0));
+                    bitState = Convert.ToBoolean(GetPortABit(0));
                 }
                 catch(Exception) { }
                 return bitState;
@@ -367,7 +367,7 @@ namespace CalnoRix
                 try
                 {
                     // Convert.ToInt32 on a bool gives 1 or 0.
-                    this.SetPortABit(0, Convert.ToInt32(value));
+                    SetPortABit(0, Convert.ToInt32(value));
                 }
                 catch(Exception) { }
             }
@@ -381,7 +381,7 @@ namespace CalnoRix
                 bool bitState = false;
                 try
                 {
-                    bitState = Convert.ToBoolean(this.GetPortABit(1));
+                    bitState = Convert.ToBoolean(GetPortABit(1));
                 }
                 catch(Exception) { }
                 return bitState;
@@ -391,7 +391,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    this.SetPortABit(1, this.BoolToInt(value));
+                    SetPortABit(1, this.BoolToInt(value));
                 }
                 catch(Exception) { }
             }
@@ -405,7 +405,7 @@ namespace CalnoRix
                 bool bitState = false;
                 try
                 {
-                    bitState = Convert.ToBoolean(this.GetPortABit(2));
+                    bitState = Convert.ToBoolean(GetPortABit(2));
                 }
                 catch(Exception) { }
                 return bitState;
@@ -415,7 +415,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    this.SetPortABit(2, Convert.ToInt32(value));
+                    SetPortABit(2, Convert.ToInt32(value));
                 }
                 catch(Exception) { }
             }
@@ -429,7 +429,7 @@ namespace CalnoRix
                 bool bitState = false;
                 try
                 {
-                    bitState = ByteToBool(this.GetPortABit(3));
+                    bitState = ByteToBool(GetPortABit(3));
                 }
                 catch(Exception) { }
                 return bitState;
@@ -439,7 +439,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    this.SetPortABit(3, Convert.ToInt32(value));
+                    SetPortABit(3, Convert.ToInt32(value));
                 }
                 catch(Exception) { }
             }
@@ -453,7 +453,7 @@ namespace CalnoRix
                 bool bitState = false;
                 try
                 {
-                    bitState = ByteToBool(this.GetPortABit(4));
+                    bitState = ByteToBool(GetPortABit(4));
                 }
                 catch(Exception) { }
                 return bitState;
@@ -463,7 +463,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    this.SetPortABit(4, this.BoolToInt(value));
+                    SetPortABit(4, this.BoolToInt(value));
                 }
                 catch(Exception) { }
             }
@@ -477,7 +477,7 @@ namespace CalnoRix
                 bool bitState = false;
                 try
                 {
-                    bitState = Convert.ToBoolean(this.GetPortABit(5));
+                    bitState = Convert.ToBoolean(GetPortABit(5));
                 }
                 catch(Exception) { }
                 return bitState;
@@ -487,7 +487,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    this.SetPortABit(5, Convert.ToInt32(value));
+                    SetPortABit(5, Convert.ToInt32(value));
                 }
                 catch(Exception) { }
             }
@@ -501,7 +501,7 @@ namespace CalnoRix
                 bool bitState = false;
                 try
                 {
-                    bitState = ByteToBool(this.GetPortABit(6));
+                    bitState = ByteToBool(GetPortABit(6));
                 }
                 catch(Exception) { }
                 return bitState;
@@ -511,7 +511,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    this.SetPortABit(6, Convert.ToInt32(value));
+                    SetPortABit(6, Convert.ToInt32(value));
                 }
                 catch(Exception) { }
             }
@@ -525,7 +525,7 @@ namespace CalnoRix
                 bool bitState = false;
                 try
                 {
-                    bitState = Convert.ToBoolean(this.GetPortABit(7));
+                    bitState = Convert.ToBoolean(GetPortABit(7));
                 }
                 catch(Exception) { }
                 return bitState;
@@ -535,7 +535,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    this.SetPortABit(7, Convert.ToInt32(value));
+                    SetPortABit(7, Convert.ToInt32(value));
                 }
                 catch(Exception) { }
             }
@@ -557,7 +557,7 @@ namespace CalnoRix
                     // The value is stored before the device call, so it sticks even when
                     // SetPortBCfg throws.
                     this.portAMode = value;
-                    this.SetPortBCfg(this.portAMode);
+                    SetPortBCfg(this.portAMode);
                 }
                 catch(Exception) { }
             }
@@ -574,9 +574,9 @@ namespace CalnoRix
                 {
                     // The field is set first so that FlushPortBDirections packs the new direction.
                     this.portBBit0Dir = value;
-                    if(this.deviceError)
+                    if(this.deviceError != 0)
                         this.FlushPortBDirections();
-                    this.SetPortBBitCfg(0, Convert.ToInt32(this.portBBit0Dir));
+                    SetPortBBitCfg(0, Convert.ToInt32(this.portBBit0Dir));
                 }
                 catch(Exception) { }
             }

@@ -30,7 +30,7 @@ namespace CalnoRix
 					// eight cached pin directions, not just this pin. Any enum value other than
 					// zero counts as 1. For example, if only pins 0 and 3 are non-zero, the mask
 					// is 1 + 8 = 9.
-					if (deviceError)
+					if (deviceError != 0)
 						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
 
 					// The per-pin call still runs after the whole-port rewrite, so in the
@@ -60,7 +60,7 @@ namespace CalnoRix
 			{
 				try {
 					portEDirection1 = value;
-					if (deviceError)
+					if (deviceError != 0)
 						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
 					// Bit index 1 must match the field just assigned. Copying this block for
 					// another pin means changing both.
@@ -86,7 +86,7 @@ namespace CalnoRix
 			{
 				try {
 					portEDirection2 = value;
-					if (deviceError)
+					if (deviceError != 0)
 						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
 					SetPortEBitCfg(2, System.Convert.ToInt32(portEDirection2));
 				} catch (System.Exception exception) {
@@ -109,7 +109,7 @@ namespace CalnoRix
 			{
 				try {
 					portEDirection3 = value;
-					if (deviceError)
+					if (deviceError != 0)
 						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
 					SetPortEBitCfg(3, System.Convert.ToInt32(portEDirection3));
 				} catch (System.Exception exception)
@@ -133,7 +133,7 @@ namespace CalnoRix
 			{
 				try {
 					portEDirection4 = value;
-					if (deviceError)
+					if (deviceError != 0)
 						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
 					SetPortEBitCfg(4, System.Convert.ToInt32(portEDirection4));
 				} catch (System.Exception exception)
@@ -157,7 +157,7 @@ namespace CalnoRix
 			{
 				try {
 					portEDirection5 = value;
-					if (deviceError)
+					if (deviceError != 0)
 						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
 					SetPortEBitCfg(5, System.Convert.ToInt32(portEDirection5));
 				} catch (System.Exception exception) {
@@ -180,7 +180,7 @@ namespace CalnoRix
 			{
 				try {
 					portEDirection6 = value;
-					if (deviceError)
+					if (deviceError != 0)
 						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
 					SetPortEBitCfg(6, System.Convert.ToInt32(portEDirection6));
 				} catch (System.Exception exception) {
@@ -204,7 +204,7 @@ namespace CalnoRix
 			{
 				try {
 					portEDirection7 = value;
-					if (deviceError)
+					if (deviceError != 0)
 						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
 					SetPortEBitCfg(7, System.Convert.ToInt32(portEDirection7));
 				} catch (System.Exception exception) {
@@ -496,7 +496,7 @@ namespace CalnoRix
 					// Assigning PORTFDIRS also runs its setter, which caches the mask and sends it
 					// to SetPortFCfg. For example, if pins 1 and 5 are non-zero, the mask is 2 +
 					// 32 = 34.
-					if (deviceError)
+					if (deviceError != 0)
 						PORTFDIRS = (portFDirection7 == 0 ? 0 : 1) << 7 | (portFDirection6 == 0 ? 0 : 1) << 6 | (portFDirection5 == 0 ? 0 : 1) << 5 | (portFDirection4 == 0 ? 0 : 1) << 4 | (portFDirection3 == 0 ? 0 : 1) << 3 | (portFDirection2 == 0 ? 0 : 1) << 2 | (portFDirection1 == 0 ? 0 : 1) << 1 | (portFDirection0 == 0 ? 0 : 1);
 					SetPortFBitCfg(0, System.Convert.ToInt32(portFDirection0));
 				} catch (System.Exception exception) {
@@ -519,7 +519,7 @@ namespace CalnoRix
 			{
 				try {
 					portFDirection1 = value;
-					if (deviceError)
+					if (deviceError != 0)
 						PORTFDIRS = (portFDirection7 == 0 ? 0 : 1) << 7 | (portFDirection6 == 0 ? 0 : 1) << 6 | (portFDirection5 == 0 ? 0 : 1) << 5 | (portFDirection4 == 0 ? 0 : 1) << 4 | (portFDirection3 == 0 ? 0 : 1) << 3 | (portFDirection2 == 0 ? 0 : 1) << 2 | (portFDirection1 == 0 ? 0 : 1) << 1 | (portFDirection0 == 0 ? 0 : 1);
 					SetPortFBitCfg(1, System.Convert.ToInt32(portFDirection1));
 				} catch (System.Exception exception) {
@@ -542,7 +542,7 @@ namespace CalnoRix
 			{
 				try {
 					portFDirection2 = value;
-					if (deviceError)
+					if (deviceError != 0)
 						PORTFDIRS = (portFDirection7 == 0 ? 0 : 1) << 7 | (portFDirection6 == 0 ? 0 : 1) << 6 | (portFDirection5 == 0 ? 0 : 1) << 5 | (portFDirection4 == 0 ? 0 : 1) << 4 | (portFDirection3 == 0 ? 0 : 1) << 3 | (portFDirection2 == 0 ? 0 : 1) << 2 | (portFDirection1 == 0 ? 0 : 1) << 1 | (portFDirection0 == 0 ? 0 : 1);
 					SetPortFBitCfg(2, System.Convert.ToInt32(portFDirection2));
 				} catch (System.Exception exception) {
@@ -565,7 +565,7 @@ namespace CalnoRix
 			{
 				try {
 					portFDirection3 = value;
-					if (deviceError)
+					if (deviceError != 0)
 						PORTFDIRS = (portFDirection7 == 0 ? 0 : 1) << 7 | (portFDirection6 == 0 ? 0 : 1) << 6 | (portFDirection5 == 0 ? 0 : 1) << 5 | (portFDirection4 == 0 ? 0 : 1) << 4 | (portFDirection3 == 0 ? 0 : 1) << 3 | (portFDirection2 == 0 ? 0 : 1) << 2 | (portFDirection1 == 0 ? 0 : 1) << 1 | (portFDirection0 == 0 ? 0 : 1);
 					SetPortFBitCfg(3, System.Convert.ToInt32(portFDirection3));
 				} catch (System.Exception exception) {
@@ -588,7 +588,7 @@ namespace CalnoRix
 			{
 				try {
 					portFDirection4 = value;
-					if (deviceError)
+					if (deviceError != 0)
 						PORTFDIRS = (portFDirection7 == 0 ? 0 : 1) << 7 | (portFDirection6 == 0 ? 0 : 1) << 6 | (portFDirection5 == 0 ? 0 : 1) << 5 | (portFDirection4 == 0 ? 0 : 1) << 4 | (portFDirection3 == 0 ? 0 : 1) << 3 | (portFDirection2 == 0 ? 0 : 1) << 2 | (portFDirection1 == 0 ? 0 : 1) << 1 | (portFDirection0 == 0 ? 0 : 1);
 					SetPortFBitCfg(4, System.Convert.ToInt32(portFDirection4));
 				} catch (System.Exception exception) {
@@ -611,7 +611,7 @@ namespace CalnoRix
 			{
 				try {
 					portFDirection5 = value;
-					if (deviceError)
+					if (deviceError != 0)
 						PORTFDIRS = (portFDirection7 == 0 ? 0 : 1) << 7 | (portFDirection6 == 0 ? 0 : 1) << 6 | (portFDirection5 == 0 ? 0 : 1) << 5 | (portFDirection4 == 0 ? 0 : 1) << 4 | (portFDirection3 == 0 ? 0 : 1) << 3 | (portFDirection2 == 0 ? 0 : 1) << 2 | (portFDirection1 == 0 ? 0 : 1) << 1 | (portFDirection0 == 0 ? 0 : 1);
 					SetPortFBitCfg(5, System.Convert.ToInt32(portFDirection5));
 				} catch (System.Exception exception) {

@@ -24,7 +24,7 @@ namespace CalnoRix
 					// The combined mask is rebuilt only while deviceError is true. Otherwise only
 					// the single pin is configured, and PORTFDIRS keeps whatever value it last
 					// held.
-					if (deviceError) 
+					if (deviceError != 0) 
 					{
 						// The mask sets bit n to 1 when pin n is anything other than INPUT, and to
 						// 0 when it is INPUT. For example, if pins 7 and 0 are outputs and the
@@ -57,7 +57,7 @@ namespace CalnoRix
                 {
 					portFDirection7 = (value);
 					// As with pin 6, the mask is refreshed only while deviceError is true.
-					if (deviceError) 
+					if (deviceError != 0) 
 					{
 						// This is the same mask as for pin 6, with bit 7 taken from the value just
 						// stored.
@@ -361,7 +361,7 @@ namespace CalnoRix
 					portGDirection0 = (value);
 					// The whole-port mask is recomputed only while deviceError is true. Otherwise
 					// only this pin is configured.
-					if (deviceError) 
+					if (deviceError != 0) 
 					{
 						// PORT G uses the same layout as PORT F: bit n is 1 when pin n is not
 						// INPUT. For example, pins 3 and 2 set as outputs give 0x08 | 0x04 = 12.
@@ -389,7 +389,7 @@ namespace CalnoRix
 				try
                 {
 					portGDirection1 = (value);
-					if (deviceError) 
+					if (deviceError != 0) 
 					{
 						PORTGDIRS = ((portGDirection7 == PORTDIRS.INPUT) ? 0 : 1) << 7 | ((portGDirection6 == PORTDIRS.INPUT) ? 0 : 1) << 6 | ((portGDirection5 == PORTDIRS.INPUT) ? 0 : 1) << 5 | ((portGDirection4 == PORTDIRS.INPUT) ? 0 : 1) << 4 | ((portGDirection3 == PORTDIRS.INPUT) ? 0 : 1) << 3 | ((portGDirection2 == PORTDIRS.INPUT) ? 0 : 1) << 2 | ((portGDirection1 == PORTDIRS.INPUT) ? 0 : 1) << 1 | ((portGDirection0 == PORTDIRS.INPUT) ? 0 : 1);
 					}
@@ -412,7 +412,7 @@ namespace CalnoRix
 				try
                 {
 					portGDirection2 = (value);
-					if (deviceError) 
+					if (deviceError != 0) 
 					{
 						PORTGDIRS = ((portGDirection7 == PORTDIRS.INPUT) ? 0 : 1) << 7 | ((portGDirection6 == PORTDIRS.INPUT) ? 0 : 1) << 6 | ((portGDirection5 == PORTDIRS.INPUT) ? 0 : 1) << 5 | ((portGDirection4 == PORTDIRS.INPUT) ? 0 : 1) << 4 | ((portGDirection3 == PORTDIRS.INPUT) ? 0 : 1) << 3 | ((portGDirection2 == PORTDIRS.INPUT) ? 0 : 1) << 2 | ((portGDirection1 == PORTDIRS.INPUT) ? 0 : 1) << 1 | ((portGDirection0 == PORTDIRS.INPUT) ? 0 : 1);
 					}
@@ -435,7 +435,7 @@ namespace CalnoRix
 				try
                 {
 					portGDirection3 = (value);
-					if (deviceError) 
+					if (deviceError != 0) 
 					{
 						PORTGDIRS = ((portGDirection7 == PORTDIRS.INPUT) ? 0 : 1) << 7 | ((portGDirection6 == PORTDIRS.INPUT) ? 0 : 1) << 6 | ((portGDirection5 == PORTDIRS.INPUT) ? 0 : 1) << 5 | ((portGDirection4 == PORTDIRS.INPUT) ? 0 : 1) << 4 | ((portGDirection3 == PORTDIRS.INPUT) ? 0 : 1) << 3 | ((portGDirection2 == PORTDIRS.INPUT) ? 0 : 1) << 2 | ((portGDirection1 == PORTDIRS.INPUT) ? 0 : 1) << 1 | ((portGDirection0 == PORTDIRS.INPUT) ? 0 : 1);
 					}
@@ -458,7 +458,7 @@ namespace CalnoRix
 				try
                 {
 					portGDirection4 = (value);
-					if (deviceError) 
+					if (deviceError != 0) 
 					{
 						PORTGDIRS = ((portGDirection7 == PORTDIRS.INPUT) ? 0 : 1) << 7 | ((portGDirection6 == PORTDIRS.INPUT) ? 0 : 1) << 6 | ((portGDirection5 == PORTDIRS.INPUT) ? 0 : 1) << 5 | ((portGDirection4 == PORTDIRS.INPUT) ? 0 : 1) << 4 | ((portGDirection3 == PORTDIRS.INPUT) ? 0 : 1) << 3 | ((portGDirection2 == PORTDIRS.INPUT) ? 0 : 1) << 2 | ((portGDirection1 == PORTDIRS.INPUT) ? 0 : 1) << 1 | ((portGDirection0 == PORTDIRS.INPUT) ? 0 : 1);
 					}
@@ -481,7 +481,7 @@ namespace CalnoRix
 				try
                 {
 					portGDirection5 = (value);
-					if (deviceError) 
+					if (deviceError != 0) 
 					{
 						PORTGDIRS = ((portGDirection7 == PORTDIRS.INPUT) ? 0 : 1) << 7 | ((portGDirection6 == PORTDIRS.INPUT) ? 0 : 1) << 6 | ((portGDirection5 == PORTDIRS.INPUT) ? 0 : 1) << 5 | ((portGDirection4 == PORTDIRS.INPUT) ? 0 : 1) << 4 | ((portGDirection3 == PORTDIRS.INPUT) ? 0 : 1) << 3 | ((portGDirection2 == PORTDIRS.INPUT) ? 0 : 1) << 2 | ((portGDirection1 == PORTDIRS.INPUT) ? 0 : 1) << 1 | ((portGDirection0 == PORTDIRS.INPUT) ? 0 : 1);
 					}
@@ -504,7 +504,7 @@ namespace CalnoRix
 				try
                 {
 					portGDirection6 = (value);
-					if (deviceError) 
+					if (deviceError != 0) 
 					{
 						PORTGDIRS = ((portGDirection7 == PORTDIRS.INPUT) ? 0 : 1) << 7 | ((portGDirection6 == PORTDIRS.INPUT) ? 0 : 1) << 6 | ((portGDirection5 == PORTDIRS.INPUT) ? 0 : 1) << 5 | ((portGDirection4 == PORTDIRS.INPUT) ? 0 : 1) << 4 | ((portGDirection3 == PORTDIRS.INPUT) ? 0 : 1) << 3 | ((portGDirection2 == PORTDIRS.INPUT) ? 0 : 1) << 2 | ((portGDirection1 == PORTDIRS.INPUT) ? 0 : 1) << 1 | ((portGDirection0 == PORTDIRS.INPUT) ? 0 : 1);
 					}
@@ -527,7 +527,7 @@ namespace CalnoRix
 				try
                 {
 					portGDirection7 = (value);
-					if (deviceError) 
+					if (deviceError != 0) 
 					{
 						PORTGDIRS = ((portGDirection7 == PORTDIRS.INPUT) ? 0 : 1) << 7 | ((portGDirection6 == PORTDIRS.INPUT) ? 0 : 1) << 6 | ((portGDirection5 == PORTDIRS.INPUT) ? 0 : 1) << 5 | ((portGDirection4 == PORTDIRS.INPUT) ? 0 : 1) << 4 | ((portGDirection3 == PORTDIRS.INPUT) ? 0 : 1) << 3 | ((portGDirection2 == PORTDIRS.INPUT) ? 0 : 1) << 2 | ((portGDirection1 == PORTDIRS.INPUT) ? 0 : 1) << 1 | ((portGDirection0 == PORTDIRS.INPUT) ? 0 : 1);
 					}

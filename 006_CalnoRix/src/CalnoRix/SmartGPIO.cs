@@ -325,6 +325,32 @@ namespace CalnoRix
 			}
 		}
 
+		private void InitializeComponent()
+		{
+			components = new Container();
+		}
+
+		/// <summary>예약: 하는 일 없음.</summary>
+		private void ReservedHook()
+		{
+		}
+
+		private int BoolToInt(bool value)
+		{
+			return Convert.ToInt32(value);
+		}
+
+		private bool ByteToBool(byte value)
+		{
+			return Convert.ToBoolean(value);
+		}
+
+		/// <summary>Port C 핀 하나의 방향 설정 (SetPortCBitCfg).</summary>
+		private void Ed3qty5A8N(int portindex, int cfg)
+		{
+			SetPortCBitCfg(portindex, cfg);
+		}
+
 		/// <summary>
 		/// Runs on the finalizer thread at an undetermined time after the last reference is
 		/// dropped. Because the watching flags are static, this stops watches that other live

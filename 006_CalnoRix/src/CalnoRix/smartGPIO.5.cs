@@ -38,7 +38,7 @@ namespace CalnoRix
                     // The whole-port mask is sent only while deviceError is set. The per-pin call
                     // below runs in every case, so when the flag is set the board gets both the
                     // full mask and the single-pin update.
-                    if (deviceError)
+                    if (deviceError != 0)
                     {
                         // Bit n of this mask is 1 when pin n's direction is nonzero. For example,
                         // pins 7 and 0 set and the rest zero gives 0x81 (129). All eight pins are
@@ -77,7 +77,7 @@ namespace CalnoRix
                     portCBit7Dir = value;
                     // Same rule as pin 6: the full port C mask is resent only while deviceError is
                     // set, and the per-pin update is always sent.
-                    if (deviceError)
+                    if (deviceError != 0)
                     {
                         // This is the same mask as in the pin 6 setter. Pin 7 lands in bit 7, so a
                         // port with only pin 7 nonzero gives 0x80 (128).
@@ -415,7 +415,7 @@ namespace CalnoRix
                     portDDirection0 = value;
                     // The whole-port rewrite happens only while deviceError is set. SetPortDBitCfg
                     // below is called in both cases.
-                    if (deviceError)
+                    if (deviceError != 0)
                     {
                         // This rebuilds port D's direction mask from all eight stored pins and
                         // writes it through PORTDDIRS. That also overwrites the value PORTDDIRS
@@ -446,7 +446,7 @@ namespace CalnoRix
                 try
                 {
                     portDDirection1 = value;
-                    if (deviceError)
+                    if (deviceError != 0)
                     {
                         // Pin 1 contributes bit 1 (value 2) to the rebuilt mask.
                         PORTDDIRS = ((portDDirection7 != 0 ? 1 : 0) << 7) | ((portDDirection6 != 0 ? 1 : 0) << 6) |
@@ -475,7 +475,7 @@ namespace CalnoRix
                 try
                 {
                     portDDirection2 = value;
-                    if (deviceError)
+                    if (deviceError != 0)
                     {
                         PORTDDIRS = ((portDDirection7 != 0 ? 1 : 0) << 7) | ((portDDirection6 != 0 ? 1 : 0) << 6) |
                                 ((portDDirection5 != 0 ? 1 : 0) << 5) | ((portDDirection4 != 0 ? 1 : 0) << 4) | ((portDDirection3 != 0 ? 1 : 0) << 3) |
@@ -501,7 +501,7 @@ namespace CalnoRix
                 try
                 {
                     portDDirection3 = value;
-                    if (deviceError)
+                    if (deviceError != 0)
                     {
                         PORTDDIRS = ((portDDirection7 != 0 ? 1 : 0) << 7) | ((portDDirection6 != 0 ? 1 : 0) << 6) |
                                 ((portDDirection5 != 0 ? 1 : 0) << 5) | ((portDDirection4 != 0 ? 1 : 0) << 4) | ((portDDirection3 != 0 ? 1 : 0) << 3) |
@@ -527,7 +527,7 @@ namespace CalnoRix
                 try
                 {
                     portDDirection4 = value;
-                    if (deviceError)
+                    if (deviceError != 0)
                     {
                         PORTDDIRS = ((portDDirection7 != 0 ? 1 : 0) << 7) | ((portDDirection6 != 0 ? 1 : 0) << 6) |
                                 ((portDDirection5 != 0 ? 1 : 0) << 5) | ((portDDirection4 != 0 ? 1 : 0) << 4) | ((portDDirection3 != 0 ? 1 : 0) << 3) |
@@ -553,7 +553,7 @@ namespace CalnoRix
                 try
                 {
                     portDDirection5 = value;
-                    if (deviceError)
+                    if (deviceError != 0)
                     {
                         PORTDDIRS = ((portDDirection7 != 0 ? 1 : 0) << 7) | ((portDDirection6 != 0 ? 1 : 0) << 6) |
                                 ((portDDirection5 != 0 ? 1 : 0) << 5) | ((portDDirection4 != 0 ? 1 : 0) << 4) | ((portDDirection3 != 0 ? 1 : 0) << 3) |
@@ -579,7 +579,7 @@ namespace CalnoRix
                 try
                 {
                     portDDirection6 = value;
-                    if (deviceError)
+                    if (deviceError != 0)
                     {
                         PORTDDIRS = ((portDDirection7 != 0 ? 1 : 0) << 7) | ((portDDirection6 != 0 ? 1 : 0) << 6) |
                                 ((portDDirection5 != 0 ? 1 : 0) << 5) | ((portDDirection4 != 0 ? 1 : 0) << 4) | ((portDDirection3 != 0 ? 1 : 0) << 3) |
@@ -605,7 +605,7 @@ namespace CalnoRix
                 try
                 {
                     portDDirection7 = value;
-                    if (deviceError)
+                    if (deviceError != 0)
                     {
                         // Pin 7 contributes bit 7 (value 128). With all eight pins nonzero the
                         // mask is 0xFF (255).

@@ -4,6 +4,20 @@ namespace Checksums
 {
 	internal class Crc16Calculator
 	{
+        /// <summary>CRC-16/MODBUS table (reflected 0xA001): entry low bytes, then high bytes.</summary>
+        public Crc16Calculator()
+        {
+            crcTable = new byte[512];
+            for (int i = 0; i < 256; i++)
+            {
+                int value = i;
+                for (int bit = 0; bit < 8; bit++)
+                    value = (value & 1) != 0 ? (value >> 1) ^ 0xA001 : value >> 1;
+                crcTable[i] = (byte)value;
+                crcTable[i + 256] = (byte)(value >> 8);
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ushort ComputeChecksum(byte[] data, int offset, int end)
         {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.ObjectModel;
 
 using DataStore;
-using ITC81DB_2.Facility;
 using SELVELOR.Forms;
 using CalnoRix;
 

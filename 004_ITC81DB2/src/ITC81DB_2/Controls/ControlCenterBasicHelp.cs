@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CalnoRix;
 using DataStore;
-using DataStorePool;
 using SELVELOR.Forms;
 using ITC81DB_2.Controls;
 

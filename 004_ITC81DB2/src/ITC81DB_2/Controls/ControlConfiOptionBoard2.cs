@@ -484,6 +484,9 @@ namespace ITC81DB_2.Controls
         public void DisplayRefresh(SystemStatus status)
         {
             UpdateDisplay(ParentForm.ParentForm.CurrentSystemParameter2);
+            ParentForm.ParentForm.CurrentSystemStatus.CurrentDisplay = DataStore.DisplayStore.ConfiOptionBoard;
+            ParentForm.ParentForm.SetDisplayMode(DataStore.DisplayMode.Menu);
+            ParentForm.DisplayTitleRoot(ParentForm.ParentForm.CurrentSystemStatus);
         }
         private void labelDelayTime1_Click(object sender, System.EventArgs e)
         {

@@ -217,6 +217,12 @@ namespace SELVELOR.Controls
             radioButtonLevel3.Checked = false;
 
             UpdateUserGroupDisplay( ParentForm.ParentForm.CurrentUserGroup.Level1 );
+
+            // buttonUserEditor hides this screen; opening it from the menu shows it again.
+            Visible = true;
+            ParentForm.ParentForm.CurrentSystemStatus.CurrentDisplay = DataStore.DisplayStore.EquipUser;
+            ParentForm.ParentForm.SetDisplayMode( DataStore.DisplayMode.Menu );
+            ParentForm.DisplayTitleRoot( ParentForm.ParentForm.CurrentSystemStatus );
         }
 
         /// <summary>

@@ -7,6 +7,19 @@ namespace SELVELOR.DialogForms
     public partial class DialogFormMessage : Form
     {
         /// <summary>
+        /// Named message codes of the (int, LanguageID) constructor.
+        /// </summary>
+        public enum Message
+        {
+            RangeOver = 1
+        }
+
+        public DialogFormMessage(Message message, DataStore.LanguageID language)
+            : this((int)message, language)
+        {
+        }
+
+        /// <summary>
         /// Keeps the designer's placeholder texts, "Error 0" and the COM2 sample line, in the
         /// labels.
         /// </summary>

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DataStore;
-using CommonClass;
 
 using CalnoRix;
 

@@ -176,7 +176,7 @@ namespace SELVELOR.Forms
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 옵션보드.
         /// </summary>
-        public SELVELOR.Controls.ControlCenterConfiOptionBoard CenterConfiOptionBoard = null;
+        public ITC81DB_2.Controls.ControlConfiOptionBoard2 CenterConfiOptionBoard = null;
 
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 도움말.
@@ -197,7 +197,7 @@ namespace SELVELOR.Forms
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 유저설정.
         /// </summary>
-        public SELVELOR.Controls.ControlCenterEquipUser CenterEquipUser = null;
+        public SELVELOR.Controls.ControlUserGroupEditor CenterEquipUser = null;
         /// <summary>
         /// 중앙선택에서 보여줄 컨트롤. 장비테스트.
         /// </summary>
@@ -365,7 +365,7 @@ namespace SELVELOR.Forms
             CenterConfiCommunication = new ControlCenterConfiCommunication(this);
             CenterConfiHelp = new ControlCenterConfiHelp(this);
             CenterConfiOption = new ControlCenterConfiOption(this);
-            CenterConfiOptionBoard = new ControlCenterConfiOptionBoard(this);
+            CenterConfiOptionBoard = new ControlConfiOptionBoard2(this);
 
             CenterConfiCommunication.Location = new Point(0, 65);
             CenterConfiHelp.Location = new Point(0, 65);
@@ -384,7 +384,7 @@ namespace SELVELOR.Forms
             CenterEquipInitialize = new ControlCenterEquipInitialize(this);
             CenterEquipUpdate = new ControlCenterEquipUpdate(this);
             CenterEquipFunctionSetting = new ControlCenterEquipFunctionSetting(this);
-            CenterEquipUser = new ControlCenterEquipUser(this);
+            CenterEquipUser = new ControlUserGroupEditor(this);
             CenterEquipTest = new ControlCenterEquipTest(this);
 
             CenterEquipHelp.Location = new Point(0, 65);

@@ -1093,9 +1093,9 @@ namespace SELVELOR.Controls
                 return;
             }
 
-            this.ParentForm.ParentForm.CurrentJudgmentSetItem1.Sorter2Mode = this.comboBoxSorter2Mode.SelectedIndex; 
+            this.ParentForm.ParentForm.CurrentJudgmentSetItem2.Sorter1Mode = this.comboBoxSorter2Mode.SelectedIndex; 
             
-            buff = Helper.StringZeroFillDigits4(this.ParentForm.ParentForm.CurrentJudgmentSetItem1.Sorter2Mode.ToString());
+            buff = Helper.StringZeroFillDigits4(this.ParentForm.ParentForm.CurrentJudgmentSetItem2.Sorter1Mode.ToString());
             this.ParentForm.ParentForm.TransferDataStream(
                 CommunicationCommand.Write,
                 CommunicationID.MainBoard,

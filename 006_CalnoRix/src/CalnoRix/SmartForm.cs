@@ -1,0 +1,47 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Windows.Forms;
+
+namespace CalnoRix
+{
+    /// <summary>
+    /// Screen background (Image stretched over the form). Show(index) shows the child form
+    /// registered in ChildForms at that index and hides the others.
+    /// </summary>
+    public class SmartForm : PictureBox
+    {
+        public enum LCDDIRECTIONS { Normal }
+
+        public enum LCDRESOLUTION { SVGA_800x600 }
+
+        public enum RUNMODE { Emulation }
+
+        public enum OnOff { ON }
+
+        public SmartForm()
+        {
+            SizeMode = PictureBoxSizeMode.StretchImage;
+            ChildForms = new Collection<Form>();
+        }
+
+        public bool CenterLocation { get; set; }
+        public LCDDIRECTIONS LCDDirection { get; set; }
+        public LCDRESOLUTION LCDSize { get; set; }
+        public Form MainForm { get; set; }
+        public RUNMODE Mode { get; set; }
+        public OnOff MouseCursor { get; set; }
+        public int SpecialFunctionClickPointSize { get; set; }
+        public int SuspendLayoutInterval { get; set; }
+
+        public Collection<Form> ChildForms { get; private set; }
+
+        public void Show(int index)
+        {
+            Form shown = ChildForms[index];
+            shown.Show();
+            shown.BringToFront();
+            foreach (Form form in ChildForms)
+                if (form != shown) form.Hide();
+        }
+    }
+}
