@@ -39,7 +39,22 @@ public class CalnoRixControlTests
         button.Click += (s, e) => seen.Add(button.ButtonStatus);
         button.Tap();
         button.Tap();
-        Assert.Equal(new[] { first, second }, seen);
+        Assert.Equal(first + " " + second, string.Join(" ", seen));
+    }
+
+    [Fact]
+    public void RadioModeButtonReleasesTheOthersOfItsGroup()
+    {
+        Panel panel = new Panel();
+        Button a = new Button { Mode = Mode.RADIO }, b = new Button { Size = new Size(50, 30), Mode = Mode.RADIO };
+        Button otherGroup = new Button { Mode = Mode.RADIO, GroupID = 1 };
+        panel.Controls.AddRange(new Control[] { a, b, otherGroup });
+        a.ButtonDown();
+        otherGroup.ButtonDown();
+        b.Tap();
+        Assert.Equal(Status.UP, a.ButtonStatus);
+        Assert.Equal(Status.DOWN, b.ButtonStatus);
+        Assert.Equal(Status.DOWN, otherGroup.ButtonStatus);
     }
 
     [Fact]
@@ -142,9 +157,13 @@ public class CalnoRixControlTests
     }
 
     [Fact]
-    public void SmartFormShowsOnlyTheChosenChildForm()
+    public void SmartFormStaysBehindAndShowsOnlyTheChosenChildForm()
     {
         SmartForm smartForm = new SmartForm();
+        Panel screen = new Panel();
+        screen.Controls.Add(smartForm);
+        screen.Controls.Add(new Panel());
+        Assert.Equal(1, screen.Controls.GetChildIndex(smartForm));
         Form main = new Form(), menu = new Form();
         smartForm.ChildForms.Add(main);
         smartForm.ChildForms.Add(menu);

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace CalnoRix
 {
     /// <summary>
-    /// Screen background (Image stretched over the form). Show(index) shows the child form
+    /// Screen background (Image stretched, behind the other controls). Show(index) shows the child form
     /// registered in ChildForms at that index and hides the others.
     /// </summary>
     public class SmartForm : PictureBox
@@ -34,6 +34,13 @@ namespace CalnoRix
         public int SuspendLayoutInterval { get; set; }
 
         public Collection<Form> ChildForms { get; private set; }
+
+        /// <summary>Stays behind the controls added to its form after it.</summary>
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent != null) Parent.ControlAdded += (sender, args) => SendToBack();
+        }
 
         public void Show(int index)
         {

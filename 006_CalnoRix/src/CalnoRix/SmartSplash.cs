@@ -34,7 +34,8 @@ namespace CalnoRix
                 TextAlign = ContentAlignment.MiddleCenter
             });
             window.Show();
-            // The caller keeps the UI thread busy until Finish, so paint now.
+            // The caller keeps the UI thread busy until Finish, so map and paint the window now.
+            Application.DoEvents();
             window.Refresh();
         }
 

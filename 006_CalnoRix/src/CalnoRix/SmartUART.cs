@@ -307,7 +307,7 @@ namespace CalnoRix
                     }
                     else
                     {
-                        bCRCCode = GetASCCRC32Gen(bytesWrite, HeadOffset, bytesWrite.Length - (HeadOffset + TailOffset));
+                        bCRCCode = GetASCCRC32Gen(bytesWrite, HeadOffset, bytesWrite.Length - TailOffset);
                     }
 
                     if (errorCodeLocation == ERRORCODELOCATION.HEADER)
