@@ -177,20 +177,23 @@ public class CalnoRixLibraryTests
     [Fact]
     public void PwmSendsItsOutputSettings()
     {
-        SmartPWM pwm = new SmartPWM();
-        string[] calls = DeviceCalls(() =>
+        // Disposed, so its finalizer sends no PWMRestore into a later trace.
+        using (SmartPWM pwm = new SmartPWM())
         {
-            pwm.Polarity1 = SmartPWM.POLARITY.HIGHACTIVE;
-            pwm.Polarity2 = SmartPWM.POLARITY.LOWACTIVE;
-            pwm.ClockDivider1 = SmartPWM.CLOCKDIVIDER.DIVIDE8;
-            pwm.SetCarryFrequency2(SmartPWM.CLOCKDIVIDER.DIVIDE4, 5, 1000);
-            pwm.DutyRate2 = 25.5;
-            pwm.StartPWM2();
-            pwm.StopPWM2();
-            pwm.ReleasePWM();
-        });
-        Assert.Equal(new[] { "SetPWMPolarity1 0", "SetPWMPolarity2 1", "SetPWMClkDivider1 3", "SetPWMCarryFreq2 5 2 1000", "SetPWMDutyRate2 25.5", "Start_PWM2", "Stop_PWM2", "PWMRestore" }, calls);
-        Assert.Equal(5, pwm.PreScaler);
+            string[] calls = DeviceCalls(() =>
+            {
+                pwm.Polarity1 = SmartPWM.POLARITY.HIGHACTIVE;
+                pwm.Polarity2 = SmartPWM.POLARITY.LOWACTIVE;
+                pwm.ClockDivider1 = SmartPWM.CLOCKDIVIDER.DIVIDE8;
+                pwm.SetCarryFrequency2(SmartPWM.CLOCKDIVIDER.DIVIDE4, 5, 1000);
+                pwm.DutyRate2 = 25.5;
+                pwm.StartPWM2();
+                pwm.StopPWM2();
+                pwm.ReleasePWM();
+            });
+            Assert.Equal(new[] { "SetPWMPolarity1 0", "SetPWMPolarity2 1", "SetPWMClkDivider1 3", "SetPWMCarryFreq2 5 2 1000", "SetPWMDutyRate2 25.5", "Start_PWM2", "Stop_PWM2", "PWMRestore" }, calls);
+            Assert.Equal(5, pwm.PreScaler);
+        }
     }
 
     [Fact]

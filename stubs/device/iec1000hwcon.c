@@ -3,7 +3,7 @@
  * ADC inputs, PWM outputs, input counter modules A1/A2/B1/B2, battery and sound.
  * Only the calls the library makes outside DriverLoader's driver check are here: SmartSound's
  * and SmartIIC's other calls sit behind that check, which no stand-in passes.
- * If CALNORIX_DEVICE_TRACE names a file, each call is appended to it as one line. */
+ * If CALNORIX_DEVICE_TRACE names a file, each call that sets something is appended to it as a line. */
 #include <stdarg.h>
 #include <stdint.h>
 #include <stdio.h>
@@ -32,37 +32,37 @@ static struct port ports[8] = {
 
 static unsigned pins(const struct port *p) { return p->latch & p->dir & p->mask; }
 
-#define PORT(X, n)                                                                           \
-    void SetPort##X##BitCfg(int i, int cfg)                                                  \
-    {                                                                                        \
-        trace("SetPort" #X "BitCfg %d %d", i, cfg);                                          \
-        if (i >= 0 && (1u << i) & ports[n].mask)                                             \
-            ports[n].dir = cfg ? ports[n].dir | 1u << i : ports[n].dir & ~(1u << i);         \
-    }                                                                                        \
-    int SetPort##X##Cfg(int dir)                                                             \
-    {                                                                                        \
-        trace("SetPort" #X "Cfg %d", dir);                                                   \
-        ports[n].dir = (unsigned)dir & ports[n].mask;                                        \
-        return 1;                                                                            \
-    }                                                                                        \
-    int SetPort##X##Bit(int i, int bit)                                                      \
-    {                                                                                        \
-        trace("SetPort" #X "Bit %d %d", i, bit);                                             \
-        if (i < 0 || !((1u << i) & ports[n].mask))                                           \
-            return 0;                                                                        \
-        ports[n].latch = bit ? ports[n].latch | 1u << i : ports[n].latch & ~(1u << i);       \
-        return 1;                                                                            \
-    }                                                                                        \
-    int SetPort##X##Data(int data)                                                           \
-    {                                                                                        \
-        trace("SetPort" #X "Data %d", data);                                                 \
-        ports[n].latch = (unsigned)data & ports[n].mask;                                     \
-        return 1;                                                                            \
-    }                                                                                        \
-    uint8_t GetPort##X##Bit(int i)                                                           \
-    {                                                                                        \
-        return i >= 0 && i < 8 ? (pins(&ports[n]) >> i) & 1 : 0;                             \
-    }                                                                                        \
+#define PORT(X, n) \
+    void SetPort##X##BitCfg(int i, int cfg) \
+    { \
+        trace("SetPort" #X "BitCfg %d %d", i, cfg); \
+        if (i >= 0 && (1u << i) & ports[n].mask) \
+            ports[n].dir = cfg ? ports[n].dir | 1u << i : ports[n].dir & ~(1u << i); \
+    } \
+    int SetPort##X##Cfg(int dir) \
+    { \
+        trace("SetPort" #X "Cfg %d", dir); \
+        ports[n].dir = (unsigned)dir & ports[n].mask; \
+        return 1; \
+    } \
+    int SetPort##X##Bit(int i, int bit) \
+    { \
+        trace("SetPort" #X "Bit %d %d", i, bit); \
+        if (i < 0 || !((1u << i) & ports[n].mask)) \
+            return 0; \
+        ports[n].latch = bit ? ports[n].latch | 1u << i : ports[n].latch & ~(1u << i); \
+        return 1; \
+    } \
+    int SetPort##X##Data(int data) \
+    { \
+        trace("SetPort" #X "Data %d", data); \
+        ports[n].latch = (unsigned)data & ports[n].mask; \
+        return 1; \
+    } \
+    uint8_t GetPort##X##Bit(int i) \
+    { \
+        return i >= 0 && i < 8 ? (pins(&ports[n]) >> i) & 1 : 0; \
+    } \
     uint8_t GetPort##X##Data(void) { return (uint8_t)pins(&ports[n]); }
 
 PORT(A, 0) PORT(B, 1) PORT(C, 2) PORT(D, 3) PORT(E, 4) PORT(F, 5) PORT(G, 6) PORT(H, 7)
@@ -97,70 +97,70 @@ void PWMRestore(void) { trace("PWMRestore"); }
 struct counter { int speed, mode, width; uint64_t count[3]; int paused[3]; int encoder; };
 static struct counter counters[4];
 
-#define COUNTER(M, n)                                                                        \
-    int InputCounter##M##_Initial(int speed)                                                 \
-    {                                                                                        \
-        trace("InputCounter" #M "_Initial %d", speed);                                       \
-        counters[n].speed = speed;                                                           \
-        return 1;                                                                            \
-    }                                                                                        \
-    int InputCounter##M##_Firmware(void) { return 100; }                                     \
-    int InputCounter##M##_SetMode(int mode)                                                  \
-    {                                                                                        \
-        trace("InputCounter" #M "_SetMode %d", mode);                                        \
-        if (mode != 1 && mode != 2)                                                          \
-            return 0;                                                                        \
-        counters[n].mode = mode;                                                             \
-        return 1;                                                                            \
-    }                                                                                        \
-    int InputCounter##M##_GetMode(void) { return counters[n].mode; }                         \
-    int InputCounter##M##_ReadCounter32(int ch, uint32_t *v)                                 \
-    {                                                                                        \
-        if (ch < 1 || ch > 2)                                                                \
-            return 0;                                                                        \
-        *v = (uint32_t)counters[n].count[ch];                                                \
-        return 1;                                                                            \
-    }                                                                                        \
-    int InputCounter##M##_ReadCounter64(int ch, uint64_t *v)                                 \
-    {                                                                                        \
-        if (ch < 1 || ch > 2)                                                                \
-            return 0;                                                                        \
-        *v = counters[n].count[ch];                                                          \
-        return 1;                                                                            \
-    }                                                                                        \
-    void InputCounter##M##_ResetCounter(int ch)                                              \
-    {                                                                                        \
-        trace("InputCounter" #M "_ResetCounter %d", ch);                                     \
-        if (ch >= 1 && ch <= 2)                                                              \
-            counters[n].count[ch] = 0;                                                       \
-    }                                                                                        \
-    void InputCounter##M##_PauseCounter(int ch, int pause)                                   \
-    {                                                                                        \
-        trace("InputCounter" #M "_PauseCounter %d %d", ch, pause);                           \
-        if (ch >= 1 && ch <= 2)                                                              \
-            counters[n].paused[ch] = pause;                                                  \
-    }                                                                                        \
-    int InputCounter##M##_ReadPinStatus(int ch) { return 0; }                                \
-    int InputCounter##M##_ReadEncoderCounter(int ch, int *v)                                 \
-    {                                                                                        \
-        if (ch != 1)                                                                         \
-            return 0;                                                                        \
-        *v = counters[n].encoder;                                                            \
-        return 1;                                                                            \
-    }                                                                                        \
-    void InputCounter##M##_ResetEncoderCounter(int ch)                                       \
-    {                                                                                        \
-        trace("InputCounter" #M "_ResetEncoderCounter %d", ch);                              \
-        if (ch == 1)                                                                         \
-            counters[n].encoder = 0;                                                         \
-    }                                                                                        \
-    int InputCounter##M##_SetCounterDataWidth(int width)                                     \
-    {                                                                                        \
-        trace("InputCounter" #M "_SetCounterDataWidth %d", width);                           \
-        if (width != 1 && width != 2)                                                        \
-            return 0;                                                                        \
-        counters[n].width = width;                                                           \
-        return 1;                                                                            \
+#define COUNTER(M, n) \
+    int InputCounter##M##_Initial(int speed) \
+    { \
+        trace("InputCounter" #M "_Initial %d", speed); \
+        counters[n].speed = speed; \
+        return 1; \
+    } \
+    int InputCounter##M##_Firmware(void) { return 100; } \
+    int InputCounter##M##_SetMode(int mode) \
+    { \
+        trace("InputCounter" #M "_SetMode %d", mode); \
+        if (mode != 1 && mode != 2) \
+            return 0; \
+        counters[n].mode = mode; \
+        return 1; \
+    } \
+    int InputCounter##M##_GetMode(void) { return counters[n].mode; } \
+    int InputCounter##M##_ReadCounter32(int ch, uint32_t *v) \
+    { \
+        if (ch < 1 || ch > 2) \
+            return 0; \
+        *v = (uint32_t)counters[n].count[ch]; \
+        return 1; \
+    } \
+    int InputCounter##M##_ReadCounter64(int ch, uint64_t *v) \
+    { \
+        if (ch < 1 || ch > 2) \
+            return 0; \
+        *v = counters[n].count[ch]; \
+        return 1; \
+    } \
+    void InputCounter##M##_ResetCounter(int ch) \
+    { \
+        trace("InputCounter" #M "_ResetCounter %d", ch); \
+        if (ch >= 1 && ch <= 2) \
+            counters[n].count[ch] = 0; \
+    } \
+    void InputCounter##M##_PauseCounter(int ch, int pause) \
+    { \
+        trace("InputCounter" #M "_PauseCounter %d %d", ch, pause); \
+        if (ch >= 1 && ch <= 2) \
+            counters[n].paused[ch] = pause; \
+    } \
+    int InputCounter##M##_ReadPinStatus(int ch) { return 0; } \
+    int InputCounter##M##_ReadEncoderCounter(int ch, int *v) \
+    { \
+        if (ch != 1) \
+            return 0; \
+        *v = counters[n].encoder; \
+        return 1; \
+    } \
+    void InputCounter##M##_ResetEncoderCounter(int ch) \
+    { \
+        trace("InputCounter" #M "_ResetEncoderCounter %d", ch); \
+        if (ch == 1) \
+            counters[n].encoder = 0; \
+    } \
+    int InputCounter##M##_SetCounterDataWidth(int width) \
+    { \
+        trace("InputCounter" #M "_SetCounterDataWidth %d", width); \
+        if (width != 1 && width != 2) \
+            return 0; \
+        counters[n].width = width; \
+        return 1; \
     }
 
 COUNTER(A1, 0) COUNTER(A2, 1) COUNTER(B1, 2) COUNTER(B2, 3)

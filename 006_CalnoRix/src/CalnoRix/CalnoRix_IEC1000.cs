@@ -28,6 +28,11 @@ namespace CalnoRix
             base.Dispose(disposing);
         }
 
+        public SmartWatchDog()
+        {
+            this.InitializeComponent();
+        }
+
         private void InitializeComponent()
         {
             this.resetTimer = new System.Windows.Forms.Timer();

@@ -18,6 +18,11 @@ namespace CalnoRix
             DAC_CHANNEL2 = 0x9a
         }
 
+        public SmartDAC()
+        {
+            this.InitializeComponent();
+        }
+
         private DriverLoader.LoadStatus loadStatus;
         private IContainer components = null;
         private SmartIIC iic;
