@@ -43,7 +43,7 @@ public class BoardLink : IDisposable
         ui.Start();
         // OpenBoard reads the board's settings; the last answer ends the start.
         WaitFor("> Pr00009504", 0, "no frame from the program: run the tests through stubs/board/shim.sh");
-        Until(() => Main.IsHandleCreated && Main.CurrentSystemParameter9510 != null);
+        Until(() => Main.Visible);
     }
 
     static string Script([CallerFilePath] string here = "")
@@ -65,14 +65,14 @@ public class BoardLink : IDisposable
     }
 
     /// <summary>
-    /// The stand-in's lines from mark on, once one of them is line.
+    /// The stand-in's lines from mark on, once one of them starts with line.
     /// </summary>
     public List<string> WaitFor(string line, int mark, string failure = null)
     {
         for (int i = 0; i < 200; i++)
         {
             lock (lines)
-                if (lines.Skip(mark).Contains(line))
+                if (lines.Skip(mark).Any(l => l.StartsWith(line)))
                     return lines.Skip(mark).ToList();
             Thread.Sleep(50);
         }
@@ -98,14 +98,25 @@ public class BoardLink : IDisposable
                 return;
             Thread.Sleep(50);
         }
-        Assert.True(false, "condition not met in 10 s");
+        Assert.Fail("condition not met in 10 s");
     }
 
     public void Dispose()
     {
+        // Mono cannot end a read that waits for ever, which would keep the test domain from
+        // unloading: with a short timeout SmartUART's reader returns after the next frame.
+        var uart = (CalnoRix.SmartUART)typeof(FormMain).GetField("smartUARTBoard", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Main);
+        OnUi(() =>
+        {
+            uart.RawSerialPort.ReadTimeout = 1;
+            Main.SystemConfig.MainBoardVersion = "";
+            Main.TransferDataStream(CommunicationCommand.Read, CommunicationID.MainBoard, CommunicationAddress.ProgramVersion, "");
+        });
+        Until(() => Main.SystemConfig.MainBoardVersion == "1.00");
         OnUi(Main.Close);
         foreach (string name in Settings)
             Environment.SetEnvironmentVariable("ITC81DB_2_" + name, null);
+        Directory.Delete(Folder, true);
     }
 }
 

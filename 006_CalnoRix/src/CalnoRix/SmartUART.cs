@@ -92,6 +92,8 @@ namespace CalnoRix
         {
             container.Add(this);
             InitializeComponent();
+            // The reader thread invokes the frame event through this control, which needs its window handle.
+            IntPtr handle = invokeControl.Handle;
         }
 
         ~SmartUART()
@@ -926,6 +928,7 @@ namespace CalnoRix
                     serialPort.Open();
 
                 readThread = new Thread(new ThreadStart(ReadFrameThread));
+                readThread.IsBackground = true;
                 readThread.Start();
             }
             return;
@@ -981,6 +984,7 @@ namespace CalnoRix
                     serialPort.Open();
 
                 readThread = new Thread(new ThreadStart(ReadNoneFrameThread));
+                readThread.IsBackground = true;
                 readThread.Start();
             }
             return;

@@ -262,7 +262,7 @@ namespace ITC81DB_2.Controls
             {
                 // Listing the drive root throws when no USB drive is present. That failure shows
                 // message 5 before anything is copied.
-                DirectoryInfo fileInfoRoot = new DirectoryInfo(@"하드 디스크" + @"\");
+                DirectoryInfo fileInfoRoot = new DirectoryInfo(FormMain.FolderSetting("UsbFolder"));
                 fileInfoRoot.GetDirectories();
             }
             catch
@@ -275,7 +275,7 @@ namespace ITC81DB_2.Controls
             
             try
             {
-                destDir = @"하드 디스크" + @"\";
+                destDir = FormMain.FolderSetting("UsbFolder");
                 DirectoryInfo fileInfoRoot;
                 FileInfo[] fileInfo;
 

@@ -263,10 +263,13 @@ namespace ITC81DB_2.Controls
 
         private void comboBoxSerial3BaudRate_SelectedIndexChanged(object sender, EventArgs e)
         {
+            buttonSave3.Enabled = true;
         }
 
         private void comboBoxSerial3Mode_SelectedIndexChanged(object sender, EventArgs e)
         {
+            buttonSave3.Enabled = true;
+            UpdateLabelFormat3Display();
         }
 
         private void buttonSave1_Click(object sender, EventArgs e)

@@ -253,9 +253,7 @@ namespace ITC81DB_2.Controls
             UpdateCheck returnvalue = UpdateCheck.Fail;
 
             // 업데이트 폴더 체크
-            if (Directory.Exists("Hard Disk\\")) USBPath = "Hard Disk\\";
-            else if (Directory.Exists("하드 디스크\\")) USBPath = "하드 디스크\\";
-            else USBPath = "하드 디스크\\";
+            USBPath = SELVELOR.Forms.FormMain.FolderSetting("UsbFolder");
 
 
             UpdateFilePath = USBPath + "UpdateFiles\\";
@@ -300,12 +298,11 @@ namespace ITC81DB_2.Controls
             UpdateFilePath = USBPath + "UpdateFiles\\";
 
             // 자기 자신 경로 가져오기 (ITC81DB 본체 Dll)
-            OldFilePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\";
+            OldFilePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\";
 
             // RemoveFolderPath 경로 설정
 
-            if (OldFilePath.StartsWith("\\F")) RemoveFolderPath = "Flash Disk\\RemoveFile\\";
-            else RemoveFolderPath = "SD Card\\RemoveFile\\";
+            RemoveFolderPath = this.ParentForm.ParentForm.PathSystemFileFolder + "RemoveFile\\";
 
             progressBarUpdate.Value += 20;
 

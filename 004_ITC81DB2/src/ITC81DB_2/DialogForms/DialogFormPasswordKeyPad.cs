@@ -11,7 +11,6 @@ namespace ITC81DB_2.DialogForms
     /// </summary>
     public class DialogFormPasswordKeyPad : DialogFormNumKeyPad
     {
-        private readonly UserGroup Group;
         private readonly LanguageID Language;
 
         public DialogFormPasswordKeyPad(UserGroup group, LanguageID language)
@@ -22,8 +21,14 @@ namespace ITC81DB_2.DialogForms
         }
 
         /// <summary>
-        /// Level1Operator and Level2Engineer check their own password, every other group the
-        /// Level3 one. A wrong entry shows message 33 and returns Cancel.
+        /// 비밀번호가 맞은 그룹입니다. LogOff(로그인)로 열면 비밀번호가 맞는 가장 높은 레벨이 됩니다.
+        /// </summary>
+        public UserGroup Group { get; private set; }
+
+        /// <summary>
+        /// Level1Operator and Level2Engineer check their own password, LogOff each level's from
+        /// Level3 down, every other group the Level3 one. A wrong entry shows message 33 and
+        /// returns Cancel.
         /// </summary>
         public new DialogResult ShowDialog()
         {
@@ -34,13 +39,21 @@ namespace ITC81DB_2.DialogForms
             foreach (Form form in Application.OpenForms)
                 if (form is FormMain) main = (FormMain)form;
             UserPasswordType passwords = main.CurrentSystemStatus.CurrentUserPasswordType;
-            string password = Group == UserGroup.Level1Operator ? passwords.Level1Password
-                : Group == UserGroup.Level2Engineer ? passwords.Level2Password : passwords.Level3Password;
+            UserGroup[] groups = Group != UserGroup.LogOff ? new[] { Group }
+                : new[] { UserGroup.Level3Manager, UserGroup.Level2Engineer, UserGroup.Level1Operator };
 
-            // Passwords are set with the same keypad, which drops leading zeros: compared as numbers.
-            int number;
-            if (int.TryParse(password, out number) && number == IntValue)
-                return DialogResult.OK;
+            foreach (UserGroup group in groups)
+            {
+                string password = group == UserGroup.Level1Operator ? passwords.Level1Password
+                    : group == UserGroup.Level2Engineer ? passwords.Level2Password : passwords.Level3Password;
+                // Passwords are set with the same keypad, which drops leading zeros: compared as numbers.
+                int number;
+                if (int.TryParse(password, out number) && number == IntValue)
+                {
+                    Group = group;
+                    return DialogResult.OK;
+                }
+            }
             new SELVELOR.DialogForms.DialogFormMessage(33, Language).ShowDialog();
             return DialogResult.Cancel;
         }

@@ -77,8 +77,11 @@ namespace SELVELOR.Forms
             try
             {
                 smartUARTBoard.RawSerialPort.PortName = Setting("BoardPort");
-                // Port number 0 keeps the port name set above.
-                smartUARTBoard.StartRead(SmartUART.BUADRATE.CBR_115200, 0);
+                smartUARTBoard.Buad_Rate = SmartUART.BUADRATE.CBR_115200;
+                // Opened before StartRead, which counts itself started even when its Open fails;
+                // port number 0 keeps the port name.
+                smartUARTBoard.RawSerialPort.Open();
+                smartUARTBoard.StartRead(smartUARTBoard.Buad_Rate, 0);
             }
             catch (Exception ex)
             {

@@ -47,7 +47,7 @@ namespace SELVELOR.Forms
             return string.IsNullOrEmpty(value) ? ConfigurationManager.AppSettings[name] : value;
         }
 
-        private static string FolderSetting(string name)
+        public static string FolderSetting(string name)
         {
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Setting(name));
             return path.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;

@@ -84,6 +84,8 @@ namespace SELVELOR.Forms
             {
                 currentDisplayMode = mode;
                 TransferData(ModeCommands[(int)mode], CommunicationID.MainBoard);
+                // In the board's test and setting modes the menu stays on the screen that set it.
+                ChildFormMenu.CurrentControlEnable(mode == DisplayMode.Normal || mode == DisplayMode.Menu);
             }
             if (mode == DisplayMode.Menu && !ChildFormMenu.Visible)
             {
@@ -97,6 +99,9 @@ namespace SELVELOR.Forms
         {
             base.OnShown(e);
             ChildFormMainDisplay.DisplayRefresh(CurrentSystemStatus);
+            // The loaded product and the weights, in place of the screens' designer values.
+            ChildFormMainDisplay.UpdateCurrentProductDisplay(currentEquipmentStatus, CurrentProductItem1, CurrentProductItem2, CurrentWeightData1, CurrentWeightData2);
+            ChildFormMainDisplay.UpdateStopWeightDisplay(currentEquipmentStatus, CurrentWeightData1, CurrentWeightData2);
             smartForm.Show((int)FormVisible.Main);
         }
     }

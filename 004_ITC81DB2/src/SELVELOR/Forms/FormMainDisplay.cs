@@ -66,6 +66,7 @@ namespace SELVELOR.Forms
         private readonly Control[] Screens;
         private readonly SmartButton[] ScreenButtons;
         private readonly SmartButton buttonMenu;
+        private EquipmentStatus equipmentStatus = EquipmentStatus.Stop;
 
         private SmartButton NewButton(string text, int y, int height, SmartButton.BUTTONMODE mode)
         {
@@ -109,12 +110,12 @@ namespace SELVELOR.Forms
         }
 
         /// <summary>
-        /// A lane range changed: the gauge of ControlMainDisplayNormal takes the new product range.
+        /// A lane range changed: every screen takes the changed product (the gauges of
+        /// ControlMainDisplayNormal its range, the XY charts start again).
         /// </summary>
         public void RescaleControl()
         {
-            MainDisplayStart.RescaleProgressBar1();
-            MainDisplayStart.RescaleProgressBar2();
+            UpdateCurrentProductDisplay(equipmentStatus, ParentForm.CurrentProductItem1, ParentForm.CurrentProductItem2, ParentForm.CurrentWeightData1, ParentForm.CurrentWeightData2);
         }
 
         #region Forwarded to all five screens, so a hidden screen is current when it is shown
@@ -123,6 +124,7 @@ namespace SELVELOR.Forms
         /// </summary>
         public void UpdateEquipmentStatusDisplay(EquipmentStatus status)
         {
+            equipmentStatus = status;
             buttonMenu.Enabled = status != EquipmentStatus.Start;
             MainDisplayStart.UpdateEquipmentStatusDisplay(status);
             MainDisplayStartGraph.UpdateEquipmentStatusDisplay(status);

@@ -459,11 +459,11 @@ namespace SELVELOR.Forms
             //Menu
             foreach (CalnoRix.SmartButton button in CollectionButtonMenu)
             {
-                // With enable = true this turns on all six buttons, including the ones
-                // UpdateDisplayUser disabled for the user's level. Those stay on until
-                // DisplayRefresh applies the level again.
+                // With enable = true this turns on all six buttons; the side buttons then follow
+                // the user's level again (UpdateDisplayUser below).
                 button.Enabled = enable;
             }
+            if (enable) UpdateDisplayUser(ParentForm.CurrentSystemStatus.CurrentUser);
 
             // Only the strip of the selected side menu receives the flag. The four hidden strips
             // keep whatever state they had, and a value outside the five cases changes no strip.
@@ -925,9 +925,8 @@ namespace SELVELOR.Forms
             }
             else
             {
-                // Any status other than Start unlocks everything, not only Stop. The level limits
-                // from UpdateDisplayUser are not applied again here, so Configuration, System and
-                // Equipment become enabled for every user until the next DisplayRefresh.
+                // Any status other than Start unlocks everything, not only Stop; the side buttons
+                // then follow the user's level again (UpdateDisplayUser below).
                 buttonBasic.Enabled = true;
                 buttonConfiguration.Enabled = true;
                 buttonSystem.Enabled = true;
@@ -941,6 +940,7 @@ namespace SELVELOR.Forms
                 bottomSystem.Enabled = true;
                 pictureBoxStart.Visible = false;
                 pictureBoxStop.Visible = true;
+                UpdateDisplayUser(ParentForm.CurrentSystemStatus.CurrentUser);
                 if (ParentForm.CurrentSystemStatus.CurrentDisplay == DisplayStore.SystemJudgmentSetting)
                     CenterSystemJudgmentSetting.UpdateEquipmentStatusDisplay(status);
                 else if (ParentForm.CurrentSystemStatus.CurrentDisplay == DisplayStore.SystemSorterSetting)
@@ -1205,6 +1205,23 @@ namespace SELVELOR.Forms
             // status and does not show the values it had when it was left.
             ParentForm.ChildFormMainDisplay.DisplayRefresh(ParentForm.CurrentSystemStatus);
             ((FormMain)Owner).smartForm.Show((int)FormVisible.Main);
+        }
+
+        /// <summary>
+        /// 사용자 표시(IsLogin일 때만 보임)를 누르면 로그오프 상태에서는 비밀번호가 맞는 가장 높은
+        /// 레벨로 로그인하고, 로그인 상태에서는 로그오프합니다. 메뉴는 그 레벨로 다시 표시됩니다.
+        /// </summary>
+        private void labelUser_Click(object sender, EventArgs e)
+        {
+            UserItem user = new UserItem();
+            if (ParentForm.CurrentSystemStatus.CurrentUser.Group == UserGroup.LogOff)
+            {
+                ITC81DB_2.DialogForms.DialogFormPasswordKeyPad dialog = new ITC81DB_2.DialogForms.DialogFormPasswordKeyPad(UserGroup.LogOff, ParentForm.SystemConfig.Language);
+                if (dialog.ShowDialog() != DialogResult.OK) return;
+                user.Group = dialog.Group;
+            }
+            ParentForm.CurrentSystemStatus.CurrentUser = user;
+            DisplayRefresh(ParentForm.CurrentSystemStatus);
         }
 
         protected override void OnLoad(EventArgs e)
@@ -1494,6 +1511,7 @@ namespace SELVELOR.Forms
             this.labelUserLevel.TextHAlign = CalnoRix.SmartLabel.TextHorAlign.Middle;
             this.labelUserLevel.TextVAlign = CalnoRix.SmartLabel.TextVerAlign.Middle;
             this.labelUserLevel.Wordwrap = false;
+            this.labelUserLevel.Click += new System.EventHandler(this.labelUser_Click);
             // 
             // labelTitleRoot
             // 
@@ -1547,6 +1565,7 @@ namespace SELVELOR.Forms
             this.labelUserID.TextHAlign = CalnoRix.SmartLabel.TextHorAlign.Middle;
             this.labelUserID.TextVAlign = CalnoRix.SmartLabel.TextVerAlign.Middle;
             this.labelUserID.Wordwrap = false;
+            this.labelUserID.Click += new System.EventHandler(this.labelUser_Click);
             // 
             // FormMenu
             // 

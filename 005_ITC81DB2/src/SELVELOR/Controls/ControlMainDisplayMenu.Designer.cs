@@ -1169,7 +1169,7 @@ namespace SELVELOR.Controls
             this.buttonBypassRun1.GroupID = 0;
             this.buttonBypassRun1.InitVisible = true;
             this.buttonBypassRun1.Location = new System.Drawing.Point(44, 140);
-            this.buttonBypassRun1.Mode = CalnoRix.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonBypassRun1.Mode = CalnoRix.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonBypassRun1.Name = "buttonBypassRun1";
             this.buttonBypassRun1.NestedClickEventPrevent = false;
             this.buttonBypassRun1.OutlinePixel = 1;
@@ -1282,7 +1282,7 @@ namespace SELVELOR.Controls
             this.buttonBypassRun2.GroupID = 0;
             this.buttonBypassRun2.InitVisible = true;
             this.buttonBypassRun2.Location = new System.Drawing.Point(44, 356);
-            this.buttonBypassRun2.Mode = CalnoRix.SmartButton.BUTTONMODE.MOMENTARY;
+            this.buttonBypassRun2.Mode = CalnoRix.SmartButton.BUTTONMODE.TOGGLE;
             this.buttonBypassRun2.Name = "buttonBypassRun2";
             this.buttonBypassRun2.NestedClickEventPrevent = false;
             this.buttonBypassRun2.OutlinePixel = 1;

@@ -1451,11 +1451,11 @@ namespace SELVELOR.Controls
             }
             else 
             {
-                // In latched mode an UP status here sends ON and disables the direction and
+                // In latched mode the tap down sends ON and disables the direction and
                 // one-shot buttons. Because direction cannot change while the bypass is on, the
                 // OFF sent later always matches the ON: BypassOFF after BypassON, ByNGOFF after
                 // ByNGON. The other state sends that OFF and enables the two buttons again.
-                if (this.buttonBypassRun1.ButtonStatus == SmartButton.BUTSTATUS.UP)
+                if (this.buttonBypassRun1.ButtonStatus == SmartButton.BUTSTATUS.DOWN)
                 {
                     this.buttonBypassDirection1.Enabled = false;
                     this.buttonBypassOnce1.Enabled = false;
@@ -1539,7 +1539,7 @@ namespace SELVELOR.Controls
             else
             {
                 // Same latching rule as lane 1; commands go to SubBoard2.
-                if (this.buttonBypassRun2.ButtonStatus == SmartButton.BUTSTATUS.UP)
+                if (this.buttonBypassRun2.ButtonStatus == SmartButton.BUTSTATUS.DOWN)
                 {
                     this.buttonBypassDirection2.Enabled = false;
                     this.buttonBypassOnce2.Enabled = false;
