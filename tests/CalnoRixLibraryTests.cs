@@ -239,6 +239,36 @@ public class CalnoRixLibraryTests
     }
 
     [Fact]
+    public void DacSendsNothingAfterItsBusRefusedTheCheck()
+    {
+        SmartDAC dac = null;
+        Assert.Equal(new[] { "Cannot Load CalnoRix:" }, AnswerBoxes(() => dac = new SmartDAC()));
+
+        // The DAC's own load status is never set, so its guard passes; its I2C bus drops the bytes.
+        Assert.Empty(DeviceCalls(() => { dac.DAC_OutPut(0x1234, 0x5678); dac.DAC_OutPut(7); }));
+        Assert.Equal(SmartDAC.DACOUTCHANNEL.DAC_CHANNEL2, dac.ChannelSelect);
+    }
+
+    [Fact]
+    public void WatchdogStartsAndStopsItsWatch()
+    {
+        SmartWatchDog watchDog = new SmartWatchDog();
+        // No message loop ticks the UI timer here, so a short interval would end the watch in a
+        // restart and leave Stop waiting.
+        watchDog.RebootInterval = 100;
+        Thread watch = null;
+        string[] calls = DeviceCalls(() =>
+        {
+            watchDog.Start();
+            watch = (Thread)typeof(SmartWatchDog).GetField("watchThread", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(watchDog);
+            Assert.True(watch.IsAlive);
+            Assert.True(System.Threading.Tasks.Task.Run(() => watchDog.Stop()).Wait(5000));
+        });
+        Assert.True(watch.Join(1000));
+        Assert.Empty(calls);
+    }
+
+    [Fact]
     public void UartChecksumsHaveTheirCheckValues()
     {
         SmartUART uart = new SmartUART(new Container());
