@@ -42,13 +42,6 @@ public class MenuTests : IClassFixture<BoardLink>
         return menu;
     }
 
-    Control Open(FormMenu menu, string side, string button)
-    {
-        Ui.Tap(menu, "button" + side);
-        Ui.Tap(Ui.Get<Control>(menu, "bottom" + side), "button" + button);
-        return menu.Controls.Cast<Control>().First(c => c is UserControl && c.Top == 65 && c.Visible);
-    }
-
     static string Title(FormMenu menu) { return Ui.Get<Control>(menu, "labelTitleRoot").Text; }
 
     static string SideButtons(FormMenu menu)
@@ -70,7 +63,7 @@ public class MenuTests : IClassFixture<BoardLink>
                 Assert.Equal(new[] { "bottom" + words[0] }, Menus.Select(m => "bottom" + m.Split(' ')[0]).Where(s => Ui.Get<Control>(menu, s).Visible));
                 foreach (string[] pair in words.Skip(2).Select(w => w.Split(':')))
                 {
-                    Assert.Same(Ui.Get<Control>(menu, "Center" + pair[1]), Open(menu, words[0], pair[0]));
+                    Assert.Same(Ui.Get<Control>(menu, "Center" + pair[1]), Ui.Open(main, words[0], pair[0]));
                     Assert.StartsWith(words[1] + " > ", Title(menu));
                     titles.Add(Title(menu));
                 }
@@ -156,7 +149,7 @@ public class MenuTests : IClassFixture<BoardLink>
     {
         link.OnUi(() =>
         {
-            Control editor = Open(OpenMenu(UserGroup.Level3Manager), "Equipment", "User");
+            Control editor = Ui.Open(OpenMenu(UserGroup.Level3Manager).ParentForm, "Equipment", "User");
             Ui.Tap(editor, "radioButtonLevel2");
             Ui.Tap(editor, "checkBoxSystem");
             Ui.Tap(editor, "checkBoxInforAS");
@@ -178,7 +171,7 @@ public class MenuTests : IClassFixture<BoardLink>
         link.OnUi(() =>
         {
             FormMenu menu = OpenMenu(UserGroup.Level3Manager);
-            ComboBox language = Ui.Get<ComboBox>(Open(menu, "Equipment", "FuctionSetting"), "comboBoxLanguage");
+            ComboBox language = Ui.Get<ComboBox>(Ui.Open(main, "Equipment", "FuctionSetting"), "comboBoxLanguage");
             language.SelectedIndex = 1;
             Assert.Equal(LanguageID.English, main.SystemConfig.Language);
             Assert.Equal("Equipment > Feature Settings", Title(menu));
@@ -234,7 +227,7 @@ public class MenuTests : IClassFixture<BoardLink>
         int mark = link.Mark();
         link.OnUi(() =>
         {
-            screen = Open(OpenMenu(UserGroup.Level4Developer), "Equipment", "FuctionSetting");
+            screen = Ui.Open(OpenMenu(UserGroup.Level4Developer).ParentForm, "Equipment", "FuctionSetting");
             Control logButton = Ui.Get<Control>(screen, "buttonCommunicationLog");
             Assert.True(logButton.Visible);
             Ui.Tap(logButton);
@@ -276,7 +269,7 @@ public class MenuTests : IClassFixture<BoardLink>
     {
         link.OnUi(() =>
         {
-            Control label = Ui.Get<Control>(Open(OpenMenu(UserGroup.Level3Manager), "Equipment", "FuctionSetting"), field);
+            Control label = Ui.Get<Control>(Ui.Open(OpenMenu(UserGroup.Level3Manager).ParentForm, "Equipment", "FuctionSetting"), field);
             string before = label.Text, message = null;
             Ui.Answer<DialogFormNumKeyPad>(pad => Ui.KeyIn(pad, digits));
             Ui.Answer<DialogFormMessage>(m => { message = Ui.Get<Control>(m, "labelErrorCode").Text; m.Close(); });

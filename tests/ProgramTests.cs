@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -15,6 +16,10 @@ public class ProgramTests
     [Fact]
     public void MainStartsFormMainAndShowsTheMainDisplay()
     {
+        // No board: the program starts and sends nothing.
+        string folder = Path.Combine(Path.GetTempPath(), "itc81db2-program-" + Guid.NewGuid().ToString("N"));
+        Environment.SetEnvironmentVariable("ITC81DB_2_DataFolder", folder);
+        Environment.SetEnvironmentVariable("ITC81DB_2_BoardPort", Path.Combine(folder, "board"));
         Type program = typeof(FormMain).Assembly.GetType("INT810D.Program");
         Exception failure = null;
         var thread = new Thread(() =>
@@ -43,5 +48,8 @@ public class ProgramTests
         main.Invoke(new Action(main.Close));
         Assert.True(thread.Join(10000));
         Assert.Null(failure);
+        Environment.SetEnvironmentVariable("ITC81DB_2_DataFolder", null);
+        Environment.SetEnvironmentVariable("ITC81DB_2_BoardPort", null);
+        Directory.Delete(folder, true);
     }
 }

@@ -147,4 +147,10 @@ def main():
 
 
 if __name__ == '__main__':
-    main()
+    try:
+        main()
+    finally:
+        # A link left behind would point at a pseudo-terminal number the system hands out again.
+        for link in sys.argv[1:]:
+            if os.path.islink(link):
+                os.remove(link)
