@@ -278,4 +278,24 @@ public class MenuTests : IClassFixture<BoardLink>
             Assert.Equal(before, label.Text);
         });
     }
+
+    [Fact]
+    public void SerialNumberIsTypedOnTheKeyboardAfterThePasswordAndSaved()
+    {
+        link.OnUi(() =>
+        {
+            Control screen = Ui.Open(OpenMenu(UserGroup.Level3Manager).ParentForm, "Information", "SystemInformation");
+            Control label = Ui.Get<Control>(screen, "labelSerialNo");
+            label.Text = "";
+            Ui.Answer<DialogFormPasswordKeyPad>(pad => Ui.KeyIn(pad, "0"));
+            Ui.Tap(label);
+            var keyboard = Ui.Get<SmartKeyboard>(screen, "smartKeyboard1");
+            var sendKey = typeof(SmartKeyboard).GetMethod("SendKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            foreach (char key in "SN7\r")
+                sendKey.Invoke(keyboard, new object[] { key });
+            Assert.False(Ui.Get<Control>(screen, "textBoxSerialNo").Visible);
+            Assert.Equal("SN7", label.Text);
+        });
+        Assert.Equal("SN7", main.SystemConfig.SerialNumber);
+    }
 }

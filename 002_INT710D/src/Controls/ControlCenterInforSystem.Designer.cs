@@ -95,6 +95,7 @@ namespace INT710D.Controls
             this.textBoxSerialNo.Size = new System.Drawing.Size(200, 34);
             this.textBoxSerialNo.TabIndex = 190;
             this.textBoxSerialNo.Visible = false;
+            this.textBoxSerialNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxSerialNo_KeyPress);
             // 
             // smartKeyboard1
             // 
