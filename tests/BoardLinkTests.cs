@@ -23,14 +23,14 @@ public class BoardLink : IDisposable
     public FormMain Main;
     readonly Process board;
     readonly List<string> lines = new List<string>();
-    static readonly string[] Settings = { "DataFolder", "BackupFolder", "BoardPort", "Serial1Port" };
+    static readonly string[] Settings = { "DataFolder", "BackupFolder", "BoardPort", "Serial1Port", "Serial2Port" };
 
     public BoardLink()
     {
-        string[] paths = { Folder + "/data", Folder + "/backup", Folder + "/board", Folder + "/serial1" };
+        string[] paths = { Folder + "/data", Folder + "/backup", Folder + "/board", Folder + "/serial1", Folder + "/serial2" };
         for (int i = 0; i < Settings.Length; i++)
             Environment.SetEnvironmentVariable("ITC81DB_2_" + Settings[i], paths[i]);
-        board = Process.Start(new ProcessStartInfo("python3", "\"" + Script() + "\" " + paths[2] + " " + paths[3])
+        board = Process.Start(new ProcessStartInfo("python3", "\"" + Script() + "\" " + string.Join(" ", paths.Skip(2)))
         {
             UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true,
         });
@@ -182,6 +182,10 @@ public class BoardLinkTests : IClassFixture<BoardLink>
         Assert.Equal(100.0, link.OnUi(() => main.CurrentWeightData1.Weight));
         Assert.Equal(JudgmentStatus.Over, link.OnUi(() => main.CurrentWeightData2.JudgmentStatus));
         Assert.True(link.OnUi(() => main.IsJudgmentNow1 && main.IsJudgmentNow2));
+        // Lane 1's weighings came within a second of each other: over 60 a minute, on the Normal screen.
+        int speed = link.OnUi(() => main.CurrentWeightData1.ProductionSpeed);
+        Assert.True(speed > 60, "speed " + speed);
+        Assert.Equal(speed.ToString(), link.OnUi(() => Ui.Get<Control>(main.ChildFormMainDisplay.MainDisplayStart, "labelSpeed1").Text));
     }
 
     [Fact]
@@ -245,5 +249,26 @@ public class BoardLinkTests : IClassFixture<BoardLink>
             Click(screen, "buttonTestSend1_Click");
         });
         link.WaitFor("serial1 <STX>IN00100010100.00200.00300.0P0123.4<ETX>", mark);
+    }
+
+    [Fact]
+    public void WeighingIsSentToEachSerialOutputInItsMode()
+    {
+        link.OnUi(() =>
+        {
+            object screen = main.ChildFormMenu.CenterConfiCommunication;
+            ((ComboBox)Field(screen, "comboBoxSerial1Mode")).SelectedIndex = 1;
+            Click(screen, "buttonSave1_Click");
+            ((ComboBox)Field(screen, "comboBoxSerial2Mode")).SelectedIndex = 2;
+            Click(screen, "buttonSave2_Click");
+        });
+        int mark = link.Mark();
+        link.Send("1 1500");
+        link.WaitFor("serial1", mark);
+        List<string> seen = link.WaitFor("serial2", mark);
+
+        // Equipment 1, lane 1's product 1 with its first ranges 100.0 / 200.0 / 300.0; 150.0 passes.
+        Assert.Equal(new[] { "serial1 <STX>IN00100010100.00200.00300.0P0150.0<ETX>", "serial2 <STX>01P0150.0<ETX>" },
+            seen.Where(l => l.StartsWith("serial")));
     }
 }

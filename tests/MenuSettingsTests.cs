@@ -118,21 +118,50 @@ public class MenuSettingsTests : IClassFixture<BoardLink>, IDisposable
         Assert.Equal(2, main.SystemConfig.Serial3Mode);
     }
 
-    [Fact]
-    public void BackupMovesTheDataFilesToTheUsbMemoryBesideOnesOfTheSameName()
+    /// <summary>A weighing from the board stand-in, once the program has judged it.</summary>
+    void Weigh(string weighing)
     {
+        Func<int> count = () => link.OnUi(() => main.CurrentWeightData1.TotalCount1 + main.CurrentWeightData2.TotalCount1);
+        int before = count();
+        link.Send(weighing);
+        link.Until(() => count() == before + 1);
+    }
+
+    string[] DataFiles()
+    {
+        return Directory.GetFiles(backup, "20*").Select(Path.GetFileName).ToArray();
+    }
+
+    [Fact]
+    public void WeighingsWhileBackupIsOnAreWrittenAndMovedToTheUsbMemoryBesideOnesOfTheSameName()
+    {
+        link.OnUi(() => main.SystemConfig.IsDataBackup = false);
+        Weigh("1 1500");
+        Assert.Empty(DataFiles());
+
+        link.OnUi(() => Ui.Tap(Ui.Open(main, "Basic", "DataBackup"), "buttonDataBackupEnable"));
+        Weigh("1 1500");
+        Weigh("2 700");
+        string day = Assert.Single(DataFiles());
+        Assert.Matches(@"^\d{8}\.csv$", day);
+        string[] lines = File.ReadAllLines(backup + day);
+        Assert.Equal(2, lines.Length);
+        Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d,1,1,150\.0,Pass$", lines[0]);
+        Assert.EndsWith(",2,1,70.0,Pass", lines[1]);
+
         Directory.CreateDirectory(usb);
-        File.WriteAllText(usb + "20240101.csv", "old");
-        File.WriteAllText(backup + "20240101.csv", "new");
+        File.WriteAllText(usb + day, "old");
         File.WriteAllText(backup + "log.txt", "");
         string notice = null;
         link.OnUi(() =>
         {
             Ui.Answer<DialogFormMessage>(m => { notice = Ui.Get<Control>(m, "labelMessage1").Text; m.Close(); });
             Ui.Tap(Ui.Open(main, "Basic", "DataBackup"), "buttonBackup");
+            main.SystemConfig.IsDataBackup = false;
         });
         Assert.Equal("1개의 파일이 백업되었습니다.", notice);
-        Assert.Equal(new[] { "old", "new" }, new[] { "20240101.csv", "20240101_1.csv" }.Select(f => File.ReadAllText(usb + f)));
+        Assert.Equal("old", File.ReadAllText(usb + day));
+        Assert.Equal(lines, File.ReadAllLines(usb + Path.GetFileNameWithoutExtension(day) + "_1.csv"));
         Assert.Equal(new[] { "log.txt" }, Directory.GetFiles(backup).Select(Path.GetFileName));
     }
 

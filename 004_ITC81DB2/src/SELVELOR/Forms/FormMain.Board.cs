@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.IO;
 
 using CalnoRix;
 using DataStore;
@@ -29,6 +30,10 @@ namespace SELVELOR.Forms
             SmartUART.BUADRATE.CBR_9600, SmartUART.BUADRATE.CBR_19200, SmartUART.BUADRATE.CBR_38400, SmartUART.BUADRATE.CBR_115200,
         };
         private string boardFrameUnanswered;
+        /// <summary>
+        /// The time of each lane's last judged weighing, for WeightData.ProductionSpeed.
+        /// </summary>
+        private readonly DateTime[] lastWeighingTime = new DateTime[2];
         private EquipmentStatus currentEquipmentStatus = EquipmentStatus.Stop;
         private bool isCommunicationLogOpen;
         private int communicationLogLine;
@@ -202,6 +207,13 @@ namespace SELVELOR.Forms
             else
                 data.ExNGCount++;
 
+            // Weighings a minute from the time since the lane's last one; 0 for the first.
+            int index = data == CurrentWeightData1 ? 0 : 1;
+            DateTime now = DateTime.Now;
+            data.ProductionSpeed = lastWeighingTime[index] == DateTime.MinValue ? 0 : (int)(60000 / Math.Max(1, (now - lastWeighingTime[index]).TotalMilliseconds));
+            lastWeighingTime[index] = now;
+            HandOnWeighing(index + 1, index == 0 ? CurrentProductItem1 : CurrentProductItem2, data, now);
+
             if (data == CurrentWeightData1)
             {
                 IsJudgmentNow1 = true;
@@ -212,6 +224,42 @@ namespace SELVELOR.Forms
                 IsJudgmentNow2 = true;
                 ChildFormMainDisplay.UpdateStartWeightDisplay2(currentEquipmentStatus, data);
             }
+        }
+
+        /// <summary>
+        /// A judged weighing to the day's data file (PathDataBackupFolder, yyyyMMdd.csv) while data
+        /// backup is on, and as a frame to each external output in STD1 or Remote mode, in the
+        /// layouts of ControlCenterConfiCommunication's test frames.
+        /// </summary>
+        private void HandOnWeighing(int lane, ProductItem product, WeightData data, DateTime time)
+        {
+            string weight = Helper.DoubleToString(data.Weight, SystemConfig.DecimalPlaces);
+            if (SystemConfig.IsDataBackup)
+            {
+                Directory.CreateDirectory(PathDataBackupFolder);
+                File.AppendAllText(PathDataBackupFolder + time.ToString("yyyyMMdd") + ".csv",
+                    string.Join(",", time.ToString("yyyy-MM-dd HH:mm:ss"), lane, product.Number, weight, data.JudgmentStatus) + Environment.NewLine);
+            }
+
+            string grade = data.JudgmentStatus.ToString().Substring(0, 1);
+            int[] modes = { SystemConfig.Serial1Mode, SystemConfig.Serial2Mode, SystemConfig.Serial3Mode };
+            for (int channel = 0; channel < modes.Length; channel++)
+            {
+                if (modes[channel] == 1)        //  STD1: STX ID[5] No[4] U[6] R[6] O[6] G[1] W[6] ETX
+                    TransferSerial(channel, "\u0002IN" + SystemConfig.EquipmentID.ToString("000") + product.Number.ToString("0000")
+                        + SerialField(product.UnderRange) + SerialField(product.PassRange) + SerialField(product.OverRange)
+                        + grade + weight.PadLeft(6, '0') + "\u0003");
+                else if (modes[channel] == 2)   //  Remote: STX No[2] Grd[1] Weight[6] ETX
+                    TransferSerial(channel, "\u0002" + product.Number.ToString("00") + grade + weight.PadLeft(6, '0') + "\u0003");
+            }
+        }
+
+        /// <summary>
+        /// A range as shown, zero-filled to the 6 characters of an output field ("100.0" -> "0100.0").
+        /// </summary>
+        private string SerialField(string range)
+        {
+            return Helper.StringToDecimalPlaces(range, SystemConfig.DecimalPlaces).PadLeft(6, '0');
         }
 
         /// <summary>
