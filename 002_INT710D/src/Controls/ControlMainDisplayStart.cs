@@ -450,10 +450,10 @@ namespace INT710D.Controls
 			// The bar works in whole display units: the weight is scaled by ten to the power of
 			// DecimalPlaces, so 12.3 at one decimal place gives 123. DecimalPlaces above 3 leave
 			// the value at 0.
-			if (decimalPlaces == 0) value = int.Parse(string.Format("{0}", weight));
-			else if (decimalPlaces == 1) value = int.Parse(string.Format("{0}", weight * 10));
-			else if (decimalPlaces == 2) value = int.Parse(string.Format("{0}", weight * 100));
-			else if (decimalPlaces == 3) value = int.Parse(string.Format("{0}", weight * 1000));
+			if (decimalPlaces == 0) value = (int)Math.Round(weight);
+			else if (decimalPlaces == 1) value = (int)Math.Round(weight * 10);
+			else if (decimalPlaces == 2) value = (int)Math.Round(weight * 100);
+			else if (decimalPlaces == 3) value = (int)Math.Round(weight * 1000);
 			if (progressBar.Value != value) progressBar.Value = value;
 
 			// Set Color
