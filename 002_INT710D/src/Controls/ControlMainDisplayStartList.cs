@@ -110,9 +110,11 @@ namespace INT710D.Controls
         /// </summary>
         private void buttonListRapidDown_Click(object sender, EventArgs e)
         {
+            int leftover = smartListBox.ViewRemainCount % 6;
+
             smartListBox.ScrollDown((smartListBox.ViewRemainCount / 6) * 161);
 
-            for (int i = 0; i < smartListBox.ViewRemainCount % 6; i++)
+            for (int i = 0; i < leftover; i++)
             {
                 smartListBox.ScrollDown();
             }

@@ -573,10 +573,11 @@ namespace ITC81DB_2.Controls
         private void buttonListRapidDown1_Click(object sender, EventArgs e)
         {
             // The first call scrolls (rows remaining / 7) * 160. For example, 17 rows remaining
-            // gives 2 * 160 = 320. The loop then adds single steps and re-reads ViewRemainCount %
-            // 7 before each one.
+            // gives 2 * 160 = 320. The loop then adds the remaining 17 % 7 = 3 single steps.
+            int leftover = listBox1.ViewRemainCount % 7;
+
             listBox1.ScrollDown((listBox1.ViewRemainCount / 7) * 160);
-            for (int i = 0; i < listBox1.ViewRemainCount % 7; i++)
+            for (int i = 0; i < leftover; i++)
             {
                 listBox1.ScrollDown();
             }
@@ -615,8 +616,10 @@ namespace ITC81DB_2.Controls
         {
             // This matches lane 1 except for the multiplier. For example, 17 rows remaining gives
             // 2 * 170 = 340 before the single steps.
+            int leftover = listBox2.ViewRemainCount % 7;
+
             listBox2.ScrollDown((listBox2.ViewRemainCount / 7) * 170);
-            for (int i = 0; i < listBox2.ViewRemainCount % 7; i++)
+            for (int i = 0; i < leftover; i++)
             {
                 listBox2.ScrollDown();
             }
