@@ -328,8 +328,8 @@ namespace INT710D.DialogForms
         }
 
         /// <summary>
-        /// The centre point is computed from the form's size at that moment, before Size is set to
-        /// 450x171, so the offset assumes the form already has that size. For example, on a
+        /// The centre point is computed from the form's size at that moment, before ClientSize is set
+        /// to 450x171, so the offset assumes the form already has that client size. For example, on a
         /// 1024x768 screen with a 450x171 form: x = 512 - 225 = 287 and y = 384 - 85 = 299. Integer
         /// division drops the half pixel.
         /// </summary>
@@ -340,7 +340,7 @@ namespace INT710D.DialogForms
             x = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width / 2 - this.Size.Width / 2;
             y = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height / 2 - this.Size.Height / 2;
             this.Location = new Point(x, y);
-            this.Size = new System.Drawing.Size(450, 171);
+            this.ClientSize = new System.Drawing.Size(450, 171);
         }
 
         protected override void OnLoad(EventArgs e)

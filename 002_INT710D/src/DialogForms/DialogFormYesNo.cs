@@ -173,9 +173,9 @@ namespace INT710D.DialogForms
 			y = (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height)/2 - this.Size.Height / 2;
 
 			this.Location = new System.Drawing.Point(x,y);
-			// The form is then fixed at 450x171, the same size as the panel and background
+			// The client area is then fixed at 450x171, the same size as the panel and background
 			// picture, so the layout stays the same whatever size the designer left.
-			this.Size = new System.Drawing.Size(450,171);
+			this.ClientSize = new System.Drawing.Size(450,171);
 		}
 
 		/// <summary>
