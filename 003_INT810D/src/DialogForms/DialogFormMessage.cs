@@ -265,12 +265,13 @@ namespace INT810D.DialogForms
         {
             int xloc, yloc;
 
+            // 450x171 matches the pictureBox1 background image, which the labels draw over.
+            this.ClientSize = new Size(450, 171);
+
             xloc = Screen.PrimaryScreen.Bounds.Width / 2 - this.Size.Width / 2;
             yloc = Screen.PrimaryScreen.Bounds.Height / 2 - this.Size.Height / 2;
 
             this.Location = new Point(xloc, yloc);
-            // 450x171 matches the pictureBox1 background image, which the labels draw over.
-            this.Size = new Size(450, 171);
         }
 
         /// <summary>
