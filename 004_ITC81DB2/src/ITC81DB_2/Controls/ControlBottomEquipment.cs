@@ -75,6 +75,7 @@ namespace ITC81DB_2.Controls
             CollectionButtonMenu.Add(buttonUser);                   //3
             // buttonTest starts hidden in the designer. Enabling it here does not make it visible.
             CollectionButtonMenu.Add(buttonTest);                   //4
+            CollectionButtonMenu.Add(buttonFuctionSetting);         //5
 
             // The login setting is read only once, when the control is built, so the User button's
             // visibility does not follow a later change of IsLogin.
