@@ -156,6 +156,8 @@ namespace ITC81DB_2.Controls
             buttonJudgmentSetting.ButtonUp();
             buttonAutoZero.ButtonUp();
             buttonIOTest.ButtonUp();
+            buttonSorter.ButtonUp();
+            buttonExternalOutput.ButtonUp();
 
             CurrentMenu = MenuBottomSystem.Help;
             ParentForm.DisplayBottomSystem(CurrentMenu);
