@@ -32,7 +32,7 @@ namespace ITC81DB_2.DialogForms
             this.labelScreen.Text = value;
 
             // value must be non-empty. Its first character sets the starting sign.
-            if (value[0] == '+') value.Remove(0, 1);
+            if (value[0] == '+') this.labelScreen.Text = value.Remove(0, 1);
             if (value[0] == '-') IsAddition = false;
             else IsAddition = true;
 
@@ -123,7 +123,7 @@ namespace ITC81DB_2.DialogForms
             if (!IsEditing || value == null) return;
             // The buffer holds only typed digits, never a sign or point, and parsing drops leading
             // zeros, so "007" counts as one digit against Digit.
-            int number = int.Parse(value);
+            int number = value.Length == 0 ? 0 : int.Parse(value);
             string str = "";
             if (DecimalPlaces == 0)
             {
