@@ -476,7 +476,9 @@ namespace SELVELOR
                 // ParentForm.ParentForm is the object that holds SystemConfig, the current
                 // parameters and TransferDataStream. This method therefore needs ParentForm to be
                 // set first.
-                if (this.ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.English)
+                if ((this.ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.English) ||
+                    (this.ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.Chinese) ||
+                    (this.ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.Czech))
                 {
                     // new Bitmap makes the group box hold its own copy of the image that GetImage
                     // returns.

@@ -137,8 +137,7 @@ namespace SELVELOR.Controls
             comboBoxLanguage.SelectedIndexChanged -= new System.EventHandler(this.comboBoxLanguage_SelectedIndexChanged);
             // The item order is the index mapping. 0 is Korean and 1 is English, matching
             // comboBoxLanguage_SelectedIndexChanged. UpdateParameterDisplay sets SelectedIndex
-            // from (int)Language, so that value must be 0 or 1 while only two items exist.
-            // ComboBox throws ArgumentOutOfRangeException for any other index.
+            // from (int)Language, and leaves it as it is for a language the list does not hold.
             comboBoxLanguage.Items.Clear();
             comboBoxLanguage.Items.Add("한국어");
             comboBoxLanguage.Items.Add("English");
@@ -173,7 +172,7 @@ namespace SELVELOR.Controls
 
             // Language
             iTemp = (int)item.Language;
-            if (this.comboBoxLanguage.SelectedIndex != iTemp)
+            if ((this.comboBoxLanguage.SelectedIndex != iTemp) && (iTemp < this.comboBoxLanguage.Items.Count))
             {
                 // The handler is detached while the stored language is shown. Otherwise merely
                 // displaying it would save the configuration file and rebuild every screen.

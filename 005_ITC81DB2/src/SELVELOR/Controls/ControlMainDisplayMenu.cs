@@ -66,9 +66,11 @@ namespace SELVELOR.Controls
             // Sets label texts, list items and bypass button images for the configured language.
             SELVELOR_ImageDll.Class1 imageClass = new SELVELOR_ImageDll.Class1();
 
-            // Czech and Russian keep the designer's texts and images. Any language not matched
+            // Czech and Russian take the English texts and lists. Any language not matched
             // before falls to the last branch.
-            if (this.ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.English)
+            if ((this.ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.English) ||
+                (this.ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.Czech) ||
+                (this.ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.Russian))
             {
                 // 분류기 이름.
                 this.labelTitleSorter1.Text = "Sorter A";
