@@ -107,6 +107,26 @@ public class DataTests
     }
 
     [Fact]
+    public void ScreensWithModeListsShowAfterAStartInALanguageTheyHaveNoTextsFor()
+    {
+        string folder = NewFolder();
+        using (FormMain form = NewFormMain(folder))
+        {
+            form.SystemConfig.Language = LanguageID.Czech;
+            form.SaveSystemConfigurationFile(form.SystemConfig);
+        }
+        using (FormMain form = NewFormMain(folder))
+        {
+            FormMenu menu = form.ChildFormMenu;
+            menu.CenterSystemExternalOutput.DisplayRefresh(form.CurrentSystemStatus);
+            menu.CenterSystemSorterSetting.DisplayRefresh(form.CurrentSystemStatus);
+            menu.CenterEquipFunctionSetting.DisplayRefresh(form.CurrentSystemStatus);
+            form.ChildFormMainDisplay.MainDisplayMenu.DisplayRefresh(form.CurrentSystemStatus);
+        }
+        RemoveFolder(folder);
+    }
+
+    [Fact]
     public void WeightDataTotalsAveragesRatiosAndKilograms()
     {
         WeightData data = new WeightData();

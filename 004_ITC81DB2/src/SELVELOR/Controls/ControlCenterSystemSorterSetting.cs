@@ -511,9 +511,18 @@ namespace SELVELOR.Controls
             || (ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.Czech)
             || (ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.Russian))
             {
-                // Returns before relabeling and before filling either combo box. For these
-                // languages the designer texts and background stay, and both mode lists stay
-                // empty.
+                // For these languages the designer texts and background stay. Both mode lists
+                // are filled in the same order as the English branch.
+                comboBoxSorterA.SelectedIndexChanged -= new EventHandler(comboBoxSorterA_SelectedIndexChanged);
+                comboBoxSorterA.Items.Clear();
+                comboBoxSorterA.Items.AddRange(new object[] { "None", "Over", "Under", "NG" });
+                comboBoxSorterA.SelectedIndex = 1;
+                comboBoxSorterA.SelectedIndexChanged += new EventHandler(comboBoxSorterA_SelectedIndexChanged);
+                comboBoxSorterB.SelectedIndexChanged -= new EventHandler(comboBoxSorterB_SelectedIndexChanged);
+                comboBoxSorterB.Items.Clear();
+                comboBoxSorterB.Items.AddRange(new object[] { "None", "Over", "Under", "NG" });
+                comboBoxSorterB.SelectedIndex = 2;
+                comboBoxSorterB.SelectedIndexChanged += new EventHandler(comboBoxSorterB_SelectedIndexChanged);
                 return;
             }
             else
@@ -837,8 +846,8 @@ namespace SELVELOR.Controls
         // 선별기 모드 선택 콤보상자 변경 이벤트
         private void comboBoxSorterA_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Returns while either list is empty. For Chinese, Czech and Russian the lists are
-            // never filled, and a change then must not be mirrored or show the save button.
+            // Returns while either list is empty. A change then must not be mirrored or show the
+            // save button.
             if ((comboBoxSorterA.Items.Count == 0) || (comboBoxSorterB.Items.Count == 0))
                 return;
             // Any mode change, on either sorter, marks the screen as unsaved.
