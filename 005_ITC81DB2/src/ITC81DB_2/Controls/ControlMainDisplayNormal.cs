@@ -1513,19 +1513,19 @@ namespace ITC81DB_2.Controls
 
             if (decimalPlaces == 0)
             {
-                newValue = int.Parse(string.Format("{0}", weight));
+                newValue = (int)Math.Round(weight);
             }
             else if (decimalPlaces == 1)
             {
-                newValue = int.Parse(string.Format("{0}", weight * 10));
+                newValue = (int)Math.Round(weight * 10);
             }
             else if (decimalPlaces == 2)
             {
-                newValue = int.Parse(string.Format("{0}", weight * 100));
+                newValue = (int)Math.Round(weight * 100);
             }
             else if (decimalPlaces == 3)
             {
-                newValue = int.Parse(string.Format("{0}", weight * 1000));
+                newValue = (int)Math.Round(weight * 1000);
             }
 
             if (progressBar.Value != newValue)
