@@ -254,11 +254,13 @@ public class CalnoRixLibraryTests
     {
         SmartWatchDog watchDog = new SmartWatchDog();
         // No message loop ticks the UI timer here, so a short interval would end the watch in a
-        // restart and leave Stop waiting.
+        // restart.
         watchDog.RebootInterval = 100;
         Thread watch = null;
         string[] calls = DeviceCalls(() =>
         {
+            // Without a watch there is nothing to wait for.
+            Assert.True(System.Threading.Tasks.Task.Run(() => watchDog.Stop()).Wait(5000));
             watchDog.Start();
             watch = (Thread)typeof(SmartWatchDog).GetField("watchThread", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(watchDog);
             Assert.True(watch.IsAlive);

@@ -108,6 +108,7 @@ namespace CalnoRix
             this.resetTimer.Interval = 450;
             this.resetTimer.Enabled = true;
             this.watchThread = new System.Threading.Thread(new System.Threading.ThreadStart(this.ThreadProcCallBack));
+            SmartWatchDog.stoppedEvent.Reset();
             this.watchThread.Start();
         }
 
@@ -117,10 +118,15 @@ namespace CalnoRix
             {
                 return;
             }
+            if (this.watchThread == null)
+            {
+                return;
+            }
             // The watch thread polls this flag, and Stop then blocks until the thread signals the
             // shared static event.
             this.stopRequested = true;
             SmartWatchDog.stoppedEvent.WaitOne();
+            this.watchThread = null;
             // The timer is disabled only after the watch thread has exited. This way the counter
             // is not left rising with nothing resetting it.
             this.resetTimer.Enabled = false;
@@ -184,7 +190,7 @@ namespace CalnoRix
                             this.timeOutHandler(null, new System.EventArgs());
                         }
                         this.RestartDevice();
-                        // The loop ends here without setting stoppedEvent. In debug mode,
+                        // The loop ends here, and stoppedEvent is set on exit. In debug mode,
                         // answering No also leaves the watchdog stopped until Start is called
                         // again.
                         return;
@@ -199,13 +205,15 @@ namespace CalnoRix
                         break;
                     }
                 }
-                // Releases the caller waiting in Stop. This is reached only through a stop
-                // request, never after a timeout.
-                SmartWatchDog.stoppedEvent.Set();
             }
             catch (Exception ex)
             {
                 ex.ToString();
+            }
+            finally
+            {
+                // Releases the caller waiting in Stop, however the loop ended.
+                SmartWatchDog.stoppedEvent.Set();
             }
         }
 
