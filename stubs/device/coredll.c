@@ -1,4 +1,4 @@
-/* Stand-in for the device system library coredll(.dll) that 006_CalnoRix P/Invokes (mapped by
+/* Stand-in for the device system library coredll(.dll) that CalnoRix P/Invokes (mapped by
  * CalnoRix.dll.config). The stand-in has no driver device: CreateFile fails for every name, so
  * DriverLoader.VerifyDriverVersion refuses as on a machine without the driver.
  * Mono passes a StringBuilder as a UTF-8 char buffer, so MultiByteToWideChar fills one; both

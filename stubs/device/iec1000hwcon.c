@@ -1,4 +1,4 @@
-/* Stand-in for the device driver \Windows\IEC1000HWCON.DLL that 006_CalnoRix P/Invokes
+/* Stand-in for the device driver \Windows\IEC1000HWCON.DLL that CalnoRix P/Invokes
  * (mapped by CalnoRix.dll.config). It keeps device state in memory: GPIO ports A-H (H has 4 pins),
  * ADC inputs, PWM outputs, input counter modules A1/A2/B1/B2, battery and sound.
  * Only the calls the library makes outside DriverLoader's driver check are here: SmartSound's
