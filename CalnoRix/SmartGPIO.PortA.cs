@@ -9,13 +9,13 @@ namespace CalnoRix
 #region __SmartGPIO Properties
         
         /// <summary>
-        /// Polls port H on a worker thread and stops only when portHWatching becomes true or an
-        /// exception ends it. Each new value is passed to RaisePortData through
+        /// Polls port H on a worker thread and stops only when portHStopRequested becomes true or an
+        /// exception ends it. Each new value is passed to RaisePortHDatasChange through
         /// portHControl.Invoke, so the handler runs on that control's UI thread, and this thread
         /// waits until the handler returns.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private void PollPortLoop()
+		private void MonitorPortH()
         {
             // An exception from GetPortHData or from Invoke ends the loop for good. Nothing
             // restarts it here.
@@ -26,21 +26,21 @@ namespace CalnoRix
                     // On the first pass the read is compared against whatever portHLastValue
                     // already holds.
                     if (portHLastValue != portValue)
-                        this.portHControl.Invoke(new PortChangeHandler(this.RaisePortData), new object[1] {
+                        this.portHControl.Invoke(new PortHCallback(this.RaisePortHDatasChange), new object[1] {
                             portValue
                         });
                     else
                         Thread.Sleep(0);
-                    // This is stored after the Invoke returns, so while RaisePortData runs,
+                    // This is stored after the Invoke returns, so while RaisePortHDatasChange runs,
                     // portHLastValue still holds the previous value. Moving this line above the
                     // Invoke would change what the handler sees.
                     portHLastValue = portValue;
                 }
-                while (!portHWatching);
+                while (!portHStopRequested);
             } catch (TimeoutException) {
                 // A timeout sets portHAccessEvent only if a stop was already requested. Any other
                 // exception sets it regardless.
-                if (portHWatching)
+                if (portHStopRequested)
                     portHAccessEvent.Set();
             } catch (Exception) {
                 portHAccessEvent.Set();
@@ -139,13 +139,13 @@ namespace CalnoRix
         }
 
         /// <summary>
-        /// Whole-port direction mask for port A, stored in pollCount.
+        /// Whole-port direction mask for port A, stored in portAMode.
         /// </summary>
         public int PORTADIRS
         {
             // Returns the last value assigned, not a value read back from the device.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return this.pollCount; }
+            get { return this.portAMode; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
@@ -153,8 +153,8 @@ namespace CalnoRix
                 {
                     // The value is stored before the device call, so the getter reports it even
                     // when SetPortACfg throws. Errors are swallowed and the caller gets no signal.
-                    this.pollCount = value;
-                    SetPortACfg(this.pollCount);
+                    this.portAMode = value;
+                    SetPortACfg(this.portAMode);
                 }
                 catch(Exception) { }
             }
@@ -542,13 +542,13 @@ namespace CalnoRix
         }
 
         /// <summary>
-        /// Whole-port direction mask for port B, stored in portAMode. It is set on its own here or
+        /// Whole-port direction mask for port B, stored in portBMode. It is set on its own here or
         /// from FlushPortBDirections.
         /// </summary>
         public int PORTBDIRS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return this.portAMode; }
+            get { return this.portBMode; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
@@ -556,8 +556,8 @@ namespace CalnoRix
                 {
                     // The value is stored before the device call, so it sticks even when
                     // SetPortBCfg throws.
-                    this.portAMode = value;
-                    SetPortBCfg(this.portAMode);
+                    this.portBMode = value;
+                    SetPortBCfg(this.portBMode);
                 }
                 catch(Exception) { }
             }

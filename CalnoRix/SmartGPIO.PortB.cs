@@ -420,14 +420,14 @@ namespace CalnoRix
         /// </summary>
         public int PORTCDIRS
         {
-            get { return portBMode; }
+            get { return portCMode; }
             set
             {
                 try
                 {
                     // The value is kept before the driver call. If SetPortCCfg throws, the getter
                     // still returns the new value even though the hardware may not have taken it.
-                    portBMode = value;
+                    portCMode = value;
                     // According to the summary, each bit selects one pin, with 0 meaning input and
                     // 1 meaning output. The value goes to the driver unchanged, without range
                     // checks.
@@ -458,9 +458,9 @@ namespace CalnoRix
                         // reconfigured at once, not only pin 0.
                         PORTCDIRS = ((portCBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portCBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portCBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portCBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portCBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portCBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portCBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portCBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
                     }
-                    // After any whole-port write, the single pin is passed to Ed3qty5A8N with its
+                    // After any whole-port write, the single pin is passed to SetPortCPinDirection with its
                     // index and integer direction.
-                    Ed3qty5A8N(0, Convert.ToInt32(portCBit0Dir));
+                    SetPortCPinDirection(0, Convert.ToInt32(portCBit0Dir));
                 }
                 catch (Exception ex) { ex.ToString(); }
             }
@@ -482,7 +482,7 @@ namespace CalnoRix
                     {
                         PORTCDIRS = ((portCBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portCBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portCBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portCBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portCBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portCBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portCBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portCBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
                     }
-                    Ed3qty5A8N(1, Convert.ToInt32(portCBit1Dir));
+                    SetPortCPinDirection(1, Convert.ToInt32(portCBit1Dir));
                 }
                 catch (Exception ex) { ex.ToString(); }
             }
@@ -504,7 +504,7 @@ namespace CalnoRix
                     {
                         PORTCDIRS = ((portCBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portCBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portCBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portCBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portCBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portCBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portCBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portCBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
                     }
-                    Ed3qty5A8N(2, Convert.ToInt32(portCBit2Dir));
+                    SetPortCPinDirection(2, Convert.ToInt32(portCBit2Dir));
                 }
                 catch (Exception ex) { ex.ToString(); }
             }
@@ -526,7 +526,7 @@ namespace CalnoRix
                     {
                         PORTCDIRS = ((portCBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portCBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portCBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portCBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portCBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portCBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portCBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portCBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
                     }
-                    Ed3qty5A8N(3, Convert.ToInt32(portCBit3Dir));
+                    SetPortCPinDirection(3, Convert.ToInt32(portCBit3Dir));
                 }
                 catch (Exception ex) { ex.ToString(); }
             }
@@ -548,7 +548,7 @@ namespace CalnoRix
                     {
                         PORTCDIRS = ((portCBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portCBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portCBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portCBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portCBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portCBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portCBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portCBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
                     }
-                    Ed3qty5A8N(4, Convert.ToInt32(portCBit4Dir));
+                    SetPortCPinDirection(4, Convert.ToInt32(portCBit4Dir));
                 }
                 catch (Exception ex) { ex.ToString(); }
             }
@@ -570,7 +570,7 @@ namespace CalnoRix
                     {
                         PORTCDIRS = ((portCBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portCBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portCBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portCBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portCBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portCBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portCBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portCBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
                     }
-                    Ed3qty5A8N(5, Convert.ToInt32(portCBit5Dir));
+                    SetPortCPinDirection(5, Convert.ToInt32(portCBit5Dir));
                 }
                 catch (Exception ex) { ex.ToString(); }
             }

@@ -381,16 +381,16 @@ namespace CalnoRix
         /// </summary>
         public int PORTDDIRS
         {
-            // This returns the last value assigned through this setter, held in portCMode. It is
+            // This returns the last value assigned through this setter, held in portDMode. It is
             // not read back from the board, so it is 0 until the setter has run.
-            get { return portCMode; }
+            get { return portDMode; }
             set 
             {
                 try
                 {
                     // The value is stored before SetPortDCfg runs. If that call throws, the getter
                     // still returns the new value.
-                    portCMode = value;
+                    portDMode = value;
                     SetPortDCfg(value);
                 }
                 catch (Exception e)
@@ -894,16 +894,16 @@ namespace CalnoRix
         /// </summary>
         public int PORTEDIRS
         {
-            // This returns the value last assigned here, held in portDMode, and not a reading from
+            // This returns the value last assigned here, held in portEMode, and not a reading from
             // the board. It stays 0 until the setter is used.
-            get { return portDMode; }
+            get { return portEMode; }
             set 
             {
                 try
                 {
                     // This is stored before SetPortECfg. A failed hardware call leaves it holding
                     // the requested value.
-                    portDMode = value;
+                    portEMode = value;
                     SetPortECfg(value);
                 }
                 catch (Exception e)

@@ -461,7 +461,7 @@ namespace CalnoRix
 			get
 			{
 				// This returns the cached field, not a read from the device.
-				return portEMode;
+				return portFMode;
 			}
 			[System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
@@ -469,7 +469,7 @@ namespace CalnoRix
 				try {
 					// The field is set before the hardware call. If SetPortFCfg throws, the getter
 					// still returns the new value.
-					portEMode = value;
+					portFMode = value;
 					SetPortFCfg(value);
 				} catch (System.Exception exception) {
 					exception.ToString();

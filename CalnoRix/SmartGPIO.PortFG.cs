@@ -329,7 +329,7 @@ namespace CalnoRix
             {
 				// The getter returns the same field the setter writes, so a read gives back the
 				// last value set here, not a value read from the device.
-				return(portFMode);
+				return(portGMode);
 			}
 			set
             {
@@ -337,7 +337,7 @@ namespace CalnoRix
                 {
 					// The field is stored before the device call. If SetPortGCfg throws, the
 					// getter still reports the new mask.
-					portFMode = (value);
+					portGMode = (value);
 					SetPortGCfg(value);
 				}
                 catch(Exception ex)
@@ -794,7 +794,7 @@ namespace CalnoRix
 			get
             {
 				// The getter returns the cached field, not a value read back from the device.
-				return(portGMode);
+				return(portHMode);
 			}
 			set
             {
@@ -802,7 +802,7 @@ namespace CalnoRix
                 {
 					// The field is stored before the device call, so it holds the new value even
 					// if SetPortHCfg throws.
-					portGMode = (value);
+					portHMode = (value);
 					SetPortHCfg(value);
 				}
                 catch(Exception ex)

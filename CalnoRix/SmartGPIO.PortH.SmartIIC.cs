@@ -301,14 +301,14 @@ namespace CalnoRix
         }
 
         //-----------------------------------------------------------
-        private delegate void PortDataChangedHandler(int iPortDatas);
-        private delegate void PortChangeHandler(int iPortDatas);
+        private delegate void PortECallback(int iPortDatas);
+        private delegate void PortHCallback(int iPortDatas);
         private delegate void PortCCallback(int iPortDatas);
         private delegate void PortDCallback(int iPortDatas);
-        private delegate void PortDataUpdateHandler(int iPortDatas);
+        private delegate void PortFCallback(int iPortDatas);
         private delegate void PortACallback(int iPortDatas);
         private delegate void PortBCallback(int iPortDatas);
-        private delegate void PortDataReadHandler(int iPortDatas);
+        private delegate void PortGCallback(int iPortDatas);
         //-----------------------------------------------------------
 
         protected override void Dispose(bool disposing)
@@ -318,7 +318,7 @@ namespace CalnoRix
             if (portAWatchThread != null)
                 PortAWatchStop();
 
-            if (portAWatchThread2 != null)
+            if (portBWatchThread != null)
                 PortBWatchStop();
 
             if (portCWatchThread != null)
@@ -336,7 +336,7 @@ namespace CalnoRix
             if (portGWatchThread != null)
                 PortGWatchStop();
 
-            if (portBWatchThread != null)
+            if (portHWatchThread != null)
                 PortHWatchStop();
 
             if (disposing && components != null)

@@ -14,7 +14,7 @@ namespace CalnoRix
 		/// subscribers nothing is built.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void RaisePortData(int portData)
+		private void RaisePortHDatasChange(int portData)
 		{
 			if (this.portHDatasChangeHandler != null)
 			{
@@ -47,10 +47,10 @@ namespace CalnoRix
 			{
 				return;
 			}
-			// Port B's thread is kept in portAWatchThread2, which PortBWatchStop checks and joins.
-			this.portAWatchThread2 = new Thread(new ThreadStart(this.MonitorPortB));
+			// Port B's thread is kept in portBWatchThread, which PortBWatchStop checks and joins.
+			this.portBWatchThread = new Thread(new ThreadStart(this.MonitorPortB));
 			portBLastValue = GetPortBData();
-			this.portAWatchThread2.Start();
+			this.portBWatchThread.Start();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -120,11 +120,11 @@ namespace CalnoRix
 			{
 				return;
 			}
-			// Port H runs PollPortLoop on the thread held in portBWatchThread; PortHWatchStop
+			// Port H runs MonitorPortH on the thread held in portHWatchThread; PortHWatchStop
 			// joins that same field.
-			this.portBWatchThread = new Thread(new ThreadStart(this.PollPortLoop));
+			this.portHWatchThread = new Thread(new ThreadStart(this.MonitorPortH));
 			portHLastValue = GetPortHData();
-			this.portBWatchThread.Start();
+			this.portHWatchThread.Start();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -141,7 +141,7 @@ namespace CalnoRix
 			}
 			// Setting the flag is what ends the reader's do-while loop; it must happen before Join
 			// or Join would wait for a loop that never checks it.
-			portAWatching = true;
+			portAStopRequested = true;
 			try
 			{
 				// Blocks the caller until the reader thread exits, with no time limit.
@@ -151,14 +151,14 @@ namespace CalnoRix
 				// arrives, so a later start can run its loop again.
 				if (portAAccessEvent.WaitOne(5000, true))
 				{
-					portAWatching = false;
+					portAStopRequested = false;
 				}
 			}
 			catch (Exception ex)
 			{
 				// A failure in Join or WaitOne still clears the flag so the port can be watched
 				// again.
-				portAWatching = false;
+				portAStopRequested = false;
 				ex.ToString();
 			}
 		}
@@ -170,22 +170,22 @@ namespace CalnoRix
 			{
 				return;
 			}
-			if (this.portAWatchThread2 == null)
+			if (this.portBWatchThread == null)
 			{
 				return;
 			}
-			portBWatching = true;
+			portBStopRequested = true;
 			try
 			{
-				this.portAWatchThread2.Join();
+				this.portBWatchThread.Join();
 				if (portBAccessEvent.WaitOne(5000, true))
 				{
-					portBWatching = false;
+					portBStopRequested = false;
 				}
 			}
 			catch (Exception ex)
 			{
-				portBWatching = false;
+				portBStopRequested = false;
 				ex.ToString();
 			}
 		}
@@ -201,18 +201,18 @@ namespace CalnoRix
 			{
 				return;
 			}
-			portCWatching = true;
+			portCStopRequested = true;
 			try
 			{
 				this.portCWatchThread.Join();
 				if (portCAccessEvent.WaitOne(5000, true))
 				{
-					portCWatching = false;
+					portCStopRequested = false;
 				}
 			}
 			catch (Exception ex)
 			{
-				portCWatching = false;
+				portCStopRequested = false;
 				ex.ToString();
 			}
 		}
@@ -228,18 +228,18 @@ namespace CalnoRix
 			{
 				return;
 			}
-			portDWatching = true;
+			portDStopRequested = true;
 			try
 			{
 				this.portDWatchThread.Join();
 				if (portDAccessEvent.WaitOne(5000, true))
 				{
-					portDWatching = false;
+					portDStopRequested = false;
 				}
 			}
 			catch (Exception ex)
 			{
-				portDWatching = false;
+				portDStopRequested = false;
 				ex.ToString();
 			}
 		}
@@ -255,18 +255,18 @@ namespace CalnoRix
 			{
 				return;
 			}
-			portEWatching = true;
+			portEStopRequested = true;
 			try
 			{
 				this.portEWatchThread.Join();
 				if (portEAccessEvent.WaitOne(5000, true))
 				{
-					portEWatching = false;
+					portEStopRequested = false;
 				}
 			}
 			catch (Exception ex)
 			{
-				portEWatching = false;
+				portEStopRequested = false;
 				ex.ToString();
 			}
 		}
@@ -282,18 +282,18 @@ namespace CalnoRix
 			{
 				return;
 			}
-			portFWatching = true;
+			portFStopRequested = true;
 			try
 			{
 				this.portFWatchThread.Join();
 				if (portFAccessEvent.WaitOne(5000, true))
 				{
-					portFWatching = false;
+					portFStopRequested = false;
 				}
 			}
 			catch (Exception ex)
 			{
-				portFWatching = false;
+				portFStopRequested = false;
 				ex.ToString();
 			}
 		}
@@ -309,18 +309,18 @@ namespace CalnoRix
 			{
 				return;
 			}
-			portGWatching = true;
+			portGStopRequested = true;
 			try
 			{
 				this.portGWatchThread.Join();
 				if (portGAccessEvent.WaitOne(5000, true))
 				{
-					portGWatching = false;
+					portGStopRequested = false;
 				}
 			}
 			catch (Exception ex)
 			{
-				portGWatching = false;
+				portGStopRequested = false;
 				ex.ToString();
 			}
 		}
@@ -332,22 +332,22 @@ namespace CalnoRix
 			{
 				return;
 			}
-			if (this.portBWatchThread == null)
+			if (this.portHWatchThread == null)
 			{
 				return;
 			}
-			portHWatching = true;
+			portHStopRequested = true;
 			try
 			{
-				this.portBWatchThread.Join();
+				this.portHWatchThread.Join();
 				if (portHAccessEvent.WaitOne(5000, true))
 				{
-					portHWatching = false;
+					portHStopRequested = false;
 				}
 			}
 			catch (Exception ex)
 			{
-				portHWatching = false;
+				portHStopRequested = false;
 				ex.ToString();
 			}
 		}
@@ -383,13 +383,13 @@ namespace CalnoRix
 					// reads 3, 3, 5, 5 after a baseline of 3 give one call, with 5.
 					portALastValue = portData;
 				}
-				while (!portAWatching);
+				while (!portAStopRequested);
 			}
 			catch (TimeoutException ex)
 			{
 				// A timeout signals the event only while a stop is in progress. Otherwise the
 				// thread ends without setting it.
-				if (portAWatching)
+				if (portAStopRequested)
 				{
 					ex.ToString();
 					portAAccessEvent.Set();
@@ -428,11 +428,11 @@ namespace CalnoRix
 					}
 					portBLastValue = portData;
 				}
-				while (!portBWatching);
+				while (!portBStopRequested);
 			}
 			catch (TimeoutException ex)
 			{
-				if (portBWatching)
+				if (portBStopRequested)
 				{
 					ex.ToString();
 					portBAccessEvent.Set();
@@ -469,11 +469,11 @@ namespace CalnoRix
 					}
 					portCLastValue = portData;
 				}
-				while (!portCWatching);
+				while (!portCStopRequested);
 			}
 			catch (TimeoutException ex)
 			{
-				if (portCWatching)
+				if (portCStopRequested)
 				{
 					ex.ToString();
 					portCAccessEvent.Set();
@@ -510,11 +510,11 @@ namespace CalnoRix
 					}
 					portDLastValue = portData;
 				}
-				while (!portDWatching);
+				while (!portDStopRequested);
 			}
 			catch (TimeoutException ex)
 			{
-				if (portDWatching)
+				if (portDStopRequested)
 				{
 					ex.ToString();
 					portDAccessEvent.Set();
@@ -534,7 +534,7 @@ namespace CalnoRix
 			int portData;
 			// Ports E to G use differently named delegate types but follow the same read, compare,
 			// invoke loop as A to D.
-			SmartGPIO.PortDataChangedHandler callback = new SmartGPIO.PortDataChangedHandler(this.RaisePortEDatasChange);
+			SmartGPIO.PortECallback callback = new SmartGPIO.PortECallback(this.RaisePortEDatasChange);
 			try
 			{
 				do
@@ -553,11 +553,11 @@ namespace CalnoRix
 					}
 					portELastValue = portData;
 				}
-				while (!portEWatching);
+				while (!portEStopRequested);
 			}
 			catch (TimeoutException ex)
 			{
-				if (portEWatching)
+				if (portEStopRequested)
 				{
 					ex.ToString();
 					portEAccessEvent.Set();
@@ -575,7 +575,7 @@ namespace CalnoRix
 		private void MonitorPortF()
 		{
 			int portData;
-			SmartGPIO.PortDataUpdateHandler callback = new SmartGPIO.PortDataUpdateHandler(this.RaisePortFDatasChange);
+			SmartGPIO.PortFCallback callback = new SmartGPIO.PortFCallback(this.RaisePortFDatasChange);
 			try
 			{
 				do
@@ -594,11 +594,11 @@ namespace CalnoRix
 					}
 					portFLastValue = portData;
 				}
-				while (!portFWatching);
+				while (!portFStopRequested);
 			}
 			catch (TimeoutException ex)
 			{
-				if (portFWatching)
+				if (portFStopRequested)
 				{
 					ex.ToString();
 					portFAccessEvent.Set();
@@ -616,7 +616,7 @@ namespace CalnoRix
 		private void MonitorPortG()
 		{
 			int portData;
-			SmartGPIO.PortDataReadHandler callback = new SmartGPIO.PortDataReadHandler(this.RaisePortGDatasChange);
+			SmartGPIO.PortGCallback callback = new SmartGPIO.PortGCallback(this.RaisePortGDatasChange);
 			try
 			{
 				do
@@ -635,11 +635,11 @@ namespace CalnoRix
 					}
 					portGLastValue = portData;
 				}
-				while (!portGWatching);
+				while (!portGStopRequested);
 			}
 			catch (TimeoutException ex)
 			{
-				if (portGWatching)
+				if (portGStopRequested)
 				{
 					ex.ToString();
 					portGAccessEvent.Set();

@@ -47,13 +47,13 @@ namespace CalnoRix
 		private static int portHLastValue	= 0x0000;
 
 		private Thread portAWatchThread;
-		private Thread portAWatchThread2;
+		private Thread portBWatchThread;
 		private Thread portCWatchThread;
 		private Thread portDWatchThread;
 		private Thread portEWatchThread;
 		private Thread portFWatchThread;
 		private Thread portGWatchThread;
-		private Thread portBWatchThread;
+		private Thread portHWatchThread;
 
 		#endregion
 
@@ -70,14 +70,14 @@ namespace CalnoRix
 		/// These flags are static like the last values, so stopping a watch through one instance
 		/// clears it for all instances.
 		/// </summary>
-		private static bool portAWatching;
-		private static bool portBWatching;
-		private static bool portCWatching;
-		private static bool portDWatching;
-		private static bool portEWatching;
-		private static bool portFWatching;
-		private static bool portGWatching;
-		private static bool portHWatching;
+		private static bool portAStopRequested;
+		private static bool portBStopRequested;
+		private static bool portCStopRequested;
+		private static bool portDStopRequested;
+		private static bool portEStopRequested;
+		private static bool portFStopRequested;
+		private static bool portGStopRequested;
+		private static bool portHStopRequested;
 
 		/// <summary>
 		/// One Control per port, created in the constructor. The constructing thread owns them.
@@ -91,7 +91,7 @@ namespace CalnoRix
 		private Control portGControl;
 		private Control portHControl;
 
-		private int pollCount;
+		private int portAMode;
 
 		/// <summary>
 		/// Direction is stored per bit for each 8-bit port, with the port-wide mode kept separately
@@ -105,7 +105,7 @@ namespace CalnoRix
 		private SmartGPIO.PORTDIRS portADirection5;
 		private SmartGPIO.PORTDIRS portADirection6;
 		private SmartGPIO.PORTDIRS portADirection7;
-		private int portAMode;
+		private int portBMode;
 
 		private SmartGPIO.PORTDIRS portBBit0Dir;
 		private SmartGPIO.PORTDIRS portBBit1Dir;
@@ -115,7 +115,7 @@ namespace CalnoRix
 		private SmartGPIO.PORTDIRS portBBit5Dir;
 		private SmartGPIO.PORTDIRS portBBit6Dir;
 		private SmartGPIO.PORTDIRS portBBit7Dir;
-		private int portBMode;
+		private int portCMode;
 
 		private SmartGPIO.PORTDIRS portCBit0Dir;
 		private SmartGPIO.PORTDIRS portCBit1Dir;
@@ -125,7 +125,7 @@ namespace CalnoRix
 		private SmartGPIO.PORTDIRS portCBit5Dir;
 		private SmartGPIO.PORTDIRS portCBit6Dir;
 		private SmartGPIO.PORTDIRS portCBit7Dir;
-		private int portCMode;
+		private int portDMode;
 
 		private SmartGPIO.PORTDIRS portDDirection0;
 		private SmartGPIO.PORTDIRS portDDirection1;
@@ -135,7 +135,7 @@ namespace CalnoRix
 		private SmartGPIO.PORTDIRS portDDirection5;
 		private SmartGPIO.PORTDIRS portDDirection6;
 		private SmartGPIO.PORTDIRS portDDirection7;
-		private int portDMode;
+		private int portEMode;
 
 		private SmartGPIO.PORTDIRS portEDirection0;
 		private SmartGPIO.PORTDIRS portEDirection1;
@@ -145,7 +145,7 @@ namespace CalnoRix
 		private SmartGPIO.PORTDIRS portEDirection5;
 		private SmartGPIO.PORTDIRS portEDirection6;
 		private SmartGPIO.PORTDIRS portEDirection7;
-		private int portEMode;
+		private int portFMode;
 
 		private SmartGPIO.PORTDIRS portFDirection0;
 		private SmartGPIO.PORTDIRS portFDirection1;
@@ -155,7 +155,7 @@ namespace CalnoRix
 		private SmartGPIO.PORTDIRS portFDirection5;
 		private SmartGPIO.PORTDIRS portFDirection6;
 		private SmartGPIO.PORTDIRS portFDirection7;
-		private int portFMode;
+		private int portGMode;
 
 		private SmartGPIO.PORTDIRS portGDirection0;
 		private SmartGPIO.PORTDIRS portGDirection1;
@@ -165,7 +165,7 @@ namespace CalnoRix
 		private SmartGPIO.PORTDIRS portGDirection5;
 		private SmartGPIO.PORTDIRS portGDirection6;
 		private SmartGPIO.PORTDIRS portGDirection7;
-		private int portGMode;
+		private int portHMode;
 
 		private SmartGPIO.PORTDIRS portHDirection0;
 		private SmartGPIO.PORTDIRS portHDirection1;
@@ -346,14 +346,14 @@ namespace CalnoRix
 		}
 
 		/// <summary>Port C 핀 하나의 방향 설정 (SetPortCBitCfg).</summary>
-		private void Ed3qty5A8N(int portindex, int cfg)
+		private void SetPortCPinDirection(int portindex, int cfg)
 		{
 			SetPortCBitCfg(portindex, cfg);
 		}
 
 		/// <summary>
 		/// Runs on the finalizer thread at an undetermined time after the last reference is
-		/// dropped. Because the watching flags are static, this stops watches that other live
+		/// dropped. Because the stop flags are static, this stops watches that other live
 		/// instances may still rely on.
 		/// </summary>
 		~SmartGPIO()
