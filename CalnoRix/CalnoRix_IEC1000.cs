@@ -36,7 +36,7 @@ namespace CalnoRix
         private void InitializeComponent()
         {
             this.resetTimer = new System.Windows.Forms.Timer();
-            this.resetTimer.Tick += new System.EventHandler(this._InitTImerTickCallBack);
+            this.resetTimer.Tick += new System.EventHandler(this._ResetTimerTickCallBack);
         }
 
         private System.Windows.Forms.Timer resetTimer;
@@ -217,7 +217,7 @@ namespace CalnoRix
             }
         }
 
-        private void _InitTImerTickCallBack(object sender, System.EventArgs e)
+        private void _ResetTimerTickCallBack(object sender, System.EventArgs e)
         {
             // Runs on the UI thread. Any Tick proves the message loop is alive, so the counter
             // restarts from zero.
@@ -243,28 +243,28 @@ namespace CalnoRix
             Reboot();
         }
 
-        internal static void SleepMilliseconds(int e) 
+        internal static void SleepMilliseconds(int milliseconds) 
         {
-            System.Threading.Thread.Sleep(e);
+            System.Threading.Thread.Sleep(milliseconds);
         } 
         /// <summary>
         /// Returns null instead of throwing on any registry error, including a bad cast of the
         /// arguments.
         /// </summary>
-        internal static object ReadRegistryValue(object e, object g, object f) 
+        internal static object ReadRegistryValue(object keyName, object valueName, object defaultValue) 
         {
             try 
             {
-                return Microsoft.Win32.Registry.GetValue((string)e, (string)g, f);
+                return Microsoft.Win32.Registry.GetValue((string)keyName, (string)valueName, defaultValue);
             } 
             catch 
             {
                 return null;
             }
         } 
-        internal static int ToInt(object e)
+        internal static int ToInt(object value)
         {
-            return System.Convert.ToInt32(e);
+            return System.Convert.ToInt32(value);
         }
     }
     public class SmartSound : System.ComponentModel.Component
@@ -412,13 +412,11 @@ namespace CalnoRix
 
         public bool Stop()
         {
-            bool result;
             if (this.deviceState == DriverLoader.LoadStatus.SMART_BOX)
             {
                 try
                 {
-                    result = Stop_Sound();
-                    return result;
+                    return Stop_Sound();
                 }
                 catch (Exception ex)
                 {
@@ -448,7 +446,7 @@ namespace CalnoRix
         {
             // Sum is clamped at 0xffff instead of being rejected by the setter. For example, 64000
             // + 2500 = 66500 becomes 65535.
-            if (((ulong)(this.Volume + this.volumeStep)) <= 0xffff)
+            if ((this.Volume + this.volumeStep) <= 0xffff)
             {
                 this.Volume += this.volumeStep;
                 return;

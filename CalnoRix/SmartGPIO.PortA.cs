@@ -180,7 +180,7 @@ namespace CalnoRix
                     if(this.deviceError != 0)
                         this.FlushPortADirections();
                     // Convert.ToInt32 on the enum yields its underlying integer value.
-                    SetPortABitCfg((int)0, Convert.ToInt32(this.portADirection0));
+                    SetPortABitCfg(0, Convert.ToInt32(this.portADirection0));
                 }
                 catch(Exception) { }
             }
@@ -198,7 +198,7 @@ namespace CalnoRix
                     this.portADirection1 = value;
                     if(this.deviceError != 0)
                         this.FlushPortADirections();
-                    SetPortABitCfg((int)1, Convert.ToInt32(this.portADirection1));
+                    SetPortABitCfg(1, Convert.ToInt32(this.portADirection1));
                 }
                 catch(Exception) { }
             }
@@ -216,7 +216,7 @@ namespace CalnoRix
                     this.portADirection2 = value;
                     if(this.deviceError != 0)
                         this.FlushPortADirections();
-                    SetPortABitCfg((int)2, Convert.ToInt32(this.portADirection2));
+                    SetPortABitCfg(2, Convert.ToInt32(this.portADirection2));
                 }
                 catch(Exception) { }
             }
@@ -234,7 +234,7 @@ namespace CalnoRix
                     this.portADirection3 = value;
                     if(this.deviceError != 0)
                         this.FlushPortADirections();
-                    SetPortABitCfg((int)3, Convert.ToInt32(this.portADirection3));
+                    SetPortABitCfg(3, Convert.ToInt32(this.portADirection3));
                 }
                 catch(Exception) { }
             }
@@ -252,7 +252,7 @@ namespace CalnoRix
                     this.portADirection4 = value;
                     if(this.deviceError != 0)
                         this.FlushPortADirections();
-                    SetPortABitCfg((int)4, Convert.ToInt32(this.portADirection4));
+                    SetPortABitCfg(4, Convert.ToInt32(this.portADirection4));
                 }
                 catch(Exception) { }
             }
@@ -270,7 +270,7 @@ namespace CalnoRix
                     this.portADirection5 = value;
                     if(this.deviceError != 0)
                         this.FlushPortADirections();
-                    SetPortABitCfg((int)5, Convert.ToInt32(this.portADirection5));
+                    SetPortABitCfg(5, Convert.ToInt32(this.portADirection5));
                 }
                 catch(Exception) { }
             }
@@ -288,7 +288,7 @@ namespace CalnoRix
                     this.portADirection6 = value;
                     if(this.deviceError != 0)
                         this.FlushPortADirections();
-                    SetPortABitCfg((int)6, Convert.ToInt32(this.portADirection6));
+                    SetPortABitCfg(6, Convert.ToInt32(this.portADirection6));
                 }
                 catch(Exception) { }
             }
@@ -306,7 +306,7 @@ namespace CalnoRix
                     this.portADirection7 = value;
                     if(this.deviceError != 0)
                         this.FlushPortADirections();
-                    SetPortABitCfg((int)7, Convert.ToInt32(this.portADirection7));
+                    SetPortABitCfg(7, Convert.ToInt32(this.portADirection7));
                 }
                 catch(Exception) { }
             }

@@ -159,7 +159,7 @@ namespace CalnoRix
                 ee.ToString();
             }
 
-            return (byte)CheckGetSum8;
+            return CheckGetSum8;
         }
         public byte GetCheckSum8Gen(byte[] rawData)
         {
@@ -182,7 +182,7 @@ namespace CalnoRix
                 ee.ToString();
             }
 
-            return (ushort)CheckGetSum16;
+            return CheckGetSum16;
         }
         public ushort GetCheckSum16Gen(byte[] rawData)
         {
@@ -571,7 +571,7 @@ namespace CalnoRix
 
                     if (i64Read != 0)
                     {
-                        sBuf = new byte[(System.Int64)i64Read];
+                        sBuf = new byte[i64Read];
                         Array.Copy(sBufTemp, sBuf, i64Read);
                         bAvailable = true;
 
@@ -583,7 +583,7 @@ namespace CalnoRix
                 }
                 if (i64Read != 0)
                 {
-                    sBuf = new byte[(System.Int64)i64Read];
+                    sBuf = new byte[i64Read];
                     Array.Copy(sBufTemp, sBuf, i64Read);
                     bAvailable = true;
 
@@ -1367,7 +1367,6 @@ namespace CalnoRix
         /// <returns></returns>
         public static string AsciiToUnicode(byte[] byAsciiCode)
         {
-            string result = null;
             int strAsciiLength;
 
             strAsciiLength = byAsciiCode.Length;
@@ -1377,10 +1376,8 @@ namespace CalnoRix
             StringBuilder strUnicode = new StringBuilder(strAsciiLength * 2);
 
             // 유니코드로 변환
-            MultiByteToWideChar(0, 1, byAsciiCode, (System.Int32)byAsciiCode.Length, strUnicode, strUnicode.Capacity);
-            result = strUnicode.ToString();
-
-            return result;
+            MultiByteToWideChar(0, 1, byAsciiCode, byAsciiCode.Length, strUnicode, strUnicode.Capacity);
+            return strUnicode.ToString();
         }
         #endregion
 
