@@ -187,36 +187,36 @@ namespace ITC81DB_2
 		{
 			int dOver =0;
 			int dUnder=0;
-			int muLow =0;
-			int limViewRange =0;
+			int maxDeviation =0;
+			int viewStep =0;
 			if(OverRangeInt == -1 || PassRangeInt==-1 ||UnderRangeInt==-1)return;
 			dOver=OverRangeInt-PassRangeInt;
 			dUnder=PassRangeInt-UnderRangeInt;
-			if(dOver>dUnder) muLow=dOver; 
-			else  muLow=dUnder;
-			limViewRange = muLow/5;
+			if(dOver>dUnder) maxDeviation=dOver; 
+			else  maxDeviation=dUnder;
+			viewStep = maxDeviation/5;
 			// A deviation below 5 makes the step 0, so the whole deviation is used instead. Equal
 			// limits put every boundary at pass + 1.
-			if (limViewRange == 0) limViewRange = muLow;
+			if (viewStep == 0) viewStep = maxDeviation;
 
-			CollectionNormalDistributionViewRange[0] = limViewRange*12;
-			CollectionNormalDistributionViewRange[1] = limViewRange*9;
-			CollectionNormalDistributionViewRange[2] = limViewRange*6;
-			CollectionNormalDistributionViewRange[3] = limViewRange*3;
+			CollectionNormalDistributionViewRange[0] = viewStep*12;
+			CollectionNormalDistributionViewRange[1] = viewStep*9;
+			CollectionNormalDistributionViewRange[2] = viewStep*6;
+			CollectionNormalDistributionViewRange[3] = viewStep*3;
 			CollectionNormalDistributionViewRange[4] = 0;
-			CollectionNormalDistributionViewRange[5] = limViewRange*3;
-			CollectionNormalDistributionViewRange[6] = limViewRange*6;
-			CollectionNormalDistributionViewRange[7] = limViewRange*9;
-			CollectionNormalDistributionViewRange[8] = limViewRange*12;
+			CollectionNormalDistributionViewRange[5] = viewStep*3;
+			CollectionNormalDistributionViewRange[6] = viewStep*6;
+			CollectionNormalDistributionViewRange[7] = viewStep*9;
+			CollectionNormalDistributionViewRange[8] = viewStep*12;
 	
-			CollectionNormalDistributionRange[0] = PassRangeInt+limViewRange*9+1;
-			CollectionNormalDistributionRange[1] = PassRangeInt+limViewRange*6+1;
-			CollectionNormalDistributionRange[2] = PassRangeInt+limViewRange*3+1;
-			CollectionNormalDistributionRange[3] = PassRangeInt+limViewRange+1;
-			CollectionNormalDistributionRange[4] = PassRangeInt-limViewRange+1;
-			CollectionNormalDistributionRange[5] = PassRangeInt-limViewRange*3+1;
-			CollectionNormalDistributionRange[6] = PassRangeInt-limViewRange*6+1;
-			CollectionNormalDistributionRange[7] = PassRangeInt-limViewRange*9+1;
+			CollectionNormalDistributionRange[0] = PassRangeInt+viewStep*9+1;
+			CollectionNormalDistributionRange[1] = PassRangeInt+viewStep*6+1;
+			CollectionNormalDistributionRange[2] = PassRangeInt+viewStep*3+1;
+			CollectionNormalDistributionRange[3] = PassRangeInt+viewStep+1;
+			CollectionNormalDistributionRange[4] = PassRangeInt-viewStep+1;
+			CollectionNormalDistributionRange[5] = PassRangeInt-viewStep*3+1;
+			CollectionNormalDistributionRange[6] = PassRangeInt-viewStep*6+1;
+			CollectionNormalDistributionRange[7] = PassRangeInt-viewStep*9+1;
 		}
 		#endregion private method
 	}

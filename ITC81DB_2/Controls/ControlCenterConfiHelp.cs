@@ -257,8 +257,8 @@ namespace ITC81DB_2.Controls
             // int.Parse throws on a null or non-numeric OptionBoard value, so the setting must
             // hold digits before this page is refreshed. Only the value 2 shows the option board
             // button; every other number hides it.
-            int iPrinter = int.Parse(ParentForm.ParentForm.CurrentSystemParameter1.OptionBoard);
-            if (iPrinter == 2)
+            int optionBoard = int.Parse(ParentForm.ParentForm.CurrentSystemParameter1.OptionBoard);
+            if (optionBoard == 2)
             {
                 buttonOptionBoard.Visible = true;
             }
@@ -281,16 +281,16 @@ namespace ITC81DB_2.Controls
         /// </summary>
         private void buttonMenu_Click(object sender, EventArgs e)
         {
-            SmartButton A1Button = sender as SmartButton;
+            SmartButton button = sender as SmartButton;
 
             // Ignores a sender that is not a SmartButton, so no submenu is opened.
-            if (A1Button == null) return;
+            if (button == null) return;
 
-            if (A1Button == buttonSerial)
+            if (button == buttonSerial)
                 CurrentMenu = MenuBottomConfiguration.Communication;
-            else if (A1Button == buttonOption)
+            else if (button == buttonOption)
                 CurrentMenu = MenuBottomConfiguration.Option;
-            else if (A1Button == buttonOptionBoard)
+            else if (button == buttonOptionBoard)
                 CurrentMenu = MenuBottomConfiguration.OptionBoard;
             else
                 CurrentMenu = MenuBottomConfiguration.Help;

@@ -264,8 +264,8 @@ namespace ITC81DB_2.Controls
             {
                 if (folder.Exists)
                 {
-                    FileInfo[] fol = folder.GetFiles();
-                    if (fol.Length == 0)
+                    FileInfo[] updateFiles = folder.GetFiles();
+                    if (updateFiles.Length == 0)
                     {
                         returnvalue = UpdateCheck.NotFile;
                     }

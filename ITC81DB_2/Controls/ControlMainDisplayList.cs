@@ -319,7 +319,7 @@ namespace ITC81DB_2.Controls
 
         private void UpdateDisplayListBox1(EquipmentStatus status, WeightData data)
         {
-            string keepItemList;
+            string rowText;
             string dataTime;
             string dataWeight;
 
@@ -331,7 +331,7 @@ namespace ITC81DB_2.Controls
             // Each field is right-aligned in widths 20, 25 and 28. The time is always 14
             // characters, so it gets 6 leading spaces. A weight of "123.45" gets 19 leading
             // spaces, and the enum name "Pass" gets 24.
-            keepItemList = String.Format("{0,20}{1,25}{2,28}", dataTime, dataWeight, data.JudgmentStatus);
+            rowText = String.Format("{0,20}{1,25}{2,28}", dataTime, dataWeight, data.JudgmentStatus);
 
             // 100개 이상 초과시 처음꺼를 지운다
             if (this.listBox1.Items.Count >= 100)
@@ -341,20 +341,20 @@ namespace ITC81DB_2.Controls
                 this.listBox1.RemoveItem(0);
             }
 
-            this.listBox1.AddItem(keepItemList);
+            this.listBox1.AddItem(rowText);
             this.listBox1.ScrollDown();
         }
 
         private void UpdateDisplayListBox2(EquipmentStatus status, WeightData data)
         {
-            string keepItemList;
+            string rowText;
             string dataTime;
             string dataWeight;
 
             dataTime = String.Format("{0:MM-dd HH:mm:ss}", DateTime.Now);
             dataWeight = Helper.DoubleToString(data.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
 
-            keepItemList = String.Format("{0,20}{1,25}{2,28}", dataTime, dataWeight, data.JudgmentStatus);
+            rowText = String.Format("{0,20}{1,25}{2,28}", dataTime, dataWeight, data.JudgmentStatus);
 
             // 100개 이상 초과시 처음꺼를 지운다
             if (this.listBox2.Items.Count >= 100)
@@ -362,7 +362,7 @@ namespace ITC81DB_2.Controls
                 this.listBox2.RemoveItem(0);
             }
 
-            this.listBox2.AddItem(keepItemList);
+            this.listBox2.AddItem(rowText);
             this.listBox2.ScrollDown();
         }
 

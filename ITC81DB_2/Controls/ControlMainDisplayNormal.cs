@@ -1892,38 +1892,38 @@ namespace ITC81DB_2.Controls
         {
             string displayText = "";
             string entryValue = "";
-            double db = 0;
-            int bitMask = 0;
+            double enteredWeight = 0;
+            int digitCount = 0;
             // The keypad's second argument follows the decimal places: 0 gives 4, 1 gives 5, 2
             // gives 6, and any other count gives 5. Every limit handler repeats this mapping, so
             // keep them in step.
             if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 0)
             {
-                bitMask = 4;
+                digitCount = 4;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 1)
             {
-                bitMask = 5;
+                digitCount = 5;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 2)
             {
-                bitMask = 6;
+                digitCount = 6;
             }
             else
             {
-                bitMask = 5;
+                digitCount = 5;
             }
 
             // The keypad opens on the button's current text, which in deviation mode is the signed
             // offset rather than the absolute limit.
-            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(buttonUnderRange1.Text, bitMask, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(buttonUnderRange1.Text, digitCount, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
             if (d.ShowDialog() == DialogResult.OK)
             {
                 // 모드에 따라서 값을 계산한다
                 switch (ParentForm.ParentForm.CurrentSystemStatus.CurrentWeightInputMode)
                 {
                     case DataStore.WeightInputMode.Weight:
-                        db = d.doubleValue;
+                        enteredWeight = d.doubleValue;
                         entryValue = d.StringValue;
                         break;
 
@@ -1932,18 +1932,18 @@ namespace ITC81DB_2.Controls
                         // and "-5.0" mean the same thing. For example, pass 200.0 with entry 5.0
                         // gives an absolute under of 195.0. That is stored as "1950" at one
                         // decimal place.
-                        db = Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem1.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) - System.Math.Abs(d.doubleValue);
-                        entryValue = Helper.DoubleToString(db, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
+                        enteredWeight = Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem1.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) - System.Math.Abs(d.doubleValue);
+                        entryValue = Helper.DoubleToString(enteredWeight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
                         break;
 
                     default:
-                        db = d.doubleValue;
+                        enteredWeight = d.doubleValue;
                         entryValue = d.StringValue;
                         break;
                 }
 
                 // 범위 체크
-                if (db > Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem1.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || db < 0)
+                if (enteredWeight > Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem1.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || enteredWeight < 0)
                 {
                     // The under limit must lie between 0 and pass, inclusive. A value above pass
                     // or below zero shows message 1 and returns, so nothing is stored, saved or
@@ -2013,26 +2013,26 @@ namespace ITC81DB_2.Controls
             string displayOver = "";
             string currentWeight = "";
 
-            int bitMask = 0;
-            int tware = 0;
-            int decimalMask = 0;
+            int digitCount = 0;
+            int rangeValue = 0;
+            int rangeLimit = 0;
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
 
             if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 0)
             {
-                bitMask = 4;
+                digitCount = 4;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 1)
             {
-                bitMask = 5;
+                digitCount = 5;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 2)
             {
-                bitMask = 6;
+                digitCount = 6;
             }
             else
             {
-                bitMask = 5;
+                digitCount = 5;
             }
 
             //0Kg일 때 에러방지
@@ -2045,50 +2045,50 @@ namespace ITC81DB_2.Controls
                 currentWeight = Helper.DoubleToString(ParentForm.ParentForm.CurrentWeightData1.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
             }
 
-            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(currentWeight, bitMask, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(currentWeight, digitCount, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
             if (d.ShowDialog() == DialogResult.OK)
             {
                 // 적정량을 업데이트
                 ParentForm.ParentForm.CurrentProductItem1.PassRange = d.StringValue.Replace(".", "");
 
                 // 모드에 따라서 적량/오버량을 계산한다
-                tware = ParentForm.ParentForm.CurrentProductItem1.PassRangeInt + ParentForm.ParentForm.CurrentProductItem1.UnderRangDeviation;
-                if (tware < 0)
+                rangeValue = ParentForm.ParentForm.CurrentProductItem1.PassRangeInt + ParentForm.ParentForm.CurrentProductItem1.UnderRangDeviation;
+                if (rangeValue < 0)
                 {
                     ParentForm.ParentForm.CurrentProductItem1.UnderRange = "0";
                 }
                 else
                 {
-                    ParentForm.ParentForm.CurrentProductItem1.UnderRange = tware.ToString();
+                    ParentForm.ParentForm.CurrentProductItem1.UnderRange = rangeValue.ToString();
                 }
 
                 // This is the exclusive ceiling for the over limit in stored units. At 2, 1 and 0
                 // decimal places it equals 10000 in weight units (1000000, 100000, 10000). That
-                // matches the db >= 10000 rejection in the over handlers. Any other count also
+                // matches the enteredWeight >= 10000 rejection in the over handlers. Any other count also
                 // uses 10000.
                 if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 2)
                 {
-                    decimalMask = 1000000;
+                    rangeLimit = 1000000;
                 }
                 else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 1)
                 {
-                    decimalMask = 100000;
+                    rangeLimit = 100000;
                 }
                 else
                 {
-                    decimalMask = 10000;
+                    rangeLimit = 10000;
                 }
 
-                tware = ParentForm.ParentForm.CurrentProductItem1.PassRangeInt + ParentForm.ParentForm.CurrentProductItem1.OverRangeDeviation;
+                rangeValue = ParentForm.ParentForm.CurrentProductItem1.PassRangeInt + ParentForm.ParentForm.CurrentProductItem1.OverRangeDeviation;
                 // If pass plus the over deviation would reach the ceiling, the over limit falls
                 // back to the pass value itself rather than being cut at the ceiling.
-                if (tware >= decimalMask)
+                if (rangeValue >= rangeLimit)
                 {
                     ParentForm.ParentForm.CurrentProductItem1.OverRange = ParentForm.ParentForm.CurrentProductItem1.PassRange;
                 }
                 else
                 {
-                    ParentForm.ParentForm.CurrentProductItem1.OverRange = tware.ToString();
+                    ParentForm.ParentForm.CurrentProductItem1.OverRange = rangeValue.ToString();
                 }
 
                 // This runs after both derived limits are set, so the parent sees the final under,
@@ -2151,33 +2151,33 @@ namespace ITC81DB_2.Controls
         {
             string displayText = "";
             string entryValue = "";
-            double db = 0;
-            int bitMask = 0;
+            double enteredWeight = 0;
+            int digitCount = 0;
             if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 0)
             {
-                bitMask = 4;
+                digitCount = 4;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 1)
             {
-                bitMask = 5;
+                digitCount = 5;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 2)
             {
-                bitMask = 6;
+                digitCount = 6;
             }
             else
             {
-                bitMask = 5;
+                digitCount = 5;
             }
 
-            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(buttonOverRange1.Text, bitMask, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(buttonOverRange1.Text, digitCount, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
             if (d.ShowDialog() == DialogResult.OK)
             {
                 // 모드에 따라서 값을 계산한다
                 switch (ParentForm.ParentForm.CurrentSystemStatus.CurrentWeightInputMode)
                 {
                     case DataStore.WeightInputMode.Weight:
-                        db = d.doubleValue;
+                        enteredWeight = d.doubleValue;
                         entryValue = d.StringValue;
                         break;
 
@@ -2185,18 +2185,18 @@ namespace ITC81DB_2.Controls
                         // The entry is added as typed, with no Abs, so pass 200.0 plus 5.0 gives
                         // 205.0. A negative entry lands below pass and is rejected by the range
                         // check that follows.
-                        db = Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem1.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) + d.doubleValue;
-                        entryValue = Helper.DoubleToString(db, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
+                        enteredWeight = Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem1.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) + d.doubleValue;
+                        entryValue = Helper.DoubleToString(enteredWeight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
                         break;
 
                     default:
-                        db = d.doubleValue;
+                        enteredWeight = d.doubleValue;
                         entryValue = d.StringValue;
                         break;
                 }
 
                 // 범위 체크
-                if (db < Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem1.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || db >= 10000)
+                if (enteredWeight < Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem1.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || enteredWeight >= 10000)
                 {
                     // The over limit must be at least pass and below 10000. Rejection shows
                     // message 1 and leaves the product item, the file and the board unchanged.
@@ -2251,25 +2251,25 @@ namespace ITC81DB_2.Controls
         private void buttonTareRange1_Click(object sender, EventArgs e)
         {
             string displayText = "";
-            int bitMask = 0;
+            int digitCount = 0;
             if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 0)
             {
-                bitMask = 4;
+                digitCount = 4;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 1)
             {
-                bitMask = 5;
+                digitCount = 5;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 2)
             {
-                bitMask = 6;
+                digitCount = 6;
             }
             else
             {
-                bitMask = 5;
+                digitCount = 5;
             }
 
-            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(buttonTareRange1.Text, bitMask, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(buttonTareRange1.Text, digitCount, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
             if (d.ShowDialog() == DialogResult.OK)
             {
                 // 범위 체크
@@ -2309,49 +2309,49 @@ namespace ITC81DB_2.Controls
         {
             string displayText = "";
             string entryValue = "";
-            double db = 0;
-            int bitMask = 0;
+            double enteredWeight = 0;
+            int digitCount = 0;
             if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 0)
             {
-                bitMask = 4;
+                digitCount = 4;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 1)
             {
-                bitMask = 5;
+                digitCount = 5;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 2)
             {
-                bitMask = 6;
+                digitCount = 6;
             }
             else
             {
-                bitMask = 5;
+                digitCount = 5;
             }
 
-            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(buttonUnderRange2.Text, bitMask, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(buttonUnderRange2.Text, digitCount, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
             if (d.ShowDialog() == DialogResult.OK)
             {
                 // 모드에 따라서 값을 계산한다
                 switch (ParentForm.ParentForm.CurrentSystemStatus.CurrentWeightInputMode)
                 {
                     case DataStore.WeightInputMode.Weight:
-                        db = d.doubleValue;
+                        enteredWeight = d.doubleValue;
                         entryValue = d.StringValue;
                         break;
 
                     case DataStore.WeightInputMode.Deviation:
-                        db = Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem2.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) - System.Math.Abs(d.doubleValue);
-                        entryValue = Helper.DoubleToString(db, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
+                        enteredWeight = Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem2.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) - System.Math.Abs(d.doubleValue);
+                        entryValue = Helper.DoubleToString(enteredWeight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
                         break;
 
                     default:
-                        db = d.doubleValue;
+                        enteredWeight = d.doubleValue;
                         entryValue = d.StringValue;
                         break;
                 }
 
                 // 범위 체크
-                if (db > Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem2.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || db < 0)
+                if (enteredWeight > Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem2.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || enteredWeight < 0)
                 {
                     SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
                     message.ShowDialog();
@@ -2411,26 +2411,26 @@ namespace ITC81DB_2.Controls
             string displayOver = "";
             string currentWeight = "";
 
-            int bitMask = 0;
-            int tware = 0;
-            int decimalMask = 0;
+            int digitCount = 0;
+            int rangeValue = 0;
+            int rangeLimit = 0;
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
 
             if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 0)
             {
-                bitMask = 4;
+                digitCount = 4;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 1)
             {
-                bitMask = 5;
+                digitCount = 5;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 2)
             {
-                bitMask = 6;
+                digitCount = 6;
             }
             else
             {
-                bitMask = 5;
+                digitCount = 5;
             }
 
             //0Kg일 때 에러방지
@@ -2444,44 +2444,44 @@ namespace ITC81DB_2.Controls
                 currentWeight = Helper.DoubleToString(ParentForm.ParentForm.CurrentWeightData2.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
             }
 
-            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(currentWeight, bitMask, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(currentWeight, digitCount, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
             if (d.ShowDialog() == DialogResult.OK)
             {
                 // 적정량을 업데이트
                 ParentForm.ParentForm.CurrentProductItem2.PassRange = d.StringValue.Replace(".", "");
 
                 // 모드에 따라서 적량/오버량을 계산한다
-                tware = ParentForm.ParentForm.CurrentProductItem2.PassRangeInt + ParentForm.ParentForm.CurrentProductItem2.UnderRangDeviation;
-                if (tware < 0)
+                rangeValue = ParentForm.ParentForm.CurrentProductItem2.PassRangeInt + ParentForm.ParentForm.CurrentProductItem2.UnderRangDeviation;
+                if (rangeValue < 0)
                 {
                     ParentForm.ParentForm.CurrentProductItem2.UnderRange = "0";
                 }
                 else
                 {
-                    ParentForm.ParentForm.CurrentProductItem2.UnderRange = tware.ToString();
+                    ParentForm.ParentForm.CurrentProductItem2.UnderRange = rangeValue.ToString();
                 }
 
                 if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 2)
                 {
-                    decimalMask = 1000000;
+                    rangeLimit = 1000000;
                 }
                 else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 1)
                 {
-                    decimalMask = 100000;
+                    rangeLimit = 100000;
                 }
                 else
                 {
-                    decimalMask = 10000;
+                    rangeLimit = 10000;
                 }
 
-                tware = ParentForm.ParentForm.CurrentProductItem2.PassRangeInt + ParentForm.ParentForm.CurrentProductItem2.OverRangeDeviation;
-                if (tware >= decimalMask)
+                rangeValue = ParentForm.ParentForm.CurrentProductItem2.PassRangeInt + ParentForm.ParentForm.CurrentProductItem2.OverRangeDeviation;
+                if (rangeValue >= rangeLimit)
                 {
                     ParentForm.ParentForm.CurrentProductItem2.OverRange = ParentForm.ParentForm.CurrentProductItem2.PassRange;
                 }
                 else
                 {
-                    ParentForm.ParentForm.CurrentProductItem2.OverRange = tware.ToString();
+                    ParentForm.ParentForm.CurrentProductItem2.OverRange = rangeValue.ToString();
                 }
 
                 ParentForm.RescaleControl();
@@ -2536,49 +2536,49 @@ namespace ITC81DB_2.Controls
         {
             string displayText = "";
             string entryValue = "";
-            double db = 0;
-            int bitMask = 0;
+            double enteredWeight = 0;
+            int digitCount = 0;
             if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 0)
             {
-                bitMask = 4;
+                digitCount = 4;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 1)
             {
-                bitMask = 5;
+                digitCount = 5;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 2)
             {
-                bitMask = 6;
+                digitCount = 6;
             }
             else
             {
-                bitMask = 5;
+                digitCount = 5;
             }
 
-            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(buttonOverRange2.Text, bitMask, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(buttonOverRange2.Text, digitCount, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
             if (d.ShowDialog() == DialogResult.OK)
             {
                 // 모드에 따라서 값을 계산한다
                 switch (ParentForm.ParentForm.CurrentSystemStatus.CurrentWeightInputMode)
                 {
                     case DataStore.WeightInputMode.Weight:
-                        db = d.doubleValue;
+                        enteredWeight = d.doubleValue;
                         entryValue = d.StringValue;
                         break;
 
                     case DataStore.WeightInputMode.Deviation:
-                        db = Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem2.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) + d.doubleValue;
-                        entryValue = Helper.DoubleToString(db, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
+                        enteredWeight = Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem2.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) + d.doubleValue;
+                        entryValue = Helper.DoubleToString(enteredWeight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
                         break;
 
                     default:
-                        db = d.doubleValue;
+                        enteredWeight = d.doubleValue;
                         entryValue = d.StringValue;
                         break;
                 }
 
                 // 범위 체크
-                if (db < Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem2.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || db >= 10000)
+                if (enteredWeight < Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem2.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || enteredWeight >= 10000)
                 {
                     SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
                     message.ShowDialog();
@@ -2628,25 +2628,25 @@ namespace ITC81DB_2.Controls
         private void buttonTareRange2_Click(object sender, EventArgs e)
         {
             string displayText = "";
-            int bitMask = 0;
+            int digitCount = 0;
             if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 0)
             {
-                bitMask = 4;
+                digitCount = 4;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 1)
             {
-                bitMask = 5;
+                digitCount = 5;
             }
             else if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 2)
             {
-                bitMask = 6;
+                digitCount = 6;
             }
             else
             {
-                bitMask = 5;
+                digitCount = 5;
             }
 
-            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(buttonTareRange2.Text, bitMask, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
+            ITC81DB_2.DialogForms.DialogFormNumKeyPad d = new ITC81DB_2.DialogForms.DialogFormNumKeyPad(buttonTareRange2.Text, digitCount, ParentForm.ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.ParentForm.SystemConfig.Language);
             if (d.ShowDialog() == DialogResult.OK)
             {
                 // 범위 체크

@@ -99,7 +99,7 @@ namespace SELVELOR.Controls
         private void DisplayAsInfo()
         {
             string str = "";
-            bool iCheckErrorString = false;
+            bool lineFound = false;
 
             // The file holds six lines per language: Korean 0, English 6, Chinese 12, Czech 18.
             // Any other language keeps the current FirstLineNumber, which starts at 0.
@@ -115,43 +115,43 @@ namespace SELVELOR.Controls
 
             // A false flag clears the label instead of showing a partial read. Only the company
             // name is trimmed.
-            str = ParentForm.ParentForm.smartFileIO.ReadString(this.FirstLineNumber, ref iCheckErrorString);
-            if (iCheckErrorString)
+            str = ParentForm.ParentForm.smartFileIO.ReadString(this.FirstLineNumber, ref lineFound);
+            if (lineFound)
             {
                 if(this.labelCompany.Text != str.Trim()) this.labelCompany.Text = str.Trim();
             }
             else this.labelCompany.Text = "";
 
-            str = ParentForm.ParentForm.smartFileIO.ReadString(this.FirstLineNumber + 1, ref iCheckErrorString);
-            if (iCheckErrorString)
+            str = ParentForm.ParentForm.smartFileIO.ReadString(this.FirstLineNumber + 1, ref lineFound);
+            if (lineFound)
             {
                 if(this.labelTelNumber.Text != str) this.labelTelNumber.Text = str;
             }
             else this.labelTelNumber.Text = "";
 
-            str = ParentForm.ParentForm.smartFileIO.ReadString(this.FirstLineNumber + 2, ref iCheckErrorString);
-            if (iCheckErrorString)
+            str = ParentForm.ParentForm.smartFileIO.ReadString(this.FirstLineNumber + 2, ref lineFound);
+            if (lineFound)
             {
                 if(this.labelAddress1.Text != str) this.labelAddress1.Text = str;
             }
             else this.labelAddress1.Text = "";
 
-            str = ParentForm.ParentForm.smartFileIO.ReadString(this.FirstLineNumber + 3, ref iCheckErrorString);
-            if (iCheckErrorString)
+            str = ParentForm.ParentForm.smartFileIO.ReadString(this.FirstLineNumber + 3, ref lineFound);
+            if (lineFound)
             {
                 if(this.labelAddress2.Text != str) this.labelAddress2.Text = str;
             }
             else this.labelAddress2.Text = "";
 
-            str = ParentForm.ParentForm.smartFileIO.ReadString(this.FirstLineNumber + 4, ref iCheckErrorString);
-            if (iCheckErrorString)
+            str = ParentForm.ParentForm.smartFileIO.ReadString(this.FirstLineNumber + 4, ref lineFound);
+            if (lineFound)
             {
                 if(this.labelEmail.Text != str) this.labelEmail.Text = str;
             }
             else this.labelEmail.Text = "";
 
-            str = ParentForm.ParentForm.smartFileIO.ReadString(this.FirstLineNumber + 5, ref iCheckErrorString);
-            if (iCheckErrorString)
+            str = ParentForm.ParentForm.smartFileIO.ReadString(this.FirstLineNumber + 5, ref lineFound);
+            if (lineFound)
             {
                 if(this.labelWebsite.Text != str) this.labelWebsite.Text = str;
             }

@@ -618,7 +618,7 @@ namespace SELVELOR.Controls
         {
             // Shows the stored sorter and auto-zero settings without writing them back to the
             // boards.
-            int var = 0;
+            int storedValue = 0;
 
 
             // Detached so that setting SelectedIndex from stored data does not raise the handler
@@ -629,44 +629,44 @@ namespace SELVELOR.Controls
 
 
             // 분류기1.
-            var = item1.Sorter1Mode;
-            if (this.comboBoxSorter1Mode.SelectedIndex != var)
+            storedValue = item1.Sorter1Mode;
+            if (this.comboBoxSorter1Mode.SelectedIndex != storedValue)
             {
-                this.comboBoxSorter1Mode.SelectedIndex = var;
+                this.comboBoxSorter1Mode.SelectedIndex = storedValue;
             }
 
-            var = item1.Sorter1DelayTime;
+            storedValue = item1.Sorter1DelayTime;
             // Text is set only when it differs, so a repeated refresh does not reassign identical
             // text.
-            if (this.labelSorter1DelayTime.Text != var.ToString())
+            if (this.labelSorter1DelayTime.Text != storedValue.ToString())
             {
-                this.labelSorter1DelayTime.Text = var.ToString();
+                this.labelSorter1DelayTime.Text = storedValue.ToString();
             }
 
-            var = item1.Sorter1RunTime;
-            if (this.labelSorter1RunTime.Text != var.ToString())
+            storedValue = item1.Sorter1RunTime;
+            if (this.labelSorter1RunTime.Text != storedValue.ToString())
             {
-                this.labelSorter1RunTime.Text = var.ToString();
+                this.labelSorter1RunTime.Text = storedValue.ToString();
             }
 
 
             // 분류기2.
-            var = item2.Sorter1Mode;
-            if (this.comboBoxSorter2Mode.SelectedIndex != var)
+            storedValue = item2.Sorter1Mode;
+            if (this.comboBoxSorter2Mode.SelectedIndex != storedValue)
             {
-                this.comboBoxSorter2Mode.SelectedIndex = var;
+                this.comboBoxSorter2Mode.SelectedIndex = storedValue;
             }
 
-            var = item2.Sorter1DelayTime;
-            if (this.labelSorter2DelayTime.Text != var.ToString())
+            storedValue = item2.Sorter1DelayTime;
+            if (this.labelSorter2DelayTime.Text != storedValue.ToString())
             {
-                this.labelSorter2DelayTime.Text = var.ToString();
+                this.labelSorter2DelayTime.Text = storedValue.ToString();
             }
 
-            var = item2.Sorter1RunTime;
-            if (this.labelSorter2RunTime.Text != var.ToString())
+            storedValue = item2.Sorter1RunTime;
+            if (this.labelSorter2RunTime.Text != storedValue.ToString())
             {
-                this.labelSorter2RunTime.Text = var.ToString();
+                this.labelSorter2RunTime.Text = storedValue.ToString();
             }
 
             // Reattached before the zero displays run, because those detach and reattach their own
@@ -725,7 +725,7 @@ namespace SELVELOR.Controls
 
         public void UpdateZero1ParameterDisplay(SystemParameter9510 item)
         {
-            int var = 0;
+            int storedValue = 0;
             string buff = "";
 
             this.comboBoxAutoZeroMode1.SelectedIndexChanged -= new EventHandler(comboBoxAutoZeroMode1_SelectedIndexChanged);
@@ -734,23 +734,23 @@ namespace SELVELOR.Controls
             // codes map to list indices in reverse: 1 is Low (index 2), 2 is Middle (1), 3 is High
             // (0) and 4 is User setting (3). Any other code is shown as User setting. Only User
             // setting enables the time, range and variate fields.
-            var = int.Parse(item.AutoZero1Mode.Trim());
-            if (var == 1)
+            storedValue = int.Parse(item.AutoZero1Mode.Trim());
+            if (storedValue == 1)
             {
                 this.comboBoxAutoZeroMode1.SelectedIndex = 2;
                 this.ControlEnableMode1(false, false, false);
             }
-            else if (var == 2)
+            else if (storedValue == 2)
             {
                 this.comboBoxAutoZeroMode1.SelectedIndex = 1;
                 this.ControlEnableMode1(false, false, false);
             }
-            else if (var == 3)
+            else if (storedValue == 3)
             {
                 this.comboBoxAutoZeroMode1.SelectedIndex = 0;
                 this.ControlEnableMode1(false, false, false);
             }
-            else if (var == 4)
+            else if (storedValue == 4)
             {
                 this.comboBoxAutoZeroMode1.SelectedIndex = 3;
                 this.ControlEnableMode1(true, true, true);
@@ -781,14 +781,14 @@ namespace SELVELOR.Controls
             }
 
             // Variate
-            var = int.Parse(item.AutoZero1Variate.Trim());
+            storedValue = int.Parse(item.AutoZero1Variate.Trim());
 
             this.comboBoxMode1Variate1.SelectedIndexChanged -= new EventHandler(comboBoxMode1Variate1_SelectedIndexChanged);
             // An index at or beyond the item count falls back to 0, which is 0.1. A negative value
             // passes this check: -1 clears the selection, and lower values make the setter throw.
-            if (this.comboBoxMode1Variate1.Items.Count > var)
+            if (this.comboBoxMode1Variate1.Items.Count > storedValue)
             {
-                this.comboBoxMode1Variate1.SelectedIndex = var;
+                this.comboBoxMode1Variate1.SelectedIndex = storedValue;
             }
             else
             {
@@ -800,30 +800,30 @@ namespace SELVELOR.Controls
 
         public void UpdateZero2ParameterDisplay(SystemParameter9511 item)
         {
-            int var = 0;
+            int storedValue = 0;
             string buff = "";
 
             this.comboBoxAutoZeroMode2.SelectedIndexChanged -= new EventHandler(comboBoxAutoZeroMode2_SelectedIndexChanged);
 
             // Lane 2 reads the AutoZero1 fields of SystemParameter9511, using the same code
             // mapping as lane 1.
-            var = int.Parse(item.AutoZero1Mode.Trim());
-            if (var == 1)
+            storedValue = int.Parse(item.AutoZero1Mode.Trim());
+            if (storedValue == 1)
             {
                 this.comboBoxAutoZeroMode2.SelectedIndex = 2;
                 this.ControlEnableMode2(false, false, false);
             }
-            else if (var == 2)
+            else if (storedValue == 2)
             {
                 this.comboBoxAutoZeroMode2.SelectedIndex = 1;
                 this.ControlEnableMode2(false, false, false);
             }
-            else if (var == 3)
+            else if (storedValue == 3)
             {
                 this.comboBoxAutoZeroMode2.SelectedIndex = 0;
                 this.ControlEnableMode2(false, false, false);
             }
-            else if (var == 4)
+            else if (storedValue == 4)
             {
                 this.comboBoxAutoZeroMode2.SelectedIndex = 3;
                 this.ControlEnableMode2(true, true, true);
@@ -853,12 +853,12 @@ namespace SELVELOR.Controls
             }
 
             // Variate
-            var = int.Parse(item.AutoZero1Variate.Trim());
+            storedValue = int.Parse(item.AutoZero1Variate.Trim());
 
             this.comboBoxMode1Variate2.SelectedIndexChanged -= new EventHandler(comboBoxMode1Variate2_SelectedIndexChanged);
-            if (this.comboBoxMode1Variate2.Items.Count > var)
+            if (this.comboBoxMode1Variate2.Items.Count > storedValue)
             {
-                this.comboBoxMode1Variate2.SelectedIndex = var;
+                this.comboBoxMode1Variate2.SelectedIndex = storedValue;
             }
             else
             {

@@ -946,7 +946,7 @@ namespace SELVELOR.Controls {
 			string dataStringUnder = "";
 			string dataStringOver = "";
 			string dataTemp = "";
-			int inputMax = 0, passRangeInt = 0, comparisonValue = 0;
+			int inputMax = 0, rangeValue = 0, comparisonValue = 0;
 			StringBuilder sbData = new StringBuilder();
 
 			if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 0) {
@@ -981,12 +981,12 @@ namespace SELVELOR.Controls {
 				// The under limit is rebuilt as the new target plus UnderRangDeviation. It is
 				// clamped at zero, so a target smaller than that offset never stores a negative
 				// limit.
-				passRangeInt = ParentForm.ParentForm.CurrentProductItem1.PassRangeInt + ParentForm.ParentForm.CurrentProductItem1.UnderRangDeviation;
-				if (passRangeInt < 0) {
+				rangeValue = ParentForm.ParentForm.CurrentProductItem1.PassRangeInt + ParentForm.ParentForm.CurrentProductItem1.UnderRangDeviation;
+				if (rangeValue < 0) {
 					ParentForm.ParentForm.CurrentProductItem1.UnderRange = "0";
 				}
 				else {
-					ParentForm.ParentForm.CurrentProductItem1.UnderRange = passRangeInt.ToString();
+					ParentForm.ParentForm.CurrentProductItem1.UnderRange = rangeValue.ToString();
 				}
 
 				// 적합 값 범위 설정
@@ -1001,14 +1001,14 @@ namespace SELVELOR.Controls {
 				}
 
 				// 적합 최대값이 적합 값보다 더 큰 문제를 해결하기 위해, 적합 값이 조정되는 경우에 대한 적합 최대값의 재설정 계산 추가
-				passRangeInt = ParentForm.ParentForm.CurrentProductItem1.PassRangeInt + ParentForm.ParentForm.CurrentProductItem1.OverRangeDeviation;
+				rangeValue = ParentForm.ParentForm.CurrentProductItem1.PassRangeInt + ParentForm.ParentForm.CurrentProductItem1.OverRangeDeviation;
 				// An over limit that would reach the ceiling is set equal to the target instead of
 				// being stored out of range.
-				if (passRangeInt >= comparisonValue) {
+				if (rangeValue >= comparisonValue) {
 					ParentForm.ParentForm.CurrentProductItem1.OverRange = ParentForm.ParentForm.CurrentProductItem1.PassRange;
 				}
 				else {
-					ParentForm.ParentForm.CurrentProductItem1.OverRange = passRangeInt.ToString();
+					ParentForm.ParentForm.CurrentProductItem1.OverRange = rangeValue.ToString();
 				}
 
 				// 제품 사양의 범위에 따른 무게 메타스케일 범위 변환 처리
@@ -1237,7 +1237,7 @@ namespace SELVELOR.Controls {
 			string dataStringUnder = "";
 			string dataStringOver = "";
 			string dataTemp = "";
-			int inputMax = 0, passRangeInt = 0, comparisonValue = 0;
+			int inputMax = 0, rangeValue = 0, comparisonValue = 0;
 			StringBuilder sbData = new StringBuilder();
 
 			if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 0) {
@@ -1266,12 +1266,12 @@ namespace SELVELOR.Controls {
 
 				// 적합 최소값이 적합 값보다 더 큰 문제를 해결하기 위해, 적합 값이 조정되는 경우에 대한 적합 최소값의 재설정 계산 추가
 				ParentForm.ParentForm.CurrentProductItem2.PassRange = dlg.StringValue.Replace(".", "");
-				passRangeInt = ParentForm.ParentForm.CurrentProductItem2.PassRangeInt + ParentForm.ParentForm.CurrentProductItem2.UnderRangDeviation;
-				if (passRangeInt < 0) {
+				rangeValue = ParentForm.ParentForm.CurrentProductItem2.PassRangeInt + ParentForm.ParentForm.CurrentProductItem2.UnderRangDeviation;
+				if (rangeValue < 0) {
 					ParentForm.ParentForm.CurrentProductItem2.UnderRange = "0";
 				}
 				else {
-					ParentForm.ParentForm.CurrentProductItem2.UnderRange = passRangeInt.ToString();
+					ParentForm.ParentForm.CurrentProductItem2.UnderRange = rangeValue.ToString();
 				}
 				
 				// 적합 값 범위 설정
@@ -1286,12 +1286,12 @@ namespace SELVELOR.Controls {
 				}
 
 				// 적합 최대값이 적합 값보다 더 큰 문제를 해결하기 위해, 적합 값이 조정되는 경우에 대한 적합 최대값의 재설정 계산 추가
-				passRangeInt = ParentForm.ParentForm.CurrentProductItem2.PassRangeInt + ParentForm.ParentForm.CurrentProductItem2.OverRangeDeviation;
-				if (passRangeInt >= comparisonValue) {
+				rangeValue = ParentForm.ParentForm.CurrentProductItem2.PassRangeInt + ParentForm.ParentForm.CurrentProductItem2.OverRangeDeviation;
+				if (rangeValue >= comparisonValue) {
 					ParentForm.ParentForm.CurrentProductItem2.OverRange = ParentForm.ParentForm.CurrentProductItem2.PassRange;
 				}
 				else {
-					ParentForm.ParentForm.CurrentProductItem2.OverRange = passRangeInt.ToString();
+					ParentForm.ParentForm.CurrentProductItem2.OverRange = rangeValue.ToString();
 				}
 
 				// 제품 사양의 범위에 따른 무게 메타스케일 범위 변환 처리
