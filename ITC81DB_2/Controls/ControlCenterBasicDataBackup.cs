@@ -216,7 +216,7 @@ namespace ITC81DB_2.Controls
                 // their old values.
                 if (usbIdKeyPad.doubleValue < 0 || usbIdKeyPad.doubleValue > 99)
                 {
-                    DialogFormMessage err = new DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    DialogFormMessage err = new DialogFormMessage(DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     err.ShowDialog();
                 }
                 else

@@ -500,7 +500,7 @@ namespace ITC81DB_2.Controls
                 // on the main board.
                 if (TempDialog.doubleValue < 0 || TempDialog.doubleValue > 9999)
                 {
-                    DialogFormMessage TempMessageDlg = new DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    DialogFormMessage TempMessageDlg = new DialogFormMessage(DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     TempMessageDlg.ShowDialog();
                 }
                 else
@@ -526,7 +526,7 @@ namespace ITC81DB_2.Controls
                 // and the main board untouched.
                 if (TempDialog.doubleValue < 0 || TempDialog.doubleValue > 9999)
                 {
-                    DialogFormMessage TempMessageDlg = new DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    DialogFormMessage TempMessageDlg = new DialogFormMessage(DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     TempMessageDlg.ShowDialog();
                 }
                 else

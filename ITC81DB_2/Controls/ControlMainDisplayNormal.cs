@@ -1948,7 +1948,7 @@ namespace ITC81DB_2.Controls
                     // The under limit must lie between 0 and pass, inclusive. A value above pass
                     // or below zero shows message 1 and returns, so nothing is stored, saved or
                     // sent.
-                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -2200,7 +2200,7 @@ namespace ITC81DB_2.Controls
                 {
                     // The over limit must be at least pass and below 10000. Rejection shows
                     // message 1 and leaves the product item, the file and the board unchanged.
-                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -2275,7 +2275,7 @@ namespace ITC81DB_2.Controls
                 // 범위 체크
                 if (d.doubleValue < 0 || d.doubleValue > 999.99)
                 {
-                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -2353,7 +2353,7 @@ namespace ITC81DB_2.Controls
                 // 범위 체크
                 if (enteredWeight > Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem2.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || enteredWeight < 0)
                 {
-                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -2580,7 +2580,7 @@ namespace ITC81DB_2.Controls
                 // 범위 체크
                 if (enteredWeight < Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem2.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || enteredWeight >= 10000)
                 {
-                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }
@@ -2652,7 +2652,7 @@ namespace ITC81DB_2.Controls
                 // 범위 체크
                 if (d.doubleValue < 0 || d.doubleValue > 999.99)
                 {
-                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     message.ShowDialog();
                     return;
                 }

@@ -342,7 +342,7 @@ namespace SELVELOR.Controls
                 // the label, config and file unchanged.
                 if ((Dialog.doubleValue < 1) || (Dialog.doubleValue > 9999))
                 {
-                    SELVELOR.DialogForms.DialogFormMessage FormShow = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage FormShow = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     FormShow.ShowDialog();
                 }
                 else
@@ -368,7 +368,7 @@ namespace SELVELOR.Controls
                 // nothing.
                 if ((Dialog.doubleValue < 0) || (Dialog.doubleValue > 9999))
                 {
-                    SELVELOR.DialogForms.DialogFormMessage FormShow = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage FormShow = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     FormShow.ShowDialog();
                 }
                 else
@@ -397,7 +397,7 @@ namespace SELVELOR.Controls
             {
                 if ((Dialog.doubleValue < 0) || (Dialog.doubleValue > 9999))
                 {
-                    SELVELOR.DialogForms.DialogFormMessage FormShow = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage FormShow = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     FormShow.ShowDialog();
                 }
                 else
@@ -424,7 +424,7 @@ namespace SELVELOR.Controls
                 // Chattering has a narrower range than the time fields: 0..500.
                 if ((Dialog.doubleValue < 0) || (Dialog.doubleValue > 500))
                 {
-                    SELVELOR.DialogForms.DialogFormMessage FormShow = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage FormShow = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     FormShow.ShowDialog();
                 }
                 else
@@ -663,7 +663,7 @@ namespace SELVELOR.Controls
                 // numeric range is applied. A rejected entry shows message 1 and changes nothing.
                 if (Dialog.StringValue.Length != 4)
                 {
-                    SELVELOR.DialogForms.DialogFormMessage FormShow = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage FormShow = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     FormShow.ShowDialog();
                 }
                 else
@@ -687,7 +687,7 @@ namespace SELVELOR.Controls
                 if (Dialog.StringValue.Length != 4)
                 {
 
-                    SELVELOR.DialogForms.DialogFormMessage FormShow = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage FormShow = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     FormShow.ShowDialog();
                 }
                 else
@@ -708,7 +708,7 @@ namespace SELVELOR.Controls
             {
                 if (Dialog.StringValue.Length != 4)
                 {
-                    SELVELOR.DialogForms.DialogFormMessage FormShow = new SELVELOR.DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+                    SELVELOR.DialogForms.DialogFormMessage FormShow = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
                     FormShow.ShowDialog();
                 }
                 else

@@ -774,7 +774,7 @@ namespace SELVELOR
                     // sent, so the two keypad values must describe the same number.
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
                     {
-                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                         message.ShowDialog();
                     }
                     else
@@ -803,7 +803,7 @@ namespace SELVELOR
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
                     {
-                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                         message.ShowDialog();
                     }
                     else
@@ -840,7 +840,7 @@ namespace SELVELOR
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
                     {
-                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                         message.ShowDialog();
                     }
                     else
@@ -864,7 +864,7 @@ namespace SELVELOR
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
                     {
-                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                         message.ShowDialog();
                     }
                     else
@@ -901,7 +901,7 @@ namespace SELVELOR
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
                     {
-                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                         message.ShowDialog();
                     }
                     else
@@ -925,7 +925,7 @@ namespace SELVELOR
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
                     {
-                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                         message.ShowDialog();
                     }
                     else
@@ -962,7 +962,7 @@ namespace SELVELOR
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
                     {
-                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                         message.ShowDialog();
                     }
                     else
@@ -986,7 +986,7 @@ namespace SELVELOR
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
                     {
-                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                         message.ShowDialog();
                     }
                     else
@@ -1024,7 +1024,7 @@ namespace SELVELOR
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
                     {
-                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                         message.ShowDialog();
                     }
                     else
@@ -1048,7 +1048,7 @@ namespace SELVELOR
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
                     {
-                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                         message.ShowDialog();
                     }
                     else
@@ -1085,7 +1085,7 @@ namespace SELVELOR
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
                     {
-                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                         message.ShowDialog();
                     }
                     else
@@ -1109,7 +1109,7 @@ namespace SELVELOR
                 {
                     if ((numpad.doubleValue < 1.0) || (numpad.doubleValue > 9999.0))
                     {
-                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                        SELVELOR.DialogForms.DialogFormMessage message = new SELVELOR.DialogForms.DialogFormMessage(SELVELOR.DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                         message.ShowDialog();
                     }
                     else

@@ -1029,7 +1029,7 @@ namespace SELVELOR.Controls
                 // nothing is changed, saved or sent.
                 if (dlg.doubleValue < 0 || dlg.doubleValue > 9999)
                 {
-                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                     msg.ShowDialog();
                     return;
                 }
@@ -1064,7 +1064,7 @@ namespace SELVELOR.Controls
             {
                 if (dlg.doubleValue < 0 || dlg.doubleValue > 9999)
                 {
-                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                     msg.ShowDialog();
                     return;
                 }
@@ -1116,7 +1116,7 @@ namespace SELVELOR.Controls
             {
                 if (dlg.doubleValue < 0 || dlg.doubleValue > 9999)
                 {
-                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                     msg.ShowDialog();
                     return;
                 }
@@ -1145,7 +1145,7 @@ namespace SELVELOR.Controls
             {
                 if (dlg.doubleValue < 0 || dlg.doubleValue > 9999)
                 {
-                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                     msg.ShowDialog();
                     return;
                 }
@@ -1197,7 +1197,7 @@ namespace SELVELOR.Controls
                 // sorter delay and run times allow it.
                 if (dlg.doubleValue < 1 || dlg.doubleValue > 9999)
                 {
-                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                     msg.ShowDialog();
                     return;
                 }
@@ -1231,7 +1231,7 @@ namespace SELVELOR.Controls
             {
                 if (dlg.doubleValue < 1 || dlg.doubleValue > 9999)
                 {
-                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                     msg.ShowDialog();
                     return;
                 }
@@ -1314,7 +1314,7 @@ namespace SELVELOR.Controls
             {
                 if (dlg.doubleValue < 1 || dlg.doubleValue > 9999)
                 {
-                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                     msg.ShowDialog();
                     return;
                 }
@@ -1343,7 +1343,7 @@ namespace SELVELOR.Controls
             {
                 if (dlg.doubleValue < 1 || dlg.doubleValue > 9999)
                 {
-                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language);
+                    DialogForms.DialogFormMessage msg = new DialogForms.DialogFormMessage(DialogForms.DialogFormMessage.Message.RangeOver, this.ParentForm.ParentForm.SystemConfig.Language);
                     msg.ShowDialog();
                     return;
                 }

@@ -890,7 +890,7 @@ namespace SELVELOR.Controls {
 				// value shows message 1 and returns before the product, its file or the main board
 				// is touched.
 				if (dataValue > Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem1.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || dataValue < 0) {
-					dlgMessage = new DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+					dlgMessage = new DialogFormMessage(DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
 					dlgMessage.ShowDialog();
 					return;
 				}
@@ -1103,7 +1103,7 @@ namespace SELVELOR.Controls {
 				// The over limit must be at least the target and below 10000 in display units. An
 				// out-of-range value shows message 1, and nothing is stored, saved or sent.
 				if (dataValue < Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem1.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || dataValue >= 10000) {
-					dlgMessage = new DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+					dlgMessage = new DialogFormMessage(DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
 					dlgMessage.ShowDialog();
 					return;
 				}
@@ -1187,7 +1187,7 @@ namespace SELVELOR.Controls {
 				}
 
 				if (dataValue > Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem2.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || dataValue < 0) {
-					dlgMessage = new DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+					dlgMessage = new DialogFormMessage(DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
 					dlgMessage.ShowDialog();
 					return;
 				}
@@ -1377,7 +1377,7 @@ namespace SELVELOR.Controls {
 				}
 
 				if (dataValue < Helper.StringToWeight(ParentForm.ParentForm.CurrentProductItem2.PassRange, ParentForm.ParentForm.SystemConfig.DecimalPlaces) || dataValue >= 10000) {
-					dlgMessage = new DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
+					dlgMessage = new DialogFormMessage(DialogFormMessage.Message.RangeOver, ParentForm.ParentForm.SystemConfig.Language);
 					dlgMessage.ShowDialog();
 					return;
 				}
