@@ -59,7 +59,7 @@ namespace CalnoRix
             {
                 // Assigning through the PORTADIRS property, rather than its backing field, also
                 // sends the whole mask to the device with SetPortACfg.
-                this.PORTADIRS = (this.portADirection7 != 0 ? 1 : 0) << 7 | (this.portADirection6 != 0 ? 1 : 0) << 6 | (this.portADirection5 != 0 ? 1 : 0) << 5 | (this.portADirection4 != 0 ? 1 : 0) << 4 | (this.portADirection3 != 0 ? 1 : 0) << 3 | (this.portADirection2 != 0 ? 1 : 0) << 2 | (this.portADirection1 != 0 ? 1 : 0) << 1 | (this.portADirection0 != 0 ? 1 : 0);
+                this.PORTADIRS = (this.portADirection7 != PORTDIRS.INPUT ? 1 : 0) << 7 | (this.portADirection6 != PORTDIRS.INPUT ? 1 : 0) << 6 | (this.portADirection5 != PORTDIRS.INPUT ? 1 : 0) << 5 | (this.portADirection4 != PORTDIRS.INPUT ? 1 : 0) << 4 | (this.portADirection3 != PORTDIRS.INPUT ? 1 : 0) << 3 | (this.portADirection2 != PORTDIRS.INPUT ? 1 : 0) << 2 | (this.portADirection1 != PORTDIRS.INPUT ? 1 : 0) << 1 | (this.portADirection0 != PORTDIRS.INPUT ? 1 : 0);
             }
         }
 
@@ -70,7 +70,7 @@ namespace CalnoRix
             { 
                 // Same packing as port A: pin n goes to bit n, and the result ranges from 0 to
                 // 255. The PORTBDIRS setter sends it to the device.
-                this.PORTBDIRS = (this.portBBit7Dir != 0 ? 1 : 0) << 7 | (this.portBBit6Dir != 0 ? 1 : 0) << 6 | (this.portBBit5Dir != 0 ? 1 : 0) << 5 | (this.portBBit4Dir != 0 ? 1 : 0) << 4 | (this.portBBit3Dir != 0 ? 1 : 0) << 3 | (this.portBBit2Dir != 0 ? 1 : 0) << 2 | (this.portBBit1Dir != 0 ? 1 : 0) << 1 | (this.portBBit0Dir != 0 ? 1 : 0);
+                this.PORTBDIRS = (this.portBBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7 | (this.portBBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6 | (this.portBBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5 | (this.portBBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4 | (this.portBBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3 | (this.portBBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2 | (this.portBBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1 | (this.portBBit0Dir != PORTDIRS.INPUT ? 1 : 0);
             }
         }
 
@@ -80,7 +80,7 @@ namespace CalnoRix
             if (this.deviceError != 0)
             {
                 // Same packing for port C. For example, only pin 2 nonzero gives 4.
-                this.PORTCDIRS = (this.portCBit7Dir != 0 ? 1 : 0) << 7 | (this.portCBit6Dir != 0 ? 1 : 0) << 6 | (this.portCBit5Dir != 0 ? 1 : 0) << 5 | (this.portCBit4Dir != 0 ? 1 : 0) << 4 | (this.portCBit3Dir != 0 ? 1 : 0) << 3 | (this.portCBit2Dir != 0 ? 1 : 0) << 2 | (this.portCBit1Dir != 0 ? 1 : 0) << 1 | (this.portCBit0Dir != 0 ? 1 : 0);
+                this.PORTCDIRS = (this.portCBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7 | (this.portCBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6 | (this.portCBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5 | (this.portCBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4 | (this.portCBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3 | (this.portCBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2 | (this.portCBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1 | (this.portCBit0Dir != PORTDIRS.INPUT ? 1 : 0);
             }
         }
 
@@ -90,7 +90,7 @@ namespace CalnoRix
             if(this.deviceError != 0)
             {
                 // Same packing for port D. The PORTDDIRS setter pushes the result to the device.
-                this.PORTDDIRS = (this.portDDirection7 != 0 ? 1 : 0) << 7 | (this.portDDirection6 != 0 ? 1 : 0) << 6 | (this.portDDirection5 != 0 ? 1 : 0) << 5 | (this.portDDirection4 != 0 ? 1 : 0) << 4 | (this.portDDirection3 != 0 ? 1 : 0) << 3 | (this.portDDirection2 != 0 ? 1 : 0) << 2 | (this.portDDirection1 != 0 ? 1 : 0) << 1 | (this.portDDirection0 != 0 ? 1 : 0);
+                this.PORTDDIRS = (this.portDDirection7 != PORTDIRS.INPUT ? 1 : 0) << 7 | (this.portDDirection6 != PORTDIRS.INPUT ? 1 : 0) << 6 | (this.portDDirection5 != PORTDIRS.INPUT ? 1 : 0) << 5 | (this.portDDirection4 != PORTDIRS.INPUT ? 1 : 0) << 4 | (this.portDDirection3 != PORTDIRS.INPUT ? 1 : 0) << 3 | (this.portDDirection2 != PORTDIRS.INPUT ? 1 : 0) << 2 | (this.portDDirection1 != PORTDIRS.INPUT ? 1 : 0) << 1 | (this.portDDirection0 != PORTDIRS.INPUT ? 1 : 0);
             }
         }
 
@@ -100,7 +100,7 @@ namespace CalnoRix
             if(this.deviceError != 0)
             {
                 // Same packing for port E, giving a value from 0 to 255.
-                this.PORTEDIRS = (this.portEDirection7 != 0 ? 1 : 0) << 7 | (this.portEDirection6 != 0 ? 1 : 0) << 6 | (this.portEDirection5 != 0 ? 1 : 0) << 5 | (this.portEDirection4 != 0 ? 1 : 0) << 4 | (this.portEDirection3 != 0 ? 1 : 0) << 3 | (this.portEDirection2 != 0 ? 1 : 0) << 2 | (this.portEDirection1 != 0 ? 1 : 0) << 1 | (this.portEDirection0 != 0 ? 1 : 0);
+                this.PORTEDIRS = (this.portEDirection7 != PORTDIRS.INPUT ? 1 : 0) << 7 | (this.portEDirection6 != PORTDIRS.INPUT ? 1 : 0) << 6 | (this.portEDirection5 != PORTDIRS.INPUT ? 1 : 0) << 5 | (this.portEDirection4 != PORTDIRS.INPUT ? 1 : 0) << 4 | (this.portEDirection3 != PORTDIRS.INPUT ? 1 : 0) << 3 | (this.portEDirection2 != PORTDIRS.INPUT ? 1 : 0) << 2 | (this.portEDirection1 != PORTDIRS.INPUT ? 1 : 0) << 1 | (this.portEDirection0 != PORTDIRS.INPUT ? 1 : 0);
             }
         }
 
@@ -110,7 +110,7 @@ namespace CalnoRix
             if(this.deviceError != 0)
             {
                 // Same packing for port F, giving a value from 0 to 255.
-                this.PORTFDIRS = (this.portFDirection7 != 0 ? 1 : 0) << 7 | (this.portFDirection6 != 0 ? 1 : 0) << 6 | (this.portFDirection5 != 0 ? 1 : 0) << 5 | (this.portFDirection4 != 0 ? 1 : 0) << 4 | (this.portFDirection3 != 0 ? 1 : 0) << 3 | (this.portFDirection2 != 0 ? 1 : 0) << 2 | (this.portFDirection1 != 0 ? 1 : 0) << 1 | (this.portFDirection0 != 0 ? 1 : 0);
+                this.PORTFDIRS = (this.portFDirection7 != PORTDIRS.INPUT ? 1 : 0) << 7 | (this.portFDirection6 != PORTDIRS.INPUT ? 1 : 0) << 6 | (this.portFDirection5 != PORTDIRS.INPUT ? 1 : 0) << 5 | (this.portFDirection4 != PORTDIRS.INPUT ? 1 : 0) << 4 | (this.portFDirection3 != PORTDIRS.INPUT ? 1 : 0) << 3 | (this.portFDirection2 != PORTDIRS.INPUT ? 1 : 0) << 2 | (this.portFDirection1 != PORTDIRS.INPUT ? 1 : 0) << 1 | (this.portFDirection0 != PORTDIRS.INPUT ? 1 : 0);
             }
         }
 
@@ -120,7 +120,7 @@ namespace CalnoRix
             if(this.deviceError != 0)
             {
                 // Same packing for port G, giving a value from 0 to 255.
-                this.PORTGDIRS = (this.portGDirection7 != 0 ? 1 : 0) << 7 | (this.portGDirection6 != 0 ? 1 : 0) << 6 | (this.portGDirection5 != 0 ? 1 : 0) << 5 | (this.portGDirection4 != 0 ? 1 : 0) << 4 | (this.portGDirection3 != 0 ? 1 : 0) << 3 | (this.portGDirection2 != 0 ? 1 : 0) << 2 | (this.portGDirection1 != 0 ? 1 : 0) << 1 | (this.portGDirection0 != 0 ? 1 : 0);
+                this.PORTGDIRS = (this.portGDirection7 != PORTDIRS.INPUT ? 1 : 0) << 7 | (this.portGDirection6 != PORTDIRS.INPUT ? 1 : 0) << 6 | (this.portGDirection5 != PORTDIRS.INPUT ? 1 : 0) << 5 | (this.portGDirection4 != PORTDIRS.INPUT ? 1 : 0) << 4 | (this.portGDirection3 != PORTDIRS.INPUT ? 1 : 0) << 3 | (this.portGDirection2 != PORTDIRS.INPUT ? 1 : 0) << 2 | (this.portGDirection1 != PORTDIRS.INPUT ? 1 : 0) << 1 | (this.portGDirection0 != PORTDIRS.INPUT ? 1 : 0);
             }
         }
 
@@ -134,7 +134,7 @@ namespace CalnoRix
             if(this.deviceError != 0)
             {
                 // Bits 4 to 7 are always zero here.
-                this.PORTHDIRS = (this.portHDirection3 != 0 ? 1 : 0) << 3 | (this.portHDirection2 != 0 ? 1 : 0) << 2 | (this.portHDirection1 != 0 ? 1 : 0) << 1 | (this.portHDirection0 != 0 ? 1 : 0);
+                this.PORTHDIRS = (this.portHDirection3 != PORTDIRS.INPUT ? 1 : 0) << 3 | (this.portHDirection2 != PORTDIRS.INPUT ? 1 : 0) << 2 | (this.portHDirection1 != PORTDIRS.INPUT ? 1 : 0) << 1 | (this.portHDirection0 != PORTDIRS.INPUT ? 1 : 0);
             }
         }
 

@@ -36,7 +36,7 @@ namespace CalnoRix
                         // example, if only pins 7 and 1 are non-default, the mask is 0x80 | 0x02 =
                         // 0x82 (130). The field is stored on line 25 before this, so the mask
                         // already includes the new value.
-                        PORTBDIRS = ((portBBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portBBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portBBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portBBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portBBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portBBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portBBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portBBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
+                        PORTBDIRS = ((portBBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portBBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) | ((portBBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portBBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portBBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) | ((portBBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portBBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portBBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     // Afterwards, the single pin is set on its own through SetPortBBitCfg, with
                     // the PORTDIRS value converted to its integer form. This runs whether or not
@@ -61,7 +61,7 @@ namespace CalnoRix
                     // when deviceError is not the default LoadStatus.
                     if (deviceError != default(DriverLoader.LoadStatus))
                     {
-                        PORTBDIRS = ((portBBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portBBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portBBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portBBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portBBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portBBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portBBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portBBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
+                        PORTBDIRS = ((portBBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portBBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) | ((portBBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portBBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portBBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) | ((portBBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portBBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portBBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortBBitCfg(2, Convert.ToInt32(portBBit2Dir));
                 }
@@ -83,7 +83,7 @@ namespace CalnoRix
                     // when deviceError is not the default LoadStatus.
                     if (deviceError != default(DriverLoader.LoadStatus))
                     {
-                        PORTBDIRS = ((portBBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portBBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portBBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portBBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portBBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portBBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portBBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portBBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
+                        PORTBDIRS = ((portBBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portBBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) | ((portBBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portBBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portBBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) | ((portBBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portBBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portBBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortBBitCfg(3, Convert.ToInt32(portBBit3Dir));
                 }
@@ -105,7 +105,7 @@ namespace CalnoRix
                     // when deviceError is not the default LoadStatus.
                     if (deviceError != default(DriverLoader.LoadStatus))
                     {
-                        PORTBDIRS = ((portBBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portBBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portBBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portBBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portBBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portBBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portBBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portBBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
+                        PORTBDIRS = ((portBBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portBBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) | ((portBBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portBBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portBBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) | ((portBBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portBBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portBBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortBBitCfg(4, Convert.ToInt32(portBBit4Dir));
                 }
@@ -127,7 +127,7 @@ namespace CalnoRix
                     // when deviceError is not the default LoadStatus.
                     if (deviceError != default(DriverLoader.LoadStatus))
                     {
-                        PORTBDIRS = ((portBBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portBBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portBBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portBBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portBBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portBBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portBBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portBBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
+                        PORTBDIRS = ((portBBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portBBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) | ((portBBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portBBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portBBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) | ((portBBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portBBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portBBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortBBitCfg(5, Convert.ToInt32(portBBit5Dir));
                 }
@@ -149,7 +149,7 @@ namespace CalnoRix
                     // when deviceError is not the default LoadStatus.
                     if (deviceError != default(DriverLoader.LoadStatus))
                     {
-                        PORTBDIRS = ((portBBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portBBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portBBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portBBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portBBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portBBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portBBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portBBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
+                        PORTBDIRS = ((portBBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portBBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) | ((portBBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portBBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portBBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) | ((portBBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portBBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portBBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortBBitCfg(6, Convert.ToInt32(portBBit6Dir));
                 }
@@ -171,7 +171,7 @@ namespace CalnoRix
                     // when deviceError is not the default LoadStatus.
                     if (deviceError != default(DriverLoader.LoadStatus))
                     {
-                        PORTBDIRS = ((portBBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portBBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portBBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portBBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portBBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portBBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portBBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portBBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
+                        PORTBDIRS = ((portBBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portBBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) | ((portBBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portBBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portBBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) | ((portBBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portBBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portBBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortBBitCfg(7, Convert.ToInt32(portBBit7Dir));
                 }
@@ -456,7 +456,7 @@ namespace CalnoRix
                         // 1 when portCBitnDir is not the default PORTDIRS. Assigning to PORTCDIRS
                         // stores the mask and passes it to SetPortCCfg, so every Port C pin is
                         // reconfigured at once, not only pin 0.
-                        PORTCDIRS = ((portCBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portCBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portCBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portCBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portCBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portCBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portCBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portCBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
+                        PORTCDIRS = ((portCBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portCBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) | ((portCBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portCBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portCBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) | ((portCBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portCBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portCBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     // After any whole-port write, the single pin is passed to SetPortCPinDirection with its
                     // index and integer direction.
@@ -480,7 +480,7 @@ namespace CalnoRix
                     // LoadStatus.
                     if (deviceError != default(DriverLoader.LoadStatus))
                     {
-                        PORTCDIRS = ((portCBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portCBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portCBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portCBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portCBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portCBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portCBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portCBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
+                        PORTCDIRS = ((portCBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portCBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) | ((portCBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portCBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portCBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) | ((portCBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portCBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portCBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortCPinDirection(1, Convert.ToInt32(portCBit1Dir));
                 }
@@ -502,7 +502,7 @@ namespace CalnoRix
                     // LoadStatus.
                     if (deviceError != default(DriverLoader.LoadStatus))
                     {
-                        PORTCDIRS = ((portCBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portCBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portCBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portCBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portCBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portCBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portCBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portCBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
+                        PORTCDIRS = ((portCBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portCBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) | ((portCBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portCBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portCBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) | ((portCBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portCBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portCBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortCPinDirection(2, Convert.ToInt32(portCBit2Dir));
                 }
@@ -524,7 +524,7 @@ namespace CalnoRix
                     // LoadStatus.
                     if (deviceError != default(DriverLoader.LoadStatus))
                     {
-                        PORTCDIRS = ((portCBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portCBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portCBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portCBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portCBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portCBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portCBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portCBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
+                        PORTCDIRS = ((portCBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portCBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) | ((portCBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portCBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portCBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) | ((portCBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portCBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portCBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortCPinDirection(3, Convert.ToInt32(portCBit3Dir));
                 }
@@ -546,7 +546,7 @@ namespace CalnoRix
                     // LoadStatus.
                     if (deviceError != default(DriverLoader.LoadStatus))
                     {
-                        PORTCDIRS = ((portCBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portCBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portCBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portCBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portCBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portCBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portCBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portCBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
+                        PORTCDIRS = ((portCBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portCBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) | ((portCBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portCBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portCBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) | ((portCBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portCBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portCBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortCPinDirection(4, Convert.ToInt32(portCBit4Dir));
                 }
@@ -568,7 +568,7 @@ namespace CalnoRix
                     // LoadStatus.
                     if (deviceError != default(DriverLoader.LoadStatus))
                     {
-                        PORTCDIRS = ((portCBit7Dir != default(PORTDIRS) ? 1 : 0) << 7) | ((portCBit6Dir != default(PORTDIRS) ? 1 : 0) << 6) | ((portCBit5Dir != default(PORTDIRS) ? 1 : 0) << 5) | ((portCBit4Dir != default(PORTDIRS) ? 1 : 0) << 4) | ((portCBit3Dir != default(PORTDIRS) ? 1 : 0) << 3) | ((portCBit2Dir != default(PORTDIRS) ? 1 : 0) << 2) | ((portCBit1Dir != default(PORTDIRS) ? 1 : 0) << 1) | ((portCBit0Dir != default(PORTDIRS) ? 1 : 0) << 0);
+                        PORTCDIRS = ((portCBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portCBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) | ((portCBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portCBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portCBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) | ((portCBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portCBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portCBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortCPinDirection(5, Convert.ToInt32(portCBit5Dir));
                 }

@@ -44,9 +44,9 @@ namespace CalnoRix
                         // pins 7 and 0 set and the rest zero gives 0x81 (129). All eight pins are
                         // rebuilt from their stored fields, so pins set earlier are sent again
                         // along with this one.
-                        PORTCDIRS = ((portCBit7Dir != 0 ? 1 : 0) << 7) | ((portCBit6Dir != 0 ? 1 : 0) << 6) |
-                                ((portCBit5Dir != 0 ? 1 : 0) << 5) | ((portCBit4Dir != 0 ? 1 : 0) << 4) | ((portCBit3Dir != 0 ? 1 : 0) << 3) |
-                                ((portCBit2Dir != 0 ? 1 : 0) << 2) | ((portCBit1Dir != 0 ? 1 : 0) << 1) | ((portCBit0Dir != 0 ? 1 : 0) << 0);
+                        PORTCDIRS = ((portCBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portCBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) |
+                                ((portCBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portCBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portCBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) |
+                                ((portCBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portCBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portCBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     // Convert.ToInt32 on the enum passes its underlying numeric value, so the
                     // hardware layer receives the PORTDIRS number itself and not a 0/1 flag.
@@ -81,9 +81,9 @@ namespace CalnoRix
                     {
                         // This is the same mask as in the pin 6 setter. Pin 7 lands in bit 7, so a
                         // port with only pin 7 nonzero gives 0x80 (128).
-                        PORTCDIRS = ((portCBit7Dir != 0 ? 1 : 0) << 7) | ((portCBit6Dir != 0 ? 1 : 0) << 6) | 
-                                ((portCBit5Dir != 0 ? 1 : 0) << 5) | ((portCBit4Dir != 0 ? 1 : 0) << 4) | ((portCBit3Dir != 0 ? 1 : 0) << 3) |
-                                ((portCBit2Dir != 0 ? 1 : 0) << 2) | ((portCBit1Dir != 0 ? 1 : 0) << 1) | ((portCBit0Dir != 0 ? 1 : 0) << 0);
+                        PORTCDIRS = ((portCBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portCBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) | 
+                                ((portCBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portCBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portCBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) |
+                                ((portCBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portCBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portCBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortCBitCfg(7, Convert.ToInt32(portCBit7Dir));
                 }
@@ -420,9 +420,9 @@ namespace CalnoRix
                         // This rebuilds port D's direction mask from all eight stored pins and
                         // writes it through PORTDDIRS. That also overwrites the value PORTDDIRS
                         // reports.
-                        PORTDDIRS = ((portDDirection7 != 0 ? 1 : 0) << 7) | ((portDDirection6 != 0 ? 1 : 0) << 6) |
-                                ((portDDirection5 != 0 ? 1 : 0) << 5) | ((portDDirection4 != 0 ? 1 : 0) << 4) | ((portDDirection3 != 0 ? 1 : 0) << 3) |
-                                ((portDDirection2 != 0 ? 1 : 0) << 2) | ((portDDirection1 != 0 ? 1 : 0) << 1) | ((portDDirection0 != 0 ? 1 : 0) << 0);
+                        PORTDDIRS = ((portDDirection7 != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portDDirection6 != PORTDIRS.INPUT ? 1 : 0) << 6) |
+                                ((portDDirection5 != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portDDirection4 != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portDDirection3 != PORTDIRS.INPUT ? 1 : 0) << 3) |
+                                ((portDDirection2 != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portDDirection1 != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portDDirection0 != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     // The getter returns the field assigned just above, so this passes the new
                     // direction's numeric value.
@@ -449,9 +449,9 @@ namespace CalnoRix
                     if (deviceError != 0)
                     {
                         // Pin 1 contributes bit 1 (value 2) to the rebuilt mask.
-                        PORTDDIRS = ((portDDirection7 != 0 ? 1 : 0) << 7) | ((portDDirection6 != 0 ? 1 : 0) << 6) |
-                                ((portDDirection5 != 0 ? 1 : 0) << 5) | ((portDDirection4 != 0 ? 1 : 0) << 4) | ((portDDirection3 != 0 ? 1 : 0) << 3) |
-                                ((portDDirection2 != 0 ? 1 : 0) << 2) | ((portDDirection1 != 0 ? 1 : 0) << 1) | ((portDDirection0 != 0 ? 1 : 0) << 0);
+                        PORTDDIRS = ((portDDirection7 != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portDDirection6 != PORTDIRS.INPUT ? 1 : 0) << 6) |
+                                ((portDDirection5 != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portDDirection4 != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portDDirection3 != PORTDIRS.INPUT ? 1 : 0) << 3) |
+                                ((portDDirection2 != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portDDirection1 != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portDDirection0 != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     // The pin number passed here must match the property. Each PORTDDIRn uses bit
                     // n in both the mask and this call.
@@ -477,9 +477,9 @@ namespace CalnoRix
                     portDDirection2 = value;
                     if (deviceError != 0)
                     {
-                        PORTDDIRS = ((portDDirection7 != 0 ? 1 : 0) << 7) | ((portDDirection6 != 0 ? 1 : 0) << 6) |
-                                ((portDDirection5 != 0 ? 1 : 0) << 5) | ((portDDirection4 != 0 ? 1 : 0) << 4) | ((portDDirection3 != 0 ? 1 : 0) << 3) |
-                                ((portDDirection2 != 0 ? 1 : 0) << 2) | ((portDDirection1 != 0 ? 1 : 0) << 1) | ((portDDirection0 != 0 ? 1 : 0) << 0);
+                        PORTDDIRS = ((portDDirection7 != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portDDirection6 != PORTDIRS.INPUT ? 1 : 0) << 6) |
+                                ((portDDirection5 != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portDDirection4 != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portDDirection3 != PORTDIRS.INPUT ? 1 : 0) << 3) |
+                                ((portDDirection2 != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portDDirection1 != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portDDirection0 != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortDBitCfg(2, Convert.ToInt32(PORTDDIR2));
                 }
@@ -503,9 +503,9 @@ namespace CalnoRix
                     portDDirection3 = value;
                     if (deviceError != 0)
                     {
-                        PORTDDIRS = ((portDDirection7 != 0 ? 1 : 0) << 7) | ((portDDirection6 != 0 ? 1 : 0) << 6) |
-                                ((portDDirection5 != 0 ? 1 : 0) << 5) | ((portDDirection4 != 0 ? 1 : 0) << 4) | ((portDDirection3 != 0 ? 1 : 0) << 3) |
-                                ((portDDirection2 != 0 ? 1 : 0) << 2) | ((portDDirection1 != 0 ? 1 : 0) << 1) | ((portDDirection0 != 0 ? 1 : 0) << 0);
+                        PORTDDIRS = ((portDDirection7 != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portDDirection6 != PORTDIRS.INPUT ? 1 : 0) << 6) |
+                                ((portDDirection5 != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portDDirection4 != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portDDirection3 != PORTDIRS.INPUT ? 1 : 0) << 3) |
+                                ((portDDirection2 != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portDDirection1 != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portDDirection0 != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortDBitCfg(3, Convert.ToInt32(PORTDDIR3));
                 }
@@ -529,9 +529,9 @@ namespace CalnoRix
                     portDDirection4 = value;
                     if (deviceError != 0)
                     {
-                        PORTDDIRS = ((portDDirection7 != 0 ? 1 : 0) << 7) | ((portDDirection6 != 0 ? 1 : 0) << 6) |
-                                ((portDDirection5 != 0 ? 1 : 0) << 5) | ((portDDirection4 != 0 ? 1 : 0) << 4) | ((portDDirection3 != 0 ? 1 : 0) << 3) |
-                                ((portDDirection2 != 0 ? 1 : 0) << 2) | ((portDDirection1 != 0 ? 1 : 0) << 1) | ((portDDirection0 != 0 ? 1 : 0) << 0);
+                        PORTDDIRS = ((portDDirection7 != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portDDirection6 != PORTDIRS.INPUT ? 1 : 0) << 6) |
+                                ((portDDirection5 != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portDDirection4 != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portDDirection3 != PORTDIRS.INPUT ? 1 : 0) << 3) |
+                                ((portDDirection2 != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portDDirection1 != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portDDirection0 != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortDBitCfg(4, Convert.ToInt32(PORTDDIR4));
                 }
@@ -555,9 +555,9 @@ namespace CalnoRix
                     portDDirection5 = value;
                     if (deviceError != 0)
                     {
-                        PORTDDIRS = ((portDDirection7 != 0 ? 1 : 0) << 7) | ((portDDirection6 != 0 ? 1 : 0) << 6) |
-                                ((portDDirection5 != 0 ? 1 : 0) << 5) | ((portDDirection4 != 0 ? 1 : 0) << 4) | ((portDDirection3 != 0 ? 1 : 0) << 3) |
-                                ((portDDirection2 != 0 ? 1 : 0) << 2) | ((portDDirection1 != 0 ? 1 : 0) << 1) | ((portDDirection0 != 0 ? 1 : 0) << 0);
+                        PORTDDIRS = ((portDDirection7 != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portDDirection6 != PORTDIRS.INPUT ? 1 : 0) << 6) |
+                                ((portDDirection5 != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portDDirection4 != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portDDirection3 != PORTDIRS.INPUT ? 1 : 0) << 3) |
+                                ((portDDirection2 != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portDDirection1 != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portDDirection0 != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortDBitCfg(5, Convert.ToInt32(PORTDDIR5));
                 }
@@ -581,9 +581,9 @@ namespace CalnoRix
                     portDDirection6 = value;
                     if (deviceError != 0)
                     {
-                        PORTDDIRS = ((portDDirection7 != 0 ? 1 : 0) << 7) | ((portDDirection6 != 0 ? 1 : 0) << 6) |
-                                ((portDDirection5 != 0 ? 1 : 0) << 5) | ((portDDirection4 != 0 ? 1 : 0) << 4) | ((portDDirection3 != 0 ? 1 : 0) << 3) |
-                                ((portDDirection2 != 0 ? 1 : 0) << 2) | ((portDDirection1 != 0 ? 1 : 0) << 1) | ((portDDirection0 != 0 ? 1 : 0) << 0);
+                        PORTDDIRS = ((portDDirection7 != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portDDirection6 != PORTDIRS.INPUT ? 1 : 0) << 6) |
+                                ((portDDirection5 != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portDDirection4 != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portDDirection3 != PORTDIRS.INPUT ? 1 : 0) << 3) |
+                                ((portDDirection2 != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portDDirection1 != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portDDirection0 != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     SetPortDBitCfg(6, Convert.ToInt32(PORTDDIR6));
                 }
@@ -609,9 +609,9 @@ namespace CalnoRix
                     {
                         // Pin 7 contributes bit 7 (value 128). With all eight pins nonzero the
                         // mask is 0xFF (255).
-                        PORTDDIRS = ((portDDirection7 != 0 ? 1 : 0) << 7) | ((portDDirection6 != 0 ? 1 : 0) << 6) |
-                                ((portDDirection5 != 0 ? 1 : 0) << 5) | ((portDDirection4 != 0 ? 1 : 0) << 4) | ((portDDirection3 != 0 ? 1 : 0) << 3) |
-                                ((portDDirection2 != 0 ? 1 : 0) << 2) | ((portDDirection1 != 0 ? 1 : 0) << 1) | ((portDDirection0 != 0 ? 1 : 0) << 0);
+                        PORTDDIRS = ((portDDirection7 != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portDDirection6 != PORTDIRS.INPUT ? 1 : 0) << 6) |
+                                ((portDDirection5 != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portDDirection4 != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portDDirection3 != PORTDIRS.INPUT ? 1 : 0) << 3) |
+                                ((portDDirection2 != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portDDirection1 != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portDDirection0 != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }
                     // Pin 7 is configured last. When the mask is resent, the mask write comes
                     // first and then this per-pin call.

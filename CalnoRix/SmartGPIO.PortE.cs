@@ -31,7 +31,7 @@ namespace CalnoRix
 					// zero counts as 1. For example, if only pins 0 and 3 are non-zero, the mask
 					// is 1 + 8 = 9.
 					if (deviceError != 0)
-						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
+						PORTEDIRS = (portEDirection7 == PORTDIRS.INPUT ? 0 : 1) << 7 | (portEDirection6 == PORTDIRS.INPUT ? 0 : 1) << 6 | (portEDirection5 == PORTDIRS.INPUT ? 0 : 1) << 5 | (portEDirection4 == PORTDIRS.INPUT ? 0 : 1) << 4 | (portEDirection3 == PORTDIRS.INPUT ? 0 : 1) << 3 | (portEDirection2 == PORTDIRS.INPUT ? 0 : 1) << 2 | (portEDirection1 == PORTDIRS.INPUT ? 0 : 1) << 1 | (portEDirection0 == PORTDIRS.INPUT ? 0 : 1);
 
 					// The per-pin call still runs after the whole-port rewrite, so in the
 					// deviceError case the device is configured twice. The enum is passed as its
@@ -61,7 +61,7 @@ namespace CalnoRix
 				try {
 					portEDirection1 = value;
 					if (deviceError != 0)
-						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
+						PORTEDIRS = (portEDirection7 == PORTDIRS.INPUT ? 0 : 1) << 7 | (portEDirection6 == PORTDIRS.INPUT ? 0 : 1) << 6 | (portEDirection5 == PORTDIRS.INPUT ? 0 : 1) << 5 | (portEDirection4 == PORTDIRS.INPUT ? 0 : 1) << 4 | (portEDirection3 == PORTDIRS.INPUT ? 0 : 1) << 3 | (portEDirection2 == PORTDIRS.INPUT ? 0 : 1) << 2 | (portEDirection1 == PORTDIRS.INPUT ? 0 : 1) << 1 | (portEDirection0 == PORTDIRS.INPUT ? 0 : 1);
 					// Bit index 1 must match the field just assigned. Copying this block for
 					// another pin means changing both.
 					SetPortEBitCfg(1, System.Convert.ToInt32(portEDirection1));
@@ -87,7 +87,7 @@ namespace CalnoRix
 				try {
 					portEDirection2 = value;
 					if (deviceError != 0)
-						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
+						PORTEDIRS = (portEDirection7 == PORTDIRS.INPUT ? 0 : 1) << 7 | (portEDirection6 == PORTDIRS.INPUT ? 0 : 1) << 6 | (portEDirection5 == PORTDIRS.INPUT ? 0 : 1) << 5 | (portEDirection4 == PORTDIRS.INPUT ? 0 : 1) << 4 | (portEDirection3 == PORTDIRS.INPUT ? 0 : 1) << 3 | (portEDirection2 == PORTDIRS.INPUT ? 0 : 1) << 2 | (portEDirection1 == PORTDIRS.INPUT ? 0 : 1) << 1 | (portEDirection0 == PORTDIRS.INPUT ? 0 : 1);
 					SetPortEBitCfg(2, System.Convert.ToInt32(portEDirection2));
 				} catch (System.Exception exception) {
 					exception.ToString();
@@ -110,7 +110,7 @@ namespace CalnoRix
 				try {
 					portEDirection3 = value;
 					if (deviceError != 0)
-						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
+						PORTEDIRS = (portEDirection7 == PORTDIRS.INPUT ? 0 : 1) << 7 | (portEDirection6 == PORTDIRS.INPUT ? 0 : 1) << 6 | (portEDirection5 == PORTDIRS.INPUT ? 0 : 1) << 5 | (portEDirection4 == PORTDIRS.INPUT ? 0 : 1) << 4 | (portEDirection3 == PORTDIRS.INPUT ? 0 : 1) << 3 | (portEDirection2 == PORTDIRS.INPUT ? 0 : 1) << 2 | (portEDirection1 == PORTDIRS.INPUT ? 0 : 1) << 1 | (portEDirection0 == PORTDIRS.INPUT ? 0 : 1);
 					SetPortEBitCfg(3, System.Convert.ToInt32(portEDirection3));
 				} catch (System.Exception exception)
 				{
@@ -134,7 +134,7 @@ namespace CalnoRix
 				try {
 					portEDirection4 = value;
 					if (deviceError != 0)
-						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
+						PORTEDIRS = (portEDirection7 == PORTDIRS.INPUT ? 0 : 1) << 7 | (portEDirection6 == PORTDIRS.INPUT ? 0 : 1) << 6 | (portEDirection5 == PORTDIRS.INPUT ? 0 : 1) << 5 | (portEDirection4 == PORTDIRS.INPUT ? 0 : 1) << 4 | (portEDirection3 == PORTDIRS.INPUT ? 0 : 1) << 3 | (portEDirection2 == PORTDIRS.INPUT ? 0 : 1) << 2 | (portEDirection1 == PORTDIRS.INPUT ? 0 : 1) << 1 | (portEDirection0 == PORTDIRS.INPUT ? 0 : 1);
 					SetPortEBitCfg(4, System.Convert.ToInt32(portEDirection4));
 				} catch (System.Exception exception)
 				{
@@ -158,7 +158,7 @@ namespace CalnoRix
 				try {
 					portEDirection5 = value;
 					if (deviceError != 0)
-						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
+						PORTEDIRS = (portEDirection7 == PORTDIRS.INPUT ? 0 : 1) << 7 | (portEDirection6 == PORTDIRS.INPUT ? 0 : 1) << 6 | (portEDirection5 == PORTDIRS.INPUT ? 0 : 1) << 5 | (portEDirection4 == PORTDIRS.INPUT ? 0 : 1) << 4 | (portEDirection3 == PORTDIRS.INPUT ? 0 : 1) << 3 | (portEDirection2 == PORTDIRS.INPUT ? 0 : 1) << 2 | (portEDirection1 == PORTDIRS.INPUT ? 0 : 1) << 1 | (portEDirection0 == PORTDIRS.INPUT ? 0 : 1);
 					SetPortEBitCfg(5, System.Convert.ToInt32(portEDirection5));
 				} catch (System.Exception exception) {
 					exception.ToString();
@@ -181,7 +181,7 @@ namespace CalnoRix
 				try {
 					portEDirection6 = value;
 					if (deviceError != 0)
-						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
+						PORTEDIRS = (portEDirection7 == PORTDIRS.INPUT ? 0 : 1) << 7 | (portEDirection6 == PORTDIRS.INPUT ? 0 : 1) << 6 | (portEDirection5 == PORTDIRS.INPUT ? 0 : 1) << 5 | (portEDirection4 == PORTDIRS.INPUT ? 0 : 1) << 4 | (portEDirection3 == PORTDIRS.INPUT ? 0 : 1) << 3 | (portEDirection2 == PORTDIRS.INPUT ? 0 : 1) << 2 | (portEDirection1 == PORTDIRS.INPUT ? 0 : 1) << 1 | (portEDirection0 == PORTDIRS.INPUT ? 0 : 1);
 					SetPortEBitCfg(6, System.Convert.ToInt32(portEDirection6));
 				} catch (System.Exception exception) {
 					exception.ToString();
@@ -205,7 +205,7 @@ namespace CalnoRix
 				try {
 					portEDirection7 = value;
 					if (deviceError != 0)
-						PORTEDIRS = (portEDirection7 == 0 ? 0 : 1) << 7 | (portEDirection6 == 0 ? 0 : 1) << 6 | (portEDirection5 == 0 ? 0 : 1) << 5 | (portEDirection4 == 0 ? 0 : 1) << 4 | (portEDirection3 == 0 ? 0 : 1) << 3 | (portEDirection2 == 0 ? 0 : 1) << 2 | (portEDirection1 == 0 ? 0 : 1) << 1 | (portEDirection0 == 0 ? 0 : 1);
+						PORTEDIRS = (portEDirection7 == PORTDIRS.INPUT ? 0 : 1) << 7 | (portEDirection6 == PORTDIRS.INPUT ? 0 : 1) << 6 | (portEDirection5 == PORTDIRS.INPUT ? 0 : 1) << 5 | (portEDirection4 == PORTDIRS.INPUT ? 0 : 1) << 4 | (portEDirection3 == PORTDIRS.INPUT ? 0 : 1) << 3 | (portEDirection2 == PORTDIRS.INPUT ? 0 : 1) << 2 | (portEDirection1 == PORTDIRS.INPUT ? 0 : 1) << 1 | (portEDirection0 == PORTDIRS.INPUT ? 0 : 1);
 					SetPortEBitCfg(7, System.Convert.ToInt32(portEDirection7));
 				} catch (System.Exception exception) {
 					exception.ToString();
@@ -497,7 +497,7 @@ namespace CalnoRix
 					// to SetPortFCfg. For example, if pins 1 and 5 are non-zero, the mask is 2 +
 					// 32 = 34.
 					if (deviceError != 0)
-						PORTFDIRS = (portFDirection7 == 0 ? 0 : 1) << 7 | (portFDirection6 == 0 ? 0 : 1) << 6 | (portFDirection5 == 0 ? 0 : 1) << 5 | (portFDirection4 == 0 ? 0 : 1) << 4 | (portFDirection3 == 0 ? 0 : 1) << 3 | (portFDirection2 == 0 ? 0 : 1) << 2 | (portFDirection1 == 0 ? 0 : 1) << 1 | (portFDirection0 == 0 ? 0 : 1);
+						PORTFDIRS = (portFDirection7 == PORTDIRS.INPUT ? 0 : 1) << 7 | (portFDirection6 == PORTDIRS.INPUT ? 0 : 1) << 6 | (portFDirection5 == PORTDIRS.INPUT ? 0 : 1) << 5 | (portFDirection4 == PORTDIRS.INPUT ? 0 : 1) << 4 | (portFDirection3 == PORTDIRS.INPUT ? 0 : 1) << 3 | (portFDirection2 == PORTDIRS.INPUT ? 0 : 1) << 2 | (portFDirection1 == PORTDIRS.INPUT ? 0 : 1) << 1 | (portFDirection0 == PORTDIRS.INPUT ? 0 : 1);
 					SetPortFBitCfg(0, System.Convert.ToInt32(portFDirection0));
 				} catch (System.Exception exception) {
 					exception.ToString();
@@ -520,7 +520,7 @@ namespace CalnoRix
 				try {
 					portFDirection1 = value;
 					if (deviceError != 0)
-						PORTFDIRS = (portFDirection7 == 0 ? 0 : 1) << 7 | (portFDirection6 == 0 ? 0 : 1) << 6 | (portFDirection5 == 0 ? 0 : 1) << 5 | (portFDirection4 == 0 ? 0 : 1) << 4 | (portFDirection3 == 0 ? 0 : 1) << 3 | (portFDirection2 == 0 ? 0 : 1) << 2 | (portFDirection1 == 0 ? 0 : 1) << 1 | (portFDirection0 == 0 ? 0 : 1);
+						PORTFDIRS = (portFDirection7 == PORTDIRS.INPUT ? 0 : 1) << 7 | (portFDirection6 == PORTDIRS.INPUT ? 0 : 1) << 6 | (portFDirection5 == PORTDIRS.INPUT ? 0 : 1) << 5 | (portFDirection4 == PORTDIRS.INPUT ? 0 : 1) << 4 | (portFDirection3 == PORTDIRS.INPUT ? 0 : 1) << 3 | (portFDirection2 == PORTDIRS.INPUT ? 0 : 1) << 2 | (portFDirection1 == PORTDIRS.INPUT ? 0 : 1) << 1 | (portFDirection0 == PORTDIRS.INPUT ? 0 : 1);
 					SetPortFBitCfg(1, System.Convert.ToInt32(portFDirection1));
 				} catch (System.Exception exception) {
 					exception.ToString();
@@ -543,7 +543,7 @@ namespace CalnoRix
 				try {
 					portFDirection2 = value;
 					if (deviceError != 0)
-						PORTFDIRS = (portFDirection7 == 0 ? 0 : 1) << 7 | (portFDirection6 == 0 ? 0 : 1) << 6 | (portFDirection5 == 0 ? 0 : 1) << 5 | (portFDirection4 == 0 ? 0 : 1) << 4 | (portFDirection3 == 0 ? 0 : 1) << 3 | (portFDirection2 == 0 ? 0 : 1) << 2 | (portFDirection1 == 0 ? 0 : 1) << 1 | (portFDirection0 == 0 ? 0 : 1);
+						PORTFDIRS = (portFDirection7 == PORTDIRS.INPUT ? 0 : 1) << 7 | (portFDirection6 == PORTDIRS.INPUT ? 0 : 1) << 6 | (portFDirection5 == PORTDIRS.INPUT ? 0 : 1) << 5 | (portFDirection4 == PORTDIRS.INPUT ? 0 : 1) << 4 | (portFDirection3 == PORTDIRS.INPUT ? 0 : 1) << 3 | (portFDirection2 == PORTDIRS.INPUT ? 0 : 1) << 2 | (portFDirection1 == PORTDIRS.INPUT ? 0 : 1) << 1 | (portFDirection0 == PORTDIRS.INPUT ? 0 : 1);
 					SetPortFBitCfg(2, System.Convert.ToInt32(portFDirection2));
 				} catch (System.Exception exception) {
 					exception.ToString();
@@ -566,7 +566,7 @@ namespace CalnoRix
 				try {
 					portFDirection3 = value;
 					if (deviceError != 0)
-						PORTFDIRS = (portFDirection7 == 0 ? 0 : 1) << 7 | (portFDirection6 == 0 ? 0 : 1) << 6 | (portFDirection5 == 0 ? 0 : 1) << 5 | (portFDirection4 == 0 ? 0 : 1) << 4 | (portFDirection3 == 0 ? 0 : 1) << 3 | (portFDirection2 == 0 ? 0 : 1) << 2 | (portFDirection1 == 0 ? 0 : 1) << 1 | (portFDirection0 == 0 ? 0 : 1);
+						PORTFDIRS = (portFDirection7 == PORTDIRS.INPUT ? 0 : 1) << 7 | (portFDirection6 == PORTDIRS.INPUT ? 0 : 1) << 6 | (portFDirection5 == PORTDIRS.INPUT ? 0 : 1) << 5 | (portFDirection4 == PORTDIRS.INPUT ? 0 : 1) << 4 | (portFDirection3 == PORTDIRS.INPUT ? 0 : 1) << 3 | (portFDirection2 == PORTDIRS.INPUT ? 0 : 1) << 2 | (portFDirection1 == PORTDIRS.INPUT ? 0 : 1) << 1 | (portFDirection0 == PORTDIRS.INPUT ? 0 : 1);
 					SetPortFBitCfg(3, System.Convert.ToInt32(portFDirection3));
 				} catch (System.Exception exception) {
 					exception.ToString();
@@ -589,7 +589,7 @@ namespace CalnoRix
 				try {
 					portFDirection4 = value;
 					if (deviceError != 0)
-						PORTFDIRS = (portFDirection7 == 0 ? 0 : 1) << 7 | (portFDirection6 == 0 ? 0 : 1) << 6 | (portFDirection5 == 0 ? 0 : 1) << 5 | (portFDirection4 == 0 ? 0 : 1) << 4 | (portFDirection3 == 0 ? 0 : 1) << 3 | (portFDirection2 == 0 ? 0 : 1) << 2 | (portFDirection1 == 0 ? 0 : 1) << 1 | (portFDirection0 == 0 ? 0 : 1);
+						PORTFDIRS = (portFDirection7 == PORTDIRS.INPUT ? 0 : 1) << 7 | (portFDirection6 == PORTDIRS.INPUT ? 0 : 1) << 6 | (portFDirection5 == PORTDIRS.INPUT ? 0 : 1) << 5 | (portFDirection4 == PORTDIRS.INPUT ? 0 : 1) << 4 | (portFDirection3 == PORTDIRS.INPUT ? 0 : 1) << 3 | (portFDirection2 == PORTDIRS.INPUT ? 0 : 1) << 2 | (portFDirection1 == PORTDIRS.INPUT ? 0 : 1) << 1 | (portFDirection0 == PORTDIRS.INPUT ? 0 : 1);
 					SetPortFBitCfg(4, System.Convert.ToInt32(portFDirection4));
 				} catch (System.Exception exception) {
 					exception.ToString();
@@ -612,7 +612,7 @@ namespace CalnoRix
 				try {
 					portFDirection5 = value;
 					if (deviceError != 0)
-						PORTFDIRS = (portFDirection7 == 0 ? 0 : 1) << 7 | (portFDirection6 == 0 ? 0 : 1) << 6 | (portFDirection5 == 0 ? 0 : 1) << 5 | (portFDirection4 == 0 ? 0 : 1) << 4 | (portFDirection3 == 0 ? 0 : 1) << 3 | (portFDirection2 == 0 ? 0 : 1) << 2 | (portFDirection1 == 0 ? 0 : 1) << 1 | (portFDirection0 == 0 ? 0 : 1);
+						PORTFDIRS = (portFDirection7 == PORTDIRS.INPUT ? 0 : 1) << 7 | (portFDirection6 == PORTDIRS.INPUT ? 0 : 1) << 6 | (portFDirection5 == PORTDIRS.INPUT ? 0 : 1) << 5 | (portFDirection4 == PORTDIRS.INPUT ? 0 : 1) << 4 | (portFDirection3 == PORTDIRS.INPUT ? 0 : 1) << 3 | (portFDirection2 == PORTDIRS.INPUT ? 0 : 1) << 2 | (portFDirection1 == PORTDIRS.INPUT ? 0 : 1) << 1 | (portFDirection0 == PORTDIRS.INPUT ? 0 : 1);
 					SetPortFBitCfg(5, System.Convert.ToInt32(portFDirection5));
 				} catch (System.Exception exception) {
 					exception.ToString();

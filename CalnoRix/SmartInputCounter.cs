@@ -379,12 +379,12 @@ namespace CalnoRix
                                 // A rejected width is reported with a message box, which blocks
                                 // the UI thread until it is dismissed. No exception reaches the
                                 // caller.
-                                if (InputCounterB2_SetCounterDataWidth((int)1) == false)
+                                if (InputCounterB2_SetCounterDataWidth((int)DATAWIDTH._32BIT) == false)
                                     MessageBox.Show("Counter Data Width Change Fail!!!");
                             }
                             else
                             {
-                                if (InputCounterB2_SetCounterDataWidth((int)2) == false)
+                                if (InputCounterB2_SetCounterDataWidth((int)DATAWIDTH._64BIT) == false)
                                     MessageBox.Show("Counter Data Width Change Fail!!!");
                             }
                         }
@@ -764,13 +764,13 @@ namespace CalnoRix
                             {
                                 // 1 asks for 32-bit counting. A refusal only shows a blocking
                                 // message box.
-                                if (InputCounterB1_SetCounterDataWidth((int)1) == false)
+                                if (InputCounterB1_SetCounterDataWidth((int)DATAWIDTH._32BIT) == false)
                                     MessageBox.Show("Counter Data Width Change Fail!!!");
                             }
                             else
                             {
                                 // Anything but _32BIT is sent as 2, meaning 64-bit.
-                                if (InputCounterB1_SetCounterDataWidth((int)2) == false)
+                                if (InputCounterB1_SetCounterDataWidth((int)DATAWIDTH._64BIT) == false)
                                     MessageBox.Show("Counter Data Width Change Fail!!!");
                             }
                         }
@@ -1124,12 +1124,12 @@ namespace CalnoRix
                             {
                                 // A refused width shows a blocking message box instead of
                                 // throwing.
-                                if (InputCounterA1_SetCounterDataWidth((int)1) == false)
+                                if (InputCounterA1_SetCounterDataWidth((int)DATAWIDTH._32BIT) == false)
                                     MessageBox.Show("Counter Data Width Change Fail!!!");
                             }
                             else
                             {
-                                if (InputCounterA1_SetCounterDataWidth((int)2) == false)
+                                if (InputCounterA1_SetCounterDataWidth((int)DATAWIDTH._64BIT) == false)
                                     MessageBox.Show("Counter Data Width Change Fail!!!");
                             }
                         }
@@ -1470,12 +1470,12 @@ namespace CalnoRix
                             if (m_DataWidth == DATAWIDTH._32BIT)
                             {
                                 // A refusal is shown in a blocking message box and is not thrown.
-                                if (InputCounterA2_SetCounterDataWidth((int)1) == false)
+                                if (InputCounterA2_SetCounterDataWidth((int)DATAWIDTH._32BIT) == false)
                                     MessageBox.Show("Counter Data Width Change Fail!!!");
                             }
                             else
                             {
-                                if (InputCounterA2_SetCounterDataWidth((int)2) == false)
+                                if (InputCounterA2_SetCounterDataWidth((int)DATAWIDTH._64BIT) == false)
                                     MessageBox.Show("Counter Data Width Change Fail!!!");
                             }
                         }
