@@ -34,7 +34,7 @@ namespace CalnoRix
                         // The mask packs all eight Port B direction fields into one byte, with bit
                         // n set when pin n's field differs from the default PORTDIRS value. For
                         // example, if only pins 7 and 1 are non-default, the mask is 0x80 | 0x02 =
-                        // 0x82 (130). The field is stored on line 25 before this, so the mask
+                        // 0x82 (130). The field is stored just above, so the mask
                         // already includes the new value.
                         PORTBDIRS = ((portBBit7Dir != PORTDIRS.INPUT ? 1 : 0) << 7) | ((portBBit6Dir != PORTDIRS.INPUT ? 1 : 0) << 6) | ((portBBit5Dir != PORTDIRS.INPUT ? 1 : 0) << 5) | ((portBBit4Dir != PORTDIRS.INPUT ? 1 : 0) << 4) | ((portBBit3Dir != PORTDIRS.INPUT ? 1 : 0) << 3) | ((portBBit2Dir != PORTDIRS.INPUT ? 1 : 0) << 2) | ((portBBit1Dir != PORTDIRS.INPUT ? 1 : 0) << 1) | ((portBBit0Dir != PORTDIRS.INPUT ? 1 : 0) << 0);
                     }

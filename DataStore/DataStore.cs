@@ -239,7 +239,7 @@ namespace DataStore
             Level3Manager,
             Level4Developer,
             LogOff,
-            // Developer level whose password ControlCenterInforSystem (002) asks for.
+            // Developer level whose password ControlCenterInforSystem (INT710D) asks for.
             Level3Developer
         }
 

@@ -26,7 +26,7 @@ namespace ITC81DB_2.Controls
 
         public void InitializeDesign()
         {
-            ITC81DB_2_ImageDll.Class1 c = new Class1();
+            ITC81DB_2_ImageDll.Class1 image = new Class1();
             // English gets the _건 image set. Any language not tested below falls through to the
             // final else, which uses the _한 set.
             if (ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.English)
@@ -34,25 +34,25 @@ namespace ITC81DB_2.Controls
                 // Each button takes three images: disabled, pressed and released. Wrapping each in
                 // new Bitmap gives the button its own bitmap instead of the object GetImage
                 // returned.
-                buttonUpdate.DisableImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.소프트웨어갱신_건_비활성));
-                buttonUpdate.DownImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.소프트웨어갱신_건_눌림));
-                buttonUpdate.UpImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.소프트웨어갱신_건_원형));
+                buttonUpdate.DisableImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.소프트웨어갱신_건_비활성));
+                buttonUpdate.DownImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.소프트웨어갱신_건_눌림));
+                buttonUpdate.UpImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.소프트웨어갱신_건_원형));
 
-                buttonInitialize.DisableImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.초기화_건_비활성));
-                buttonInitialize.DownImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.초기화_건_눌림));
-                buttonInitialize.UpImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.초기화_건_원형));
+                buttonInitialize.DisableImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.초기화_건_비활성));
+                buttonInitialize.DownImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.초기화_건_눌림));
+                buttonInitialize.UpImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.초기화_건_원형));
 
-                buttonFunction.DisableImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.기능설정_건_비활성));
-                buttonFunction.DownImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.기능설정_건_눌림));
-                buttonFunction.UpImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.기능설정_건_원형));
+                buttonFunction.DisableImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.기능설정_건_비활성));
+                buttonFunction.DownImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.기능설정_건_눌림));
+                buttonFunction.UpImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.기능설정_건_원형));
 
-                buttonUser.DisableImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.사용자편의_건_비활성));
-                buttonUser.DownImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.사용자편의_건_눌림));
-                buttonUser.UpImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.사용자편의_건_원형));
+                buttonUser.DisableImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.사용자편의_건_비활성));
+                buttonUser.DownImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.사용자편의_건_눌림));
+                buttonUser.UpImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.사용자편의_건_원형));
 
-                buttonEquipmentTest.DisableImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.불량유무_건_비활성));
-                buttonEquipmentTest.DownImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.불량유무_건_눌림));
-                buttonEquipmentTest.UpImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.불량유무_건_원형));
+                buttonEquipmentTest.DisableImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.불량유무_건_비활성));
+                buttonEquipmentTest.DownImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.불량유무_건_눌림));
+                buttonEquipmentTest.UpImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.불량유무_건_원형));
 
              }
             else if (ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.Chinese)
@@ -66,25 +66,25 @@ namespace ITC81DB_2.Controls
             }
             else
             {
-                buttonUpdate.DisableImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.소프트웨어갱신_한_비활성));
-                buttonUpdate.DownImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.소프트웨어갱신_한_눌림));
-                buttonUpdate.UpImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.소프트웨어갱신_한_원형));
+                buttonUpdate.DisableImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.소프트웨어갱신_한_비활성));
+                buttonUpdate.DownImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.소프트웨어갱신_한_눌림));
+                buttonUpdate.UpImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.소프트웨어갱신_한_원형));
 
-                buttonInitialize.DisableImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.초기화_한_비활성));
-                buttonInitialize.DownImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.초기화_한_눌림));
-                buttonInitialize.UpImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.초기화_한_원형));
+                buttonInitialize.DisableImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.초기화_한_비활성));
+                buttonInitialize.DownImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.초기화_한_눌림));
+                buttonInitialize.UpImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.초기화_한_원형));
 
-                buttonFunction.DisableImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.기능설정_한_비활성));
-                buttonFunction.DownImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.기능설정_한_눌림));
-                buttonFunction.UpImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.기능설정_한_원형));
+                buttonFunction.DisableImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.기능설정_한_비활성));
+                buttonFunction.DownImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.기능설정_한_눌림));
+                buttonFunction.UpImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.기능설정_한_원형));
 
-                buttonUser.DisableImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.사용자편의_한_비활성));
-                buttonUser.DownImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.사용자편의_한_눌림));
-                buttonUser.UpImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.사용자편의_한_원형));
+                buttonUser.DisableImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.사용자편의_한_비활성));
+                buttonUser.DownImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.사용자편의_한_눌림));
+                buttonUser.UpImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.사용자편의_한_원형));
 
-                buttonEquipmentTest.DisableImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.불량유무_한_비활성));
-                buttonEquipmentTest.DownImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.불량유무_한_눌림));
-                buttonEquipmentTest.UpImage = new Bitmap((Image)c.GetImage(Class1.ButtonImages.불량유무_한_원형));
+                buttonEquipmentTest.DisableImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.불량유무_한_비활성));
+                buttonEquipmentTest.DownImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.불량유무_한_눌림));
+                buttonEquipmentTest.UpImage = new Bitmap((Image)image.GetImage(Class1.ButtonImages.불량유무_한_원형));
             }
         }
 

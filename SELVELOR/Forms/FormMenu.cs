@@ -833,7 +833,6 @@ namespace SELVELOR.Forms
                     CenterEquipHelp.BringToFront();
                     break;
                 case MenuBottomEquipment.Initialize:
-                    //#FormHide 이전이 아닌 이후의 값을 표시하기위해 #20170526: 진입하기전 후의 순서를 바꿈.
                     CenterEquipInitialize.BringToFront();
                     // Repaints the whole form at once with the Initialize panel already on top.
                     // Whatever DisplayRefresh then does happens while that panel is on screen.
