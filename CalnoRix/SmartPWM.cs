@@ -42,40 +42,40 @@ namespace CalnoRix
         private IContainer components;
 
         [DllImport("\\Windows\\IEC1000HWCON.DLL")]
-        private static extern void SetPWMPrescaler(byte arg0);
+        private static extern void SetPWMPrescaler(byte prescaler);
 
         [DllImport("\\Windows\\IEC1000HWCON.DLL")]
-        private static extern void SetPWMClkDivider1(byte arg0);
+        private static extern void SetPWMClkDivider1(byte clockDivider);
 
         [DllImport("\\Windows\\IEC1000HWCON.DLL")]
-        private static extern void SetPWMClkDivider2(byte arg0);
+        private static extern void SetPWMClkDivider2(byte clockDivider);
 
         [DllImport("\\Windows\\IEC1000HWCON.DLL")]
-        private static extern void SetPWMCounter1(uint arg0);
+        private static extern void SetPWMCounter1(uint counter);
 
         [DllImport("\\Windows\\IEC1000HWCON.DLL")]
-        private static extern void SetPWMCounter2(uint arg0);
+        private static extern void SetPWMCounter2(uint counter);
 
         [DllImport("\\Windows\\IEC1000HWCON.DLL")]
-        private static extern void SetPWMDeadTime(byte arg0);
+        private static extern void SetPWMDeadTime(byte deadTime);
 
         [DllImport("\\Windows\\IEC1000HWCON.DLL")]
-        private static extern void SetPWMPolarity1(bool arg0);
+        private static extern void SetPWMPolarity1(bool polarity);
 
         [DllImport("\\Windows\\IEC1000HWCON.DLL")]
-        private static extern void SetPWMPolarity2(bool arg0);
+        private static extern void SetPWMPolarity2(bool polarity);
 
         [DllImport("\\Windows\\IEC1000HWCON.DLL")]
-        private static extern void SetPWMCarryFreq1(byte arg0, byte arg1, uint arg2);
+        private static extern void SetPWMCarryFreq1(byte prescaler, byte clockDivider, uint counter);
 
         [DllImport("\\Windows\\IEC1000HWCON.DLL")]
-        private static extern void SetPWMCarryFreq2(byte arg0, byte arg1, uint arg2);
+        private static extern void SetPWMCarryFreq2(byte prescaler, byte clockDivider, uint counter);
 
         [DllImport("\\Windows\\IEC1000HWCON.DLL")]
-        private static extern void SetPWMDutyRate1(double arg0);
+        private static extern void SetPWMDutyRate1(double dutyRate);
 
         [DllImport("\\Windows\\IEC1000HWCON.DLL")]
-        private static extern void SetPWMDutyRate2(double arg0);
+        private static extern void SetPWMDutyRate2(double dutyRate);
 
         [DllImport("\\Windows\\IEC1000HWCON.DLL")]
         private static extern void Start_PWM1();

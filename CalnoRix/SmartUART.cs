@@ -1579,7 +1579,7 @@ namespace CalnoRix
         /// 캐스팅할 때 사용
         /// </summary>
 		[DllImport("coredll.dll")]
-		private static extern System.Int32 MultiByteToWideChar(uint CodePage, System.Int32 dwFlags, byte[] arg3, System.Int32 cbMultiByte, System.Text.StringBuilder lpWideCharStr, System.Int32 cchWideChar);
+		private static extern System.Int32 MultiByteToWideChar(uint CodePage, System.Int32 dwFlags, byte[] lpMultiByteStr, System.Int32 cbMultiByte, System.Text.StringBuilder lpWideCharStr, System.Int32 cchWideChar);
 
         /// <summary>
         /// WideCharToMultiByte API로 String 값을 Byte 배열으로
