@@ -14,6 +14,8 @@ public class DataTests
     {
         Environment.SetEnvironmentVariable("ITC81DB_2_DataFolder", folder);
         Environment.SetEnvironmentVariable("ITC81DB_2_BackupFolder", Path.Combine(folder, "backup"));
+        // No board: not the configured port, which may be another program's link.
+        Environment.SetEnvironmentVariable("ITC81DB_2_BoardPort", Path.Combine(folder, "board"));
         return new FormMain();
     }
 
@@ -26,6 +28,7 @@ public class DataTests
     {
         Environment.SetEnvironmentVariable("ITC81DB_2_DataFolder", null);
         Environment.SetEnvironmentVariable("ITC81DB_2_BackupFolder", null);
+        Environment.SetEnvironmentVariable("ITC81DB_2_BoardPort", null);
         Directory.Delete(folder, true);
     }
 
