@@ -200,9 +200,8 @@ namespace ITC81DB_2.Controls
         {
             Class1 cImageDll = new Class1();
 
-            // Chinese, Czech and Russian keep the images loaded from resources in
-            // InitializeComponent. English and any language not listed get images from the image
-            // library.
+            // English and Russian get images from the image library. Korean, Chinese, Czech and any
+            // language not listed keep the images loaded from resources in InitializeComponent.
             if (ParentForm.ParentForm.SystemConfig.Language == LanguageID.English)
             {
 
@@ -226,9 +225,6 @@ namespace ITC81DB_2.Controls
 
             }
             else if (ParentForm.ParentForm.SystemConfig.Language == LanguageID.Russian)
-            {
-            }
-            else
             {
                 buttonSerial.DisableImage = new System.Drawing.Bitmap(cImageDll.GetImage(Class1.ButtonImages.FUNCTION_CONFIGURATION_COMMUNICATION_RUSSIAN_SERIAL_COMMUNICATION_DISABLE));
                 buttonSerial.DownImage = new System.Drawing.Bitmap(cImageDll.GetImage(Class1.ButtonImages.FUNCTION_CONFIGURATION_COMMUNICATION_RUSSIAN_SERIAL_COMMUNICATION_DOWN));
