@@ -37,6 +37,7 @@ namespace CalnoRix
                     portHLastValue = portValue;
                 }
                 while (!portHStopRequested);
+                portHAccessEvent.Set();
             } catch (TimeoutException) {
                 // A timeout sets portHAccessEvent only if a stop was already requested. Any other
                 // exception sets it regardless.

@@ -134,8 +134,9 @@ namespace CalnoRix
 			{
 				return;
 			}
-			// Stop before any start is a no-op.
-			if (this.portAWatchThread == null)
+			// Stop before any start, or after this instance's reader has ended, is a no-op, so it
+			// never sets the shared stop flag under another instance's watch of the port.
+			if (this.portAWatchThread == null || !this.portAWatchThread.IsAlive)
 			{
 				return;
 			}
@@ -144,11 +145,16 @@ namespace CalnoRix
 			portAStopRequested = true;
 			try
 			{
-				// Blocks the caller until the reader thread exits, with no time limit.
-				this.portAWatchThread.Join();
-				// Join has already returned by here, so this waits up to 5000 ms only for the
-				// reader to have signalled its event. The flag is cleared only when the signal
-				// arrives, so a later start can run its loop again.
+				// Waits until the reader thread exits, with no time limit. Messages are pumped
+				// meanwhile, so a change that the reader delivers to this thread through Invoke can
+				// finish.
+				while (!this.portAWatchThread.Join(1))
+				{
+					Application.DoEvents();
+				}
+				// The reader has already ended by here, so this waits up to 5000 ms only for it to
+				// have signalled its event. The flag is cleared only when the signal arrives, so a
+				// later start can run its loop again.
 				if (portAAccessEvent.WaitOne(5000, true))
 				{
 					portAStopRequested = false;
@@ -170,14 +176,17 @@ namespace CalnoRix
 			{
 				return;
 			}
-			if (this.portBWatchThread == null)
+			if (this.portBWatchThread == null || !this.portBWatchThread.IsAlive)
 			{
 				return;
 			}
 			portBStopRequested = true;
 			try
 			{
-				this.portBWatchThread.Join();
+				while (!this.portBWatchThread.Join(1))
+				{
+					Application.DoEvents();
+				}
 				if (portBAccessEvent.WaitOne(5000, true))
 				{
 					portBStopRequested = false;
@@ -197,14 +206,17 @@ namespace CalnoRix
 			{
 				return;
 			}
-			if (this.portCWatchThread == null)
+			if (this.portCWatchThread == null || !this.portCWatchThread.IsAlive)
 			{
 				return;
 			}
 			portCStopRequested = true;
 			try
 			{
-				this.portCWatchThread.Join();
+				while (!this.portCWatchThread.Join(1))
+				{
+					Application.DoEvents();
+				}
 				if (portCAccessEvent.WaitOne(5000, true))
 				{
 					portCStopRequested = false;
@@ -224,14 +236,17 @@ namespace CalnoRix
 			{
 				return;
 			}
-			if (this.portDWatchThread == null)
+			if (this.portDWatchThread == null || !this.portDWatchThread.IsAlive)
 			{
 				return;
 			}
 			portDStopRequested = true;
 			try
 			{
-				this.portDWatchThread.Join();
+				while (!this.portDWatchThread.Join(1))
+				{
+					Application.DoEvents();
+				}
 				if (portDAccessEvent.WaitOne(5000, true))
 				{
 					portDStopRequested = false;
@@ -251,14 +266,17 @@ namespace CalnoRix
 			{
 				return;
 			}
-			if (this.portEWatchThread == null)
+			if (this.portEWatchThread == null || !this.portEWatchThread.IsAlive)
 			{
 				return;
 			}
 			portEStopRequested = true;
 			try
 			{
-				this.portEWatchThread.Join();
+				while (!this.portEWatchThread.Join(1))
+				{
+					Application.DoEvents();
+				}
 				if (portEAccessEvent.WaitOne(5000, true))
 				{
 					portEStopRequested = false;
@@ -278,14 +296,17 @@ namespace CalnoRix
 			{
 				return;
 			}
-			if (this.portFWatchThread == null)
+			if (this.portFWatchThread == null || !this.portFWatchThread.IsAlive)
 			{
 				return;
 			}
 			portFStopRequested = true;
 			try
 			{
-				this.portFWatchThread.Join();
+				while (!this.portFWatchThread.Join(1))
+				{
+					Application.DoEvents();
+				}
 				if (portFAccessEvent.WaitOne(5000, true))
 				{
 					portFStopRequested = false;
@@ -305,14 +326,17 @@ namespace CalnoRix
 			{
 				return;
 			}
-			if (this.portGWatchThread == null)
+			if (this.portGWatchThread == null || !this.portGWatchThread.IsAlive)
 			{
 				return;
 			}
 			portGStopRequested = true;
 			try
 			{
-				this.portGWatchThread.Join();
+				while (!this.portGWatchThread.Join(1))
+				{
+					Application.DoEvents();
+				}
 				if (portGAccessEvent.WaitOne(5000, true))
 				{
 					portGStopRequested = false;
@@ -332,14 +356,17 @@ namespace CalnoRix
 			{
 				return;
 			}
-			if (this.portHWatchThread == null)
+			if (this.portHWatchThread == null || !this.portHWatchThread.IsAlive)
 			{
 				return;
 			}
 			portHStopRequested = true;
 			try
 			{
-				this.portHWatchThread.Join();
+				while (!this.portHWatchThread.Join(1))
+				{
+					Application.DoEvents();
+				}
 				if (portHAccessEvent.WaitOne(5000, true))
 				{
 					portHStopRequested = false;
@@ -384,6 +411,8 @@ namespace CalnoRix
 					portALastValue = portData;
 				}
 				while (!portAStopRequested);
+				// A stop ended the loop: the signal lets the stop clear its flag.
+				portAAccessEvent.Set();
 			}
 			catch (TimeoutException ex)
 			{
@@ -429,6 +458,7 @@ namespace CalnoRix
 					portBLastValue = portData;
 				}
 				while (!portBStopRequested);
+				portBAccessEvent.Set();
 			}
 			catch (TimeoutException ex)
 			{
@@ -470,6 +500,7 @@ namespace CalnoRix
 					portCLastValue = portData;
 				}
 				while (!portCStopRequested);
+				portCAccessEvent.Set();
 			}
 			catch (TimeoutException ex)
 			{
@@ -511,6 +542,7 @@ namespace CalnoRix
 					portDLastValue = portData;
 				}
 				while (!portDStopRequested);
+				portDAccessEvent.Set();
 			}
 			catch (TimeoutException ex)
 			{
@@ -554,6 +586,7 @@ namespace CalnoRix
 					portELastValue = portData;
 				}
 				while (!portEStopRequested);
+				portEAccessEvent.Set();
 			}
 			catch (TimeoutException ex)
 			{
@@ -595,6 +628,7 @@ namespace CalnoRix
 					portFLastValue = portData;
 				}
 				while (!portFStopRequested);
+				portFAccessEvent.Set();
 			}
 			catch (TimeoutException ex)
 			{
@@ -636,6 +670,7 @@ namespace CalnoRix
 					portGLastValue = portData;
 				}
 				while (!portGStopRequested);
+				portGAccessEvent.Set();
 			}
 			catch (TimeoutException ex)
 			{

@@ -353,8 +353,9 @@ namespace CalnoRix
 
 		/// <summary>
 		/// Runs on the finalizer thread at an undetermined time after the last reference is
-		/// dropped. Because the stop flags are static, this stops watches that other live
-		/// instances may still rely on.
+		/// dropped. A running reader keeps its instance reachable, so each stop here finds its
+		/// reader ended and returns without touching the static stop flags that other live
+		/// instances' watches rely on.
 		/// </summary>
 		~SmartGPIO()
 		{
