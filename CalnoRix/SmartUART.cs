@@ -113,6 +113,17 @@ namespace CalnoRix
         {
             if (disposing)
             {
+                // Dispose keeps the finalizer from running, so the reader and the port are stopped
+                // and closed here as the finalizer would, and the hidden control is released.
+                if (readStarted)
+                {
+                    StopRead();
+                }
+                else if (serialPort.IsOpen)
+                {
+                    serialPort.Close();
+                }
+                invokeControl.Dispose();
                 if (components != null)
                 {
                     components.Dispose();
@@ -613,14 +624,17 @@ namespace CalnoRix
             // On EMPTY the caller gets a 1-byte array, not null.
             bytesRead = new byte[1];
 
-            if (rxQueue.Count == 0)
-                return FRAMEDATAREADSTATUS.EMPTY;
+            // The reader threads always enqueue into rxQueue and frameQueue in pairs under a lock
+            // on rxQueue, so both are dequeued together under it to keep them aligned. The caller
+            // gets the rxQueue copy, which holds the data without STX/ETX.
+            lock (rxQueue)
+            {
+                if (rxQueue.Count == 0)
+                    return FRAMEDATAREADSTATUS.EMPTY;
 
-            // The reader threads always enqueue into frameQueue and rxQueue in pairs, so both are
-            // dequeued together to keep them aligned. The caller gets the rxQueue copy, which
-            // holds the data without STX/ETX.
-            frameQueue.Dequeue();
-            bytesRead = rxQueue.Dequeue();
+                frameQueue.Dequeue();
+                bytesRead = rxQueue.Dequeue();
+            }
             switch (errorCheckMode)
             {
                 case ERRORCHECK.NONE:
@@ -941,8 +955,11 @@ namespace CalnoRix
         /// </summary>
         public void ReceiveFrameBufferAllClear()
         {
-            rxQueue.Clear();
-            frameQueue.Clear();
+            lock (rxQueue)
+            {
+                rxQueue.Clear();
+                frameQueue.Clear();
+            }
         }
 
 
@@ -1016,8 +1033,11 @@ namespace CalnoRix
                     // received since the last gap becomes one frame.
                     if (bStack.Count > 0)
                     {
-                        rxQueue.Enqueue(bStack.ToArray());
-                        frameQueue.Enqueue(bStack.ToArray());
+                        lock (rxQueue)
+                        {
+                            rxQueue.Enqueue(bStack.ToArray());
+                            frameQueue.Enqueue(bStack.ToArray());
+                        }
 
                         bStack.Clear();
 
@@ -1110,8 +1130,11 @@ namespace CalnoRix
                                             // appended, even when the terminator has several
                                             // bytes.
                                             bReadExceptCondition = Function_Array_Cpy(bReadExceptCondition, GetAllArrayLength(bReadExceptCondition), etxCode);
-                                            rxQueue.Enqueue(bReadSeparateCode);
-                                            frameQueue.Enqueue(bReadExceptCondition);
+                                            lock (rxQueue)
+                                            {
+                                                rxQueue.Enqueue(bReadSeparateCode);
+                                                frameQueue.Enqueue(bReadExceptCondition);
+                                            }
 
                                             if (frameCompletionHandler != null)
                                             {
@@ -1142,8 +1165,11 @@ namespace CalnoRix
                                 Array.Copy(bytesReadTemp, bReadSeparateCode, iStart);
                                 Array.Copy(bytesReadTemp, bReadExceptCondition, iStart);
                                 bReadExceptCondition = Function_Array_Cpy(bReadExceptCondition, GetAllArrayLength(bReadExceptCondition), etxCode);
-                                rxQueue.Enqueue(bReadSeparateCode);
-                                frameQueue.Enqueue(bReadExceptCondition);
+                                lock (rxQueue)
+                                {
+                                    rxQueue.Enqueue(bReadSeparateCode);
+                                    frameQueue.Enqueue(bReadExceptCondition);
+                                }
 
                                 if (frameCompletionHandler != null)
                                 {
@@ -1206,8 +1232,11 @@ namespace CalnoRix
                             // The frameQueue copy is rebuilt as STX + data + ETX.
                             bReadExceptCondition = Function_Array_Cpy(bReadExceptCondition, 0, stxCode);
                             bReadExceptCondition = Function_Array_Cpy(bReadExceptCondition, GetAllArrayLength(bReadExceptCondition), etxCode);
-                            rxQueue.Enqueue(bReadSeparateCode);
-                            frameQueue.Enqueue(bReadExceptCondition);
+                            lock (rxQueue)
+                            {
+                                rxQueue.Enqueue(bReadSeparateCode);
+                                frameQueue.Enqueue(bReadExceptCondition);
+                            }
 
                             if (frameCompletionHandler != null)
                             {
@@ -1316,6 +1345,12 @@ namespace CalnoRix
         {
             int iOrigin_Idx;
             int iExactly_Idx;
+
+            // A range outside byteOrigin, as for a frame shorter than its check code, cannot match.
+            if (iOrigin_start_Idx < 0 || iOrigin_start_Idx + iLength > byteOrigin.Length)
+            {
+                return false;
+            }
 
             iOrigin_Idx = iOrigin_start_Idx;
             // The index into byteExactly advances inside the comparison, and iOrigin_Idx advances

@@ -307,7 +307,21 @@ public class CalnoRixLibraryTests
         byte[] read = null;
         Assert.Equal(SmartUART.FRAMEDATAREADSTATUS.VALIDDATA, uart.FrameReadBytes(ref read));
         Assert.Equal(frame, Encoding.ASCII.GetString(read));
+        // A frame shorter than its check code fails the check.
+        line.Receive("\u0002A\u0003");
+        Assert.Equal(SmartUART.FRAMEDATAREADSTATUS.FAILDATA, uart.FrameReadBytes(ref read));
         Assert.True(uart.StopRead());
+    }
+
+    [Fact]
+    public void UartDisposedWhileReadingStopsItsReaderAndClosesItsPort()
+    {
+        SerialLine line = new SerialLine();
+        SmartUART uart = Uart(line);
+        uart.StartRead((SmartUART.BUADRATE)0, (SmartUART.COMPORTNO)0);
+        uart.Dispose();
+        Assert.False(uart.IsReadStart);
+        Assert.False(uart.RawSerialPort.IsOpen);
     }
 
     [Theory]

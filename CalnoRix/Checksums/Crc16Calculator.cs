@@ -26,7 +26,7 @@ namespace Checksums
             uint low = 255;
             // Treats offset as inclusive and end as exclusive; an end at or below offset leaves
             // both halves at 255, so the result is 0xFFFF.
-            for (uint position = (uint)offset; position < (uint)end; position++)
+            for (int position = offset; position < end; position++)
             {
                 uint index = high ^ data[position];
                 // The table's first 256 entries give the next high byte and the next 256 give the
